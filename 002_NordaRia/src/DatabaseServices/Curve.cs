@@ -1,0 +1,36 @@
+using System;
+using System.ComponentModel;
+using NordaRia.Runtime;
+
+namespace NordaRia.DatabaseServices
+{
+	[TypeDescriptionProvider("Dalvivo.ComponentModel.TypeDescriptionProvider`1[[Dalvivo.DatabaseServices.Curve, TD_Mgd]], TD_Mgd")]
+	[Wrapper("AcDbCurve")]
+	public abstract class Curve : Entity
+	{
+		protected internal Curve(IntPtr unmanagedObjPtr, bool autoDelete)
+			: base(unmanagedObjPtr, autoDelete)
+		{
+		}
+
+		/// <summary>
+		/// Reinterprets the wrapped pointer as the native curve; valid only while the wrapper still
+		/// holds a live native object.
+		/// </summary>
+		internal unsafe OdDbCurve* GetImpObj()
+		{
+			return (OdDbCurve*)(void*)base.UnmanagedObject;
+		}
+	}
+	/// <summary>
+	/// Concrete subclass so an abstract Curve can still be instantiated around a native curve
+	/// pointer.
+	/// </summary>
+	internal sealed class ImpCurve : Curve
+	{
+		protected internal ImpCurve(IntPtr unmanagedObjPtr, bool autoDelete)
+			: base(unmanagedObjPtr, autoDelete)
+		{
+		}
+	}
+}

@@ -1,0 +1,101 @@
+using NordaRia.GraphicsInterface;
+using NordaRia.Runtime;
+using System;
+using System.Runtime.InteropServices;
+
+namespace NordaRia.DatabaseServices
+{
+  [Wrapper("OdDbVisualStyle")]
+  public class DBVisualStyle : DBObject
+  {
+    protected internal DBVisualStyle(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    internal static DBVisualStyle Create(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool bAutoDelete)
+    {
+      return new DBVisualStyle(unmanagedPointer, bAutoDelete);
+    }
+
+    internal unsafe OdDbVisualStyle* GetImpObj()
+    {
+      return (OdDbVisualStyle*) this.UnmanagedObject.ToPointer();
+    }
+
+    public unsafe DisplayStyle DisplayStyle
+    {
+      get
+      {
+        // The native style is copied into a freshly created DisplayStyle, so changes to the
+        // returned object do not reach this visual style until assigned back through the setter.
+        DisplayStyle displayStyle1 = new DisplayStyle();
+        Module1.AssignDisplayStyle(displayStyle1.GetImpObj(), Module1.GetVisualStyleDisplayStyle(this.GetImpObj()));
+        IntPtr ptr = new IntPtr((void*) displayStyle1.GetImpObj());
+        int bAutoDelete = 0;
+        DisplayStyle displayStyle3;
+        // The wrapper is built with autoDelete false over the same native pointer, so it does not
+        // free that memory itself.
+        displayStyle3 = new DisplayStyle(ptr, bAutoDelete != 0);
+        return displayStyle3;
+      }
+      set
+      {
+        Module1.SetVisualStyleDisplayStyle(this.GetImpObj(), value.GetImpObj());
+      }
+    }
+
+    public unsafe EdgeStyle EdgeStyle
+    {
+      get
+      {
+        EdgeStyle edgeStyle1 = new EdgeStyle();
+        // Same copy-then-wrap pattern as DisplayStyle: the result is a detached copy that must be
+        // assigned back to take effect.
+        Module1.AssignEdgeStyle(edgeStyle1.GetImpObj(), Module1.GetVisualStyleEdgeStyle(this.GetImpObj()));
+        IntPtr ptr = new IntPtr((void*) edgeStyle1.GetImpObj());
+        int bAutoDelete = 0;
+        EdgeStyle edgeStyle3;
+        edgeStyle3 = new EdgeStyle(ptr, bAutoDelete != 0);
+        return edgeStyle3;
+      }
+      set
+      {
+        Module1.SetVisualStyleEdgeStyle(this.GetImpObj(), value.GetImpObj());
+      }
+    }
+
+    public unsafe FaceStyle FaceStyle
+    {
+      get
+      {
+        FaceStyle faceStyle1 = new FaceStyle();
+        // Detached copy as well; assign the edited FaceStyle back through the setter.
+        Module1.AssignFaceStyle(faceStyle1.GetImpObj(), Module1.GetVisualStyleFaceStyle(this.GetImpObj()));
+        IntPtr ptr = new IntPtr((void*) faceStyle1.GetImpObj());
+        int bAutoDelete = 0;
+        FaceStyle faceStyle3;
+        faceStyle3 = new FaceStyle(ptr, bAutoDelete != 0);
+        return faceStyle3;
+      }
+      set
+      {
+        Module1.SetVisualStyleFaceStyle(this.GetImpObj(), value.GetImpObj());
+      }
+    }
+
+    public unsafe VisualStyleType Type
+    {
+      get
+      {
+        return (VisualStyleType) Module1.GetVisualStyleType(this.GetImpObj());
+      }
+      set
+      {
+        // The managed enum is cast straight to the native type, so both enums must keep matching
+        // numeric values.
+        Module1.SetVisualStyleType(this.GetImpObj(), (OdGiVisualStyle.Type) value);
+      }
+    }
+  }
+}

@@ -1,0 +1,21 @@
+using NordaRia.Internal.Types;
+using NordaRia.Runtime;
+
+namespace NordaRia.DatabaseServices
+{
+  /// <summary>
+  /// Both lookups always return null, so no evaluator is ever found through this loader.
+  /// </summary>
+  internal class FieldEvaluatorLoaderImp : FieldEvaluatorLoader
+  {
+    public override FieldEvaluator GetEvaluator(string pszEvalId)
+    {
+      return (FieldEvaluator) null;
+    }
+
+    public override FieldEvaluator FindEvaluator(Field pField, ref string pszEvalId)
+    {
+      return (FieldEvaluator) null;
+    }
+  }
+}

@@ -1,0 +1,108 @@
+using System;
+using NordaRia.Runtime;
+namespace NordaRia.DatabaseServices
+{
+[Wrapper("OdDbFullSubentPath")]
+public partial struct FullSubentityPath
+{
+    /// <summary>
+    /// The id array is kept by reference, not copied, so later changes to the caller's array show
+    /// up in this path.
+    /// </summary>
+    private ObjectId[] m_objectIds;
+    private SubentityId m_subentId;
+    internal static FullSubentityPath fullSubPath;
+
+    public FullSubentityPath(ObjectId[] ids, SubentityId index)
+    {
+        this.m_objectIds = ids;
+        this.m_subentId = index;
+    }
+
+    /// <summary>
+    /// Goes through a pointer constructor not declared in this file.
+    /// </summary>
+    internal static FullSubentityPath CopyFromUnmanagedObject(System.IntPtr unmanagedPointer)
+    {
+        FullSubentityPath path = new FullSubentityPath(unmanagedPointer);
+        return path;
+    }
+
+    /// <summary>
+    /// The hash comes from the default struct hash, not from the fields that operator == compares.
+    /// </summary>
+    public override int GetHashCode()
+    {
+        return base.GetHashCode();
+    }
+
+    public ObjectId[] GetObjectIds()
+    {
+        ObjectId[] ids = this.m_objectIds;
+        return ids;
+    }
+
+    public static bool operator ==(FullSubentityPath a, FullSubentityPath b)
+    {
+        // Both id arrays are read without a null check, so comparing paths whose arrays are null,
+        // such as the default Null, throws.
+        if (a.m_subentId == b.m_subentId)
+        {
+            ObjectId[] idsA = a.m_objectIds;
+            int count = idsA.Length;
+            ObjectId[] idsB = b.m_objectIds;
+            if (count == idsB.Length)
+            {
+                // Ids are compared in order by their raw value, so the same ids in a different
+                // order are not equal.
+                for (int i = 0; i < count; i++)
+                {
+                    ObjectId idB = idsB[i];
+                    ObjectId idA = idsA[i];
+                    if (idA.m_id != idB.m_id)
+                    {
+                        return false;
+                    }
+                }
+                return true;
+            }
+        }
+        return false;
+    }
+
+    public static bool operator !=(FullSubentityPath a, FullSubentityPath b)
+    {
+        bool ne = !(a == b);
+        return ne;
+    }
+
+    public bool IsNull
+    {
+        get
+        {
+            // Uses Equals, not operator ==, so this check does not depend on the id arrays being
+            // non-null.
+            bool isNull = this.Equals(fullSubPath);
+            return isNull;
+        }
+    }
+
+    public static FullSubentityPath Null
+    {
+        get
+        {
+            FullSubentityPath fullSubentityPath = fullSubPath;
+            return fullSubentityPath;
+        }
+    }
+
+    public SubentityId SubentId
+    {
+        get
+        {
+            SubentityId subentityId = this.m_subentId;
+            return subentityId;
+        }
+    }
+}
+}

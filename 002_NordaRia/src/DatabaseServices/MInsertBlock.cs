@@ -1,0 +1,27 @@
+using NordaRia.Runtime;
+using NordaRia.Geometry;
+using NordaRia.Interop.Common;
+using System;
+
+namespace NordaRia.DatabaseServices
+{
+	/// <summary>
+	/// Encapsulates an AutoCAD minsert block entity.
+	/// </summary>
+	[Wrapper("OdDbMInsertBlock")]
+	[System.ComponentModel.TypeDescriptionProvider("Dalvivo.ComponentModel.TypeDescriptionProvider`1[[Dalvivo.DatabaseServices.MInsertBlock, TD_Mgd]], TD_Mgd")]
+	public class MInsertBlock : BlockReference
+	{
+		/// <summary>
+		/// Hides BlockReference.GetImpObj and exposes the multiple-insert native type.
+		/// </summary>
+		internal unsafe OdDbMInsertBlock* GetImpObj()
+		{
+			return (OdDbMInsertBlock*)this.UnmanagedObject.ToPointer();
+		}
+
+		protected internal MInsertBlock(IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete)
+		{
+		}
+	}
+}

@@ -1,0 +1,130 @@
+using NordaRia.Runtime;
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+
+namespace NordaRia.DatabaseServices
+{
+	[Wrapper("OdDbObjectIdArray")]
+	public sealed partial class ObjectIdCollection : DisposableWrapper, IList
+	{
+		bool System.Collections.IList.IsFixedSize
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				bool flag = false;
+				return flag;
+			}
+		}
+
+		bool System.Collections.IList.IsReadOnly
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				bool flag = false;
+				return flag;
+			}
+		}
+
+		bool System.Collections.ICollection.IsSynchronized
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				bool flag = false;
+				return flag;
+			}
+		}
+
+		/// <summary>
+		/// Returns null, so callers cannot lock on this collection through ICollection.
+		/// </summary>
+		object System.Collections.ICollection.SyncRoot
+		{
+			get
+			{
+				object ob = null;
+				return ob;
+			}
+		}
+
+		object System.Collections.IList.this[int index]
+		{
+			get
+			{
+				object obj = this[index];
+				return obj;
+			}
+		}
+
+		internal unsafe NativeIdCollection* GetImpObj()
+		{
+			NativeIdCollection* nativeValue;
+			IntPtr unmanagedObject = base.UnmanagedObject;
+			nativeValue = (NativeIdCollection*)unmanagedObject.ToPointer();
+			return nativeValue;
+		}
+
+		internal ObjectIdCollection(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer, autoDelete)
+		{
+		}
+
+		/// <summary>
+		/// Destroys the native array only when a native pointer is present.
+		/// </summary>
+		protected sealed override unsafe void DeleteUnmanagedObject()
+		{
+			NativeIdCollection* impObj = this.GetImpObj();
+			void* result;
+			if (impObj != null)
+			{
+				result = Module1.DestroyObjectIdArray(impObj, 1u);
+			}
+			else {
+				result = (void*)0;
+			}
+		}
+
+		public unsafe void Clear()
+		{
+			Module1.ShrinkObjectIdArray(this.GetImpObj());
+		}
+
+		public unsafe void CopyTo(ObjectId[] a, int index)
+		{
+			int num;
+			NativeIdCollection* impObj = this.GetImpObj();
+			// Fills from the target index to the end of the destination array, not up to this
+			// collection's count, so a short collection reads past its live items.
+			for (num = 0; num < a.Length - index; num = num + 1)
+			{
+				ObjectId objectId = new ObjectId(Module1.GetObjectIdAt2(impObj, num));
+				a[num + index] = objectId;
+			}
+		}
+
+		public unsafe IEnumerator GetEnumerator()
+		{
+			IEnumerator objectIdEnumerator;
+			// The enumerator reads the same native array, so changes to the collection show up
+			// during enumeration.
+			IntPtr intPtr = new IntPtr((void*)this.GetImpObj());
+			objectIdEnumerator = new ObjectIdEnumerator(intPtr);
+			return objectIdEnumerator;
+		}
+
+		unsafe void System.Collections.ICollection.CopyTo(Array array, int index)
+		{
+			int num;
+			ObjectId objectId;
+			NativeIdCollection* impObj = this.GetImpObj();
+			for (num = 0; num < array.Length - index; num = num + 1)
+			{
+				objectId = new ObjectId(Module1.GetObjectIdAt2(impObj, num));
+				array.SetValue(objectId, num + index);
+			}
+		}
+	}
+}

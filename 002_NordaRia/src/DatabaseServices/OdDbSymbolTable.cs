@@ -1,0 +1,93 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using System.Runtime.InteropServices;
+using NordaRia.Runtime;
+
+namespace NordaRia.DatabaseServices
+{
+  [Wrapper("OdDbSymbolTable")]
+  public abstract partial class SymbolTable : DBObject, IEnumerable
+  {
+    /// <summary>
+    /// The try/finally disposes the base wrapper if setup throws, so a half-built table does not
+    /// keep the native object.
+    /// </summary>
+    private protected SymbolTable(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer, autoDelete)
+    {
+      bool generated = false;
+      try
+      {
+        // Enumeration skips erased records by default.
+        m_skipDeleted = true;
+        generated = true;
+      }
+      finally
+      {
+        if (!generated)
+          base.Dispose(true);
+      }
+    }
+
+    internal unsafe OdDbSymbolTable* GetImpObj()
+    {
+      return (OdDbSymbolTable*)this.UnmanagedObject.ToPointer();
+    }
+
+    #region Manually added
+
+    private bool m_skipDeleted;
+
+    #region IEnumerable Members
+
+    /// <summary>
+    /// Explicit interface members cannot be virtual, so this forwards to an overridable hook.
+    /// </summary>
+    System.Collections.IEnumerator IEnumerable.GetEnumerator()
+    {
+      return this.IEnumerable_GetEnumerator();
+    }
+    #endregion
+
+    /// <summary>
+    /// Read by enumerators to decide whether erased records are returned.
+    /// </summary>
+    private protected bool SkipDeleted
+    {
+      [return: MarshalAs(UnmanagedType.U1)]
+      get
+      {
+        return m_skipDeleted;
+      }
+    }
+
+    /// <summary>
+    /// This method is private protected virtual to allow inheriting classes
+    /// to replace the IEnumerable.GetEnumerator implementation.
+    /// </summary>
+    /// <remarks>
+    /// We can't avoid the explicit implementation of the method
+    /// because it's an explicit interface implementation.
+    /// </remarks>
+    private protected virtual System.Collections.IEnumerator
+      IEnumerable_GetEnumerator()
+    {
+      return this.GetEnumerator();
+    }
+
+    #endregion
+  }
+
+  /// <summary>
+  /// Concrete wrapper for native symbol tables with no more specific managed type.
+  /// </summary>
+  internal sealed class ImpSymbolTable : SymbolTable
+  {
+    protected internal ImpSymbolTable(IntPtr unmanagedObjPtr,
+                                      [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+                                        :
+                                        base(unmanagedObjPtr, autoDelete)
+    {
+    }
+  }
+}

@@ -1,0 +1,12 @@
+using NordaRia.Runtime;
+
+namespace NordaRia.DatabaseServices;
+
+/// <summary>
+/// TowardsCuttingPlane is zero, AwayFromCuttingPlane is one; reordering changes stored values.
+/// </summary>
+public enum SectionViewArrowDirection
+{
+	TowardsCuttingPlane,
+	AwayFromCuttingPlane
+}

@@ -1,0 +1,25 @@
+#region Namespaces
+
+
+using NordaRia.Runtime;
+
+#endregion
+
+namespace NordaRia.DatabaseServices
+{
+  /// <summary>
+  /// Summary description for OdDbUnderlayItem.
+  /// </summary>
+  [Wrapper("OdDbUnderlayItem")]
+  public class UnderlayItem : DisposableWrapper
+  {
+    /// <summary>
+    /// Returns the wrapped native pointer reinterpreted as an underlay item; it is only valid while
+    /// this wrapper has not been disposed.
+    /// </summary>
+    internal unsafe OdDbUnderlayItem* GetImpObj()
+    {
+      return (OdDbUnderlayItem*)UnmanagedObject.ToPointer();
+    }
+  }
+}

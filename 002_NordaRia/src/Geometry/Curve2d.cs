@@ -1,0 +1,23 @@
+using System;
+using NordaRia.Runtime;
+
+namespace NordaRia.Geometry
+{
+	[Wrapper("OdGeCurve2d")]
+	public abstract class Curve2d : Entity2d
+	{
+		/// <summary>
+		/// Raw cast of the wrapped pointer; no type check is made, so the native object must really
+		/// be a curve.
+		/// </summary>
+		internal unsafe OdGeCurve2d* GetImpObj()
+		{
+			return (OdGeCurve2d*)(void*)base.UnmanagedObject;
+		}
+
+		private protected Curve2d(IntPtr unmanagedPointer, bool autoDelete)
+			: base(unmanagedPointer, autoDelete)
+		{
+		}
+	}
+}

@@ -1,0 +1,201 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using NordaRia.Collections;
+using NordaRia.DatabaseServices;
+using NordaRia.Runtime;
+
+namespace NordaRia.Geometry
+{
+	[Wrapper( "OdGeCurve3d" )]
+	public abstract partial class Curve3d : Entity3d
+	{
+		#region Methods
+
+		/// <summary>
+		/// Hides Entity3d.GetImpObj with the curve type over the same native handle.
+		/// </summary>
+		internal unsafe OdGeCurve3d* GetImpObj()
+		{
+			var result = (OdGeCurve3d*)(void*)UnmanagedObject;
+			
+			return result;
+		}
+
+		/// <summary>
+		/// Every overload in this group reads Tolerance.Global at call time, so changing the global
+		/// changes results; pass a tolerance to fix it.
+		/// </summary>
+		public double GetArea(double startingParameter, double endingParameter)
+		{
+			var tol = Tolerance.Global;
+			var result = this.GetArea(startingParameter, endingParameter, tol);
+
+			return result;
+		}
+
+		/// <summary>
+		/// Delegates to the overload that takes an explicit tolerance.
+		/// </summary>
+		public PointOnCurve3d GetNormalPoint(Point3d point)
+		{
+			var tol = Tolerance.Global;
+			var result = this.GetNormalPoint( point, tol );
+
+			return result;
+		}
+
+        public Entity3d GetOrthoProjectEntity(Plane projectionPlane)
+        {
+            var tol = Tolerance.Global;
+            var result = this.GetOrthoProjectEntity(projectionPlane, tol);
+
+            return result;
+        }
+
+		/// <summary>
+		/// The parameter is matched within the global point tolerance.
+		/// </summary>
+		public double GetParameterOf(Point3d point)
+		{
+			var tol = Tolerance.Global;
+			var result = this.GetParameterOf( point, tol );
+
+			return result;
+		}
+
+		public PointOnCurve3d GetProjectedClosestPointTo(Point3d point, Vector3d projectDirection)
+		{
+			var tol = Tolerance.Global;
+			var result = this.GetProjectedClosestPointTo( point, projectDirection, tol );
+
+			return result;
+		}
+
+        /// <summary>
+        /// Returns one entry per closest pair found; may hold several points.
+        /// </summary>
+        public PointOnCurve3d[] GetProjectedClosestPointTo(Curve3d curve3d, Vector3d projectDirection)
+        {
+            var tol = Tolerance.Global;
+            var result = this.GetProjectedClosestPointTo(curve3d, projectDirection, tol);
+
+            return result;
+        }
+
+        public Entity3d GetProjectedEntity(Plane projectionPlane, Vector3d projectDirection)
+        {
+            var tol = Tolerance.Global;
+            var result = this.GetProjectedEntity(projectionPlane, projectDirection, tol);
+
+            return result;
+        }
+
+        /// <summary>
+        /// Can yield several curves, since trimming may split the offset.
+        /// </summary>
+        public Curve3d[] GetTrimmedOffset(double distance, Vector3d planeNormal, OffsetCurveExtensionType extensionType)
+        {
+            var tol = Tolerance.Global;
+            var result = this.GetTrimmedOffset(distance, planeNormal, extensionType, tol);
+
+            return result;
+        }
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public bool IsClosed()
+		{
+			var tol = Tolerance.Global;
+			var result = this.IsClosed( tol );
+
+			return result;
+		}
+
+        /// <summary>
+        /// plane is set by the tolerant overload; read it only when the result is true.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+         public bool IsCoplanarWith(Curve3d curve3d, out Plane plane)
+        {
+            var tol = Tolerance.Global;
+            var result = this.IsCoplanarWith(curve3d, out plane, tol);
+
+            return result;
+        }
+
+		/// <summary>
+		/// result receives the degenerate form; use it only when true is returned.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public bool IsDegenerate(out Entity3d result)
+		{
+			var tol = Tolerance.Global;
+			var isDegenerate = this.IsDegenerate(out result, tol);
+
+			return isDegenerate;
+		}
+
+		/// <summary>
+		/// line is meaningful only when true is returned.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public bool IsLinear(out Line3d line)
+		{
+			var tol = Tolerance.Global;
+			var result = this.IsLinear( out line, tol );
+
+			return result;
+		}
+
+		/// <summary>
+		/// value receives the curve parameter of the point when it lies on the curve.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public bool IsOn(Point3d point, out double value)
+		{
+			var tol = Tolerance.Global;
+			var result = this.IsOn( point, out value, tol );
+
+			return result;
+		}
+
+		/// <summary>
+		/// Here the argument is a parameter, checked against the curve's range, not a point.
+		/// </summary>
+		[return: MarshalAs(UnmanagedType.U1)]
+		public bool IsOn(double value)
+		{
+			var tol = Tolerance.Global;
+			var result = this.IsOn( value, tol );
+			
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public bool IsOn(Point3d point)
+		{
+			var tol = Tolerance.Global;
+            var result = this.IsOn(point, tol);
+
+            return result;
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public bool IsPlanar(out Plane plane)
+        {
+            var tol = Tolerance.Global;
+            var result = this.IsPlanar(out plane, tol);
+
+            return result;
+        }
+    
+        /// <summary>
+        /// Internal, so only this assembly can create curve wrappers over native handles.
+        /// </summary>
+        internal Curve3d( nint unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete ) : 
+			base( unmanagedPointer, autoDelete )
+		{
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,58 @@
+namespace NordaRia.Geometry
+{
+  using System;
+  using System.Runtime.InteropServices;
+  using NordaRia.Runtime;
+  
+  [Wrapper("OdGeSphere")]
+  public sealed partial class Sphere : Surface
+  {
+    /// <summary>
+    /// Private constructor; the public way to get a Sphere wrapper is Create.
+    /// </summary>
+    private Sphere(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer, autoDelete)
+    {
+      // nop
+    }
+    
+    /// <summary>
+    /// Unchecked reinterpretation of the stored pointer as an OdGeSphere.
+    /// </summary>
+    internal unsafe OdGeSphere* GetImpObj()
+    {
+      OdGeSphere* rVal;
+      IntPtr ptr = this.UnmanagedObject;
+      rVal = (OdGeSphere*)(void*)ptr;
+      return rVal;
+    }
+    
+    public static Sphere Create(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+    {
+      Sphere result = new Sphere(unmanagedPointer, autoDelete);
+      return result;
+    }
+  
+    /// <summary>
+    /// Uses Tolerance.Global, so which intersection points come back depends on the global
+    /// tolerance at call time.
+    /// </summary>
+    public Point3d[] IntersectWith(LinearEntity3d linearEntity)
+    {
+      Tolerance tolerance = Tolerance.Global;
+      Point3d[] rVal = this.IntersectWith(linearEntity, tolerance);
+      return rVal;
+    }
+  
+    /// <summary>
+    /// The closedness test also uses Tolerance.Global; call the overload that takes a tolerance to
+    /// control it explicitly.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public bool IsClosed()
+    {
+      Tolerance tolerance = Tolerance.Global;
+      bool rVal = this.IsClosed(tolerance);
+      return rVal;
+    }
+  }
+}

@@ -1,0 +1,46 @@
+using System.Runtime.CompilerServices;
+using NordaRia.Runtime;
+
+namespace NordaRia.Geometry
+{
+	[Wrapper( "OdGeTol" )]
+	public struct Tolerance
+	{
+		#region Fields
+
+		/// <summary>
+		/// Field order is equalVector before equalPoint; keep it if this struct's layout must match
+		/// the native tolerance.
+		/// </summary>
+		internal double m_equalVector;
+		internal double m_equalPoint;
+
+		#endregion
+
+		#region Properties
+
+		public double EqualPoint
+		{
+			get
+			{
+				// Returns the stored value only; nothing here sets it, so a default Tolerance
+				// yields 0.
+				var result = this.m_equalPoint;
+				
+				return result;
+			}
+		}
+
+        public double EqualVector
+        {
+            get
+            {
+                var result = this.m_equalVector;
+
+                return result;
+            }
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,72 @@
+using System;
+using System.Data.SQLite;
+
+namespace StandardContents.SQLite
+{
+    /// <summary>
+    /// All fields are static, so every instance shares one connection and command, and a new
+    /// instance replaces the data source for all of them.
+    /// </summary>
+    class ConnectionDatabase : IDisposable
+    {
+        private static string Datasource;
+
+        private static SQLiteConnectionStringBuilder ConnectinString;
+
+        private static SQLiteConnection Connetcion;
+
+        private static SQLiteCommand Command;
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        /// <param name="datasource">データベースファイルパス</param>
+        public ConnectionDatabase(string datasource)
+        {
+            Datasource = datasource;
+        }
+
+        /// <summary>
+        /// Throws NullReferenceException if ExecuteReader was never called or failed before Command
+        /// was created.
+        /// </summary>
+        public void Dispose()
+        {
+            Command.Dispose();
+            Connetcion.Dispose();
+            ConnectinString.Clear();
+
+            GC.Collect();
+        }
+
+        #region SQLite
+
+        /// <summary>
+        /// Each call opens a new connection and overwrites the static fields without disposing the
+        /// previous ones; only the last pair is released by Dispose.
+        /// </summary>
+        public SQLiteDataReader ExecuteReader(string commandText)
+        {
+            try
+            {
+                ConnectinString = new SQLiteConnectionStringBuilder() {
+                    DataSource = Datasource
+                };
+                Connetcion = new SQLiteConnection($"{ConnectinString}");
+                Connetcion.Open();
+
+                Command = new SQLiteCommand(commandText, Connetcion);
+
+                return Command.ExecuteReader();
+            }
+            catch
+            {
+                // On failure the caller gets null instead of an exception, so a read on the result
+                // throws.
+                return null;
+            }
+        }
+
+        #endregion SQLite
+    }
+}

@@ -1,0 +1,169 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Controls;
+
+using StandardContents.Data.ShapedSteel;
+using StandardContents.CreateContents;
+using StandardContents.CreateContents.ShapedSteel;
+
+namespace StandardContents.UserControls.ShapedSteel
+{
+    /// <summary>
+    /// LightGaugeCChannelSteel.xaml の相互作用ロジック
+    /// </summary>
+    public partial class LightGaugeCChannelSteel : ShapedSteelUserControl
+    {
+        /// <summary>
+        /// データリスト
+        /// </summary>
+        private List<LightGaugeCChannelData> DataList { get; set; } = null;
+
+        /// <summary>
+        /// 選択データ
+        /// </summary>
+        private LightGaugeCChannelData SelectData { get; set; } = null;
+
+        /// <summary>
+        /// アイテムソース
+        /// </summary>
+        private LightGaugeCChannelSteelItemsSourceList ItemSourceList { get; set; } = null;
+
+        /// <summary>
+        /// 初期化
+        /// </summary>
+        /// <param name="dataList">リスト</param>
+        public LightGaugeCChannelSteel(ShapedSteelDataList dataList, object itemList = null)
+        {
+            this.InitializeComponent();
+
+            // 鋼材名
+            SteelMaterialName = "リップ溝形鋼";
+
+            // 形鋼タイプ
+            ShapedSteelType = ShapedSteelType.LightGaugeCChannel;
+
+            // 初期化
+            Init(dataList.DataList[ShapedSteelType], itemList);
+        }
+
+        /// <summary>
+        /// 初期化処理
+        /// </summary>
+        private void Init(List<StandardContents.Data.StandardContentsData> dataList, object itemList)
+        {
+            // Each row is cast with "as"; a row of another type becomes null and fails later when
+            // its Name is read.
+            DataList = new List<LightGaugeCChannelData>();
+            dataList.ForEach(item => DataList.Add(item as LightGaugeCChannelData));
+
+            // The name combo box lists the catalogue names in catalogue order.
+            DataList.ForEach(item => ItemSource.Add(item.Name));
+            ComboBox_Name.ItemsSource = ItemSource;
+
+            // Remembered sizes are bound before the input events are hooked, so filling the lists
+            // does not mark any box as typed.
+            SetInputedValues(itemList);
+
+            SetIsInputComboBoxEvent();
+
+            // All size boxes start blank until a catalogue name is chosen.
+            ClearAllComboBoxText();
+        }
+
+        /// <summary>
+        /// アイテムセット
+        /// </summary>
+        /// <param name="values">値</param>
+        public override void SetInputedValues(object values)
+        {
+            try
+            {
+                // A values object of another type makes the cast throw; the catch leaves the
+                // earlier lists and bindings in place, null on first use.
+                ItemSourceList = new LightGaugeCChannelSteelItemsSourceList((LightGaugeCChannelSteelItemsSourceList)values);
+
+                ComboBox_H.ItemsSource = ItemSourceList.ItemSourceH;
+                ComboBox_A.ItemsSource = ItemSourceList.ItemSourceA;
+                ComboBox_C.ItemsSource = ItemSourceList.ItemSourceC;
+                ComboBox_T.ItemsSource = ItemSourceList.ItemSourceT;
+            }
+            catch { }
+        }
+
+        /// <summary>
+        /// 入力値を取得する
+        /// </summary>
+        /// <returns>入力値</returns>
+        public override InputedValues GetInputedValues()
+        {
+            try
+            {
+                // With no catalogue selection SelectData is null, this throws, and the method
+                // returns null, so no typed size is remembered.
+                ComboBoxTextCheckAndAdd(ComboBox_H.IsInputComboBox, ComboBox_H.Text, SelectData.H, ItemSourceList.ItemSourceH);
+                ComboBoxTextCheckAndAdd(ComboBox_A.IsInputComboBox, ComboBox_A.Text, SelectData.A, ItemSourceList.ItemSourceA);
+                ComboBoxTextCheckAndAdd(ComboBox_C.IsInputComboBox, ComboBox_C.Text, SelectData.C, ItemSourceList.ItemSourceC);
+                ComboBoxTextCheckAndAdd(ComboBox_T.IsInputComboBox, ComboBox_T.Text, SelectData.T, ItemSourceList.ItemSourceT);
+
+                // The result holds the same collections just extended, so passing it back later
+                // offers the typed sizes again.
+                InputedValues items = new InputedValues(ShapedSteelType, ItemSourceList);
+                return items;
+            }
+            catch
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// 設定鋼材情報取得処理
+        /// </summary>
+        /// <returns>鋼材情報</returns>
+        public override StandardContentsParameter GetSteelParameter()
+        {
+            string name = "";
+            // A typed size is named in H x A x C x T order, matching the parameter order, e.g.
+            // 規格外(100x50x20x2.3).
+            if (!IsInput) name = SelectData.StandardsName + " - " + SelectData.Name;
+            else name = "規格外(" + ComboBox_H.Text + "x" + ComboBox_A.Text + "x" + ComboBox_C.Text + "x" + ComboBox_T.Text + ")";
+
+            // double.Parse uses the current culture and throws on blank or non-numeric text;
+            // nothing here catches it.
+            LightGaugeCChannelParameter param = new LightGaugeCChannelParameter(
+                SteelMaterialName, name,
+                (double.Parse(ComboBox_H.Text)),
+                (double.Parse(ComboBox_A.Text)),
+                (double.Parse(ComboBox_C.Text)),
+                (double.Parse(ComboBox_T.Text))
+                );
+
+            return param;
+        }
+
+        /// <summary>
+        /// 名称用コンボボックスの選択が変更された時の処理
+        /// </summary>
+        /// <param name="sender">イベント送信オブジェクト</param>
+        /// <param name="e">イベント引数</param>
+        private void ComboBox_Name_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            // A null selection can occur when the items are reset; returning here avoids a lookup
+            // with null.
+            if ((sender as ComboBox).SelectedValue == null) return;
+            base.StandardName = string.Format("{0}", ComboBox_Name.SelectedValue);
+
+            // Marks are cleared first so the catalogue values set below are not taken as typed
+            // input.
+            ClearAllComboBoxIsInputComboBox();
+
+            // The first catalogue row whose Name equals the selected object is used.
+            SelectData = DataList.FirstOrDefault(item => item.Name.Equals(ComboBox_Name.SelectedValue));
+            ComboBox_H.Text = string.Format("{0}", SelectData.H);
+            ComboBox_A.Text = string.Format("{0}", SelectData.A);
+            ComboBox_C.Text = string.Format("{0}", SelectData.C);
+            ComboBox_T.Text = string.Format("{0}", SelectData.T);
+        }
+    }
+}
