@@ -1,0 +1,98 @@
+// Stand-in for the CAD host application: opens a new empty drawing, loads the add-in assemblies
+// named on its command line, starts their IExtensionApplication classes, registers their
+// [CommandMethod]s and runs the commands typed at "Command: " until the end of input.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using NordaRia.ApplicationServices;
+using NordaRia.EditorInput;
+using NordaRia.Runtime;
+
+namespace Host
+{
+    public static class Program
+    {
+        public static int Main(string[] args)
+        {
+            Run(args, Console.In, Console.Out);
+            return 0;
+        }
+
+        public static void Run(IEnumerable<string> addInPaths, TextReader input, TextWriter output)
+        {
+            Editor.Input = input;
+            Editor.Output = output;
+            var document = Application.DocumentManager.Add(null);
+            var commands = new Dictionary<string, MethodInfo>(StringComparer.OrdinalIgnoreCase);
+            foreach (var path in addInPaths)
+                Load(Assembly.LoadFrom(Path.GetFullPath(path)), commands, output);
+
+            var instances = new Dictionary<Type, object>();
+            while (true)
+            {
+                output.Write("Command: ");
+                var line = document.Editor.ReadLine();
+                if (line == null)
+                    break;
+                var name = line.Trim();
+                if (name.Length == 0)
+                    continue;
+                if (!commands.TryGetValue(name, out var method))
+                {
+                    output.WriteLine($"Unknown command \"{name.ToUpperInvariant()}\".");
+                    continue;
+                }
+                try
+                {
+                    object target = null;
+                    if (!method.IsStatic && !instances.TryGetValue(method.DeclaringType, out target))
+                        instances[method.DeclaringType] = target = Activator.CreateInstance(method.DeclaringType, true);
+                    method.Invoke(target, null);
+                }
+                catch (TargetInvocationException e)
+                {
+                    output.WriteLine($"{name}: {e.InnerException.GetType().Name}: {e.InnerException.Message}");
+                }
+            }
+            output.WriteLine();
+        }
+
+        /// <summary>
+        /// Starts the add-in's applications and registers its commands; a type that cannot load
+        /// (such as a WPF control where WPF is missing) is skipped.
+        /// </summary>
+        private static void Load(Assembly assembly, Dictionary<string, MethodInfo> commands, TextWriter output)
+        {
+            Type[] types;
+            try
+            {
+                types = assembly.GetTypes();
+            }
+            catch (ReflectionTypeLoadException e)
+            {
+                types = e.Types.Where(t => t != null).ToArray();
+            }
+            foreach (var type in types.Where(t => typeof(IExtensionApplication).IsAssignableFrom(t) && !t.IsAbstract))
+                ((IExtensionApplication)Activator.CreateInstance(type, true)).Initialize();
+            const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
+            foreach (var type in types)
+            {
+                MethodInfo[] methods;
+                try
+                {
+                    methods = type.GetMethods(all);
+                }
+                catch (TypeLoadException)
+                {
+                    continue;
+                }
+                foreach (var method in methods)
+                    foreach (var command in method.GetCustomAttributes<CommandMethodAttribute>())
+                        commands[command.GlobalName] = method;
+            }
+            output.WriteLine($"Loaded {assembly.GetName().Name}.");
+        }
+    }
+}
