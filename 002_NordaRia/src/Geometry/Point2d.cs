@@ -39,6 +39,21 @@ namespace NordaRia.Geometry
 
 		#region Methods
 
+		public bool IsEqualTo( Point2d point, Tolerance tolerance )
+		{
+			var dx = point.x - this.x;
+			var dy = point.y - this.y;
+
+			return Math.Sqrt( dx * dx + dy * dy ) <= tolerance.EqualPoint;
+		}
+
+		public string ToString( string format, IFormatProvider provider )
+		{
+			var result = "(" + x.ToString( format, provider ) + "," + y.ToString( format, provider ) + ")";
+
+			return result;
+		}
+
 		public string ToString( IFormatProvider provider )
 		{
 			var result = this.ToString( null, provider );

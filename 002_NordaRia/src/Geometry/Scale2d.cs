@@ -35,6 +35,36 @@ namespace NordaRia.Geometry
             return IsProportional(Tolerance.Global);
         }
 
+        public bool IsEqualTo(Scale2d a, Tolerance tolerance)
+        {
+            return Math.Abs(a.xComponent - xComponent) <= tolerance.EqualPoint
+                && Math.Abs(a.yComponent - yComponent) <= tolerance.EqualPoint;
+        }
+
+        /// <summary>
+        /// Compares magnitudes, so a mirroring scale such as (-1,1) counts as proportional.
+        /// </summary>
+        public bool IsProportional(Tolerance tolerance)
+        {
+            return Math.Abs(Math.Abs(xComponent) - Math.Abs(yComponent)) <= tolerance.EqualPoint;
+        }
+
+        public Scale2d MultiplyBy(double factor)
+        {
+            Scale2d result = this;
+            result.xComponent *= factor;
+            result.yComponent *= factor;
+            return result;
+        }
+
+        public Scale2d PostMultiplyBy(Scale2d rightSide)
+        {
+            Scale2d result = this;
+            result.xComponent *= rightSide.xComponent;
+            result.yComponent *= rightSide.yComponent;
+            return result;
+        }
+
         /// <summary>
         /// Equality uses the global tolerance, so this operator is not exact and is not transitive.
         /// </summary>

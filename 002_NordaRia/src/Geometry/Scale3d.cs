@@ -18,6 +18,20 @@ namespace NordaRia.Geometry
 
     internal double m_z;
 
+    public Scale3d(double factor)
+    {
+      m_x = factor;
+      m_y = factor;
+      m_z = factor;
+    }
+
+    public Scale3d(double x, double y, double z)
+    {
+      m_x = x;
+      m_y = y;
+      m_z = z;
+    }
+
     public override int GetHashCode()
     {
       return base.GetHashCode();
@@ -37,6 +51,35 @@ namespace NordaRia.Geometry
     public bool IsProportional()
     {
       return IsProportional(Tolerance.Global);
+    }
+
+    [return:MarshalAs(UnmanagedType.U1)]
+    public bool IsEqualTo(Scale3d scaleVector, Tolerance tolerance)
+    {
+      return Math.Abs(scaleVector.m_x - m_x) <= tolerance.EqualPoint
+        && Math.Abs(scaleVector.m_y - m_y) <= tolerance.EqualPoint
+        && Math.Abs(scaleVector.m_z - m_z) <= tolerance.EqualPoint;
+    }
+
+    /// <summary>
+    /// Compares magnitudes, so a mirroring scale such as (-1,1,1) counts as proportional.
+    /// </summary>
+    [return:MarshalAs(UnmanagedType.U1)]
+    public bool IsProportional(Tolerance tolerance)
+    {
+      double x = Math.Abs(m_x);
+      return Math.Abs(Math.Abs(m_y) - x) <= tolerance.EqualPoint
+        && Math.Abs(Math.Abs(m_z) - x) <= tolerance.EqualPoint;
+    }
+
+    public Scale3d MultiplyBy(double factor)
+    {
+      return new Scale3d(m_x * factor, m_y * factor, m_z * factor);
+    }
+
+    public Scale3d PostMultiplyBy(Scale3d rightSide)
+    {
+      return new Scale3d(m_x * rightSide.m_x, m_y * rightSide.m_y, m_z * rightSide.m_z);
     }
 
     /// <summary>

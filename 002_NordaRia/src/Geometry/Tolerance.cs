@@ -17,7 +17,27 @@ namespace NordaRia.Geometry
 
 		#endregion
 
+		#region Constructors
+
+		public Tolerance( double equalVector, double equalPoint )
+		{
+			this.m_equalVector = equalVector;
+			this.m_equalPoint = equalPoint;
+		}
+
+		#endregion
+
 		#region Properties
+
+		public static Tolerance Global
+		{
+			get
+			{
+				var result = new Tolerance( 1e-10, 1e-10 );
+
+				return result;
+			}
+		}
 
 		public double EqualPoint
 		{

@@ -14,7 +14,31 @@ namespace NordaRia.Geometry
 
 		#endregion
 
+		#region Constructors
+
+		public Vector2d( double x, double y )
+		{
+			this.m_x = x;
+			this.m_y = y;
+		}
+
+		#endregion
+
 		#region Methods
+
+		public bool IsEqualTo( Vector2d vector, Tolerance tolerance )
+		{
+			var result = new Vector2d( vector.m_x - m_x, vector.m_y - m_y ).Length <= tolerance.EqualVector;
+
+			return result;
+		}
+
+		public string ToString( string format, IFormatProvider provider )
+		{
+			var result = "(" + m_x.ToString( format, provider ) + "," + m_y.ToString( format, provider ) + ")";
+
+			return result;
+		}
 
 		/// <summary>
 		/// Passing a null format defers the choice of layout to the two-argument overload.
@@ -39,6 +63,29 @@ namespace NordaRia.Geometry
 		#endregion
 
 		#region Properties
+
+		/// <summary>
+		/// Angle from the X axis, counterclockwise, in [0, 2pi).
+		/// </summary>
+		public double Angle
+		{
+			get
+			{
+				var result = Math.Atan2( m_y, m_x );
+
+				return result < 0 ? result + 2 * Math.PI : result;
+			}
+		}
+
+		public double Length
+		{
+			get
+			{
+				var result = Math.Sqrt( m_x * m_x + m_y * m_y );
+
+				return result;
+			}
+		}
 
 		public static Vector2d XAxis
 		{
