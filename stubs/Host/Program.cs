@@ -53,7 +53,7 @@ namespace Host
                 }
                 catch (TargetInvocationException e)
                 {
-                    output.WriteLine($"{name}: {e.InnerException.GetType().Name}: {e.InnerException.Message}");
+                    output.WriteLine($"{name} failed: {e.InnerException.GetType().Name}: {e.InnerException.Message}");
                 }
             }
             output.WriteLine();
@@ -74,25 +74,35 @@ namespace Host
             {
                 types = e.Types.Where(t => t != null).ToArray();
             }
-            foreach (var type in types.Where(t => typeof(IExtensionApplication).IsAssignableFrom(t) && !t.IsAbstract))
-                ((IExtensionApplication)Activator.CreateInstance(type, true)).Initialize();
+            var names = new List<string>();
             const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance;
             foreach (var type in types)
             {
-                MethodInfo[] methods;
-                try
-                {
-                    methods = type.GetMethods(all);
-                }
-                catch (TypeLoadException)
-                {
+                if (Loads(() => typeof(IExtensionApplication).IsAssignableFrom(type) && !type.IsAbstract))
+                    ((IExtensionApplication)Activator.CreateInstance(type, true)).Initialize();
+                if (!Loads(() => type.GetMethods(all).Length >= 0))
                     continue;
-                }
-                foreach (var method in methods)
-                    foreach (var command in method.GetCustomAttributes<CommandMethodAttribute>())
-                        commands[command.GlobalName] = method;
+                foreach (var method in type.GetMethods(all))
+                    if (Loads(() => method.IsDefined(typeof(CommandMethodAttribute))))
+                        foreach (var command in method.GetCustomAttributes<CommandMethodAttribute>())
+                        {
+                            commands[command.GlobalName] = method;
+                            names.Add(command.GlobalName);
+                        }
             }
-            output.WriteLine($"Loaded {assembly.GetName().Name}.");
+            output.WriteLine($"Loaded {assembly.GetName().Name}: {string.Join(", ", names)}");
+        }
+
+        private static bool Loads(Func<bool> test)
+        {
+            try
+            {
+                return test();
+            }
+            catch (System.Exception e) when (e is TypeLoadException || e is FileNotFoundException)
+            {
+                return false;
+            }
         }
     }
 }

@@ -51,17 +51,6 @@ namespace NordaRia.Geometry
 			return Displacement( center - center.TransformBy( result ) ) * result;
 		}
 
-		public static Matrix3d Scaling( double scaleAll, Point3d center )
-		{
-			var result = FromAxes(
-				new Vector3d( scaleAll, 0, 0 ),
-				new Vector3d( 0, scaleAll, 0 ),
-				new Vector3d( 0, 0, scaleAll ),
-				center + scaleAll * center.GetVectorTo( Point3d.Origin ) );
-
-			return result;
-		}
-
 		/// <summary>
 		/// The plane's X axis follows the arbitrary axis rule (as for an entity's OCS), Y = normal x X.
 		/// </summary>
@@ -70,24 +59,6 @@ namespace NordaRia.Geometry
 			var z = normal.GetNormal();
 			var x = ( Math.Abs( z.X ) < 1.0 / 64 && Math.Abs( z.Y ) < 1.0 / 64 ? Vector3d.YAxis : Vector3d.ZAxis ).CrossProduct( z ).GetNormal();
 			var result = FromAxes( x, z.CrossProduct( x ).GetNormal(), z, Point3d.Origin );
-
-			return result;
-		}
-
-		public static Matrix3d WorldToPlane( Vector3d normal )
-		{
-			var result = PlaneToWorld( normal ).Inverse();
-
-			return result;
-		}
-
-		/// <summary>
-		/// Maps fromOrigin + a*fromXAxis + b*fromYAxis + c*fromZAxis to the same combination of the
-		/// to-system.
-		/// </summary>
-		public static Matrix3d AlignCoordinateSystem( Point3d fromOrigin, Vector3d fromXAxis, Vector3d fromYAxis, Vector3d fromZAxis, Point3d toOrigin, Vector3d toXAxis, Vector3d toYAxis, Vector3d toZAxis )
-		{
-			var result = FromAxes( toXAxis, toYAxis, toZAxis, toOrigin ) * FromAxes( fromXAxis, fromYAxis, fromZAxis, fromOrigin ).Inverse();
 
 			return result;
 		}

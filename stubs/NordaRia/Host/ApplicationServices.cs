@@ -9,6 +9,31 @@ namespace NordaRia.ApplicationServices
     public static class Application
     {
         public static DocumentCollection DocumentManager { get; } = new DocumentCollection();
+
+        public static Window MainWindow { get; } = new Window();
+
+        /// <summary>
+        /// Shows a form without blocking; a form that cannot be shown here raises its error.
+        /// </summary>
+        public static void ShowModelessDialog(Window owner, System.Windows.Forms.Form formToShow)
+        {
+            formToShow.Show(owner);
+        }
+    }
+
+    /// <summary>
+    /// The host's main window: this host has none on screen, so its handle is empty.
+    /// </summary>
+    public sealed class Window : System.Windows.Forms.IWin32Window
+    {
+        public IntPtr Handle
+        {
+            get { return IntPtr.Zero; }
+        }
+
+        public void Focus()
+        {
+        }
     }
 
     public sealed class DocumentCollection
@@ -42,6 +67,15 @@ namespace NordaRia.ApplicationServices
         }
 
         public Editor Editor { get; }
+
+        /// <summary>
+        /// Queues text for the host's command loop, one answer a line, as if typed.
+        /// </summary>
+        public void SendStringToExecute(string command, bool activate, bool wrapUpInactiveDoc, bool echoCommand)
+        {
+            foreach (var line in command.TrimEnd('\n').Split('\n'))
+                PendingInput.Enqueue(line);
+        }
 
         /// <summary>
         /// Text that the host's command loop runs next, as if typed.
