@@ -445,7 +445,7 @@ internal partial class Module1
     }
 
     [DebuggerStepThrough]
-    internal static ModuleHandle GetModuleHandle()
+    internal static System.ModuleHandle GetModuleHandle()
     {
         return typeof(CppInterop.ThisModule).Module.ModuleHandle;
     }
@@ -454,7 +454,7 @@ internal partial class Module1
     [SecurityCritical]
     internal static unsafe delegate*<void*> ResolveMethodPointer(delegate*<void*> methodToken)
     {
-        ModuleHandle moduleHandle = GetModuleHandle();
+        System.ModuleHandle moduleHandle = GetModuleHandle();
         // The token travels in the pointer value. Only its low 32 bits are used, and it is
         // resolved against this module.
         RuntimeMethodHandle methodHandle = moduleHandle.ResolveMethodHandle((int)(nint)methodToken);

@@ -1,0 +1,20 @@
+// Opaque stand-ins for the native engine's types, under the names the code writes; the engine is not part of this project.
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace CppInterop
+{
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    [NativeCppClass]
+    internal struct LanguageSupport
+    {
+        private long __L2_Placeholder;
+    }
+
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    [NativeCppClass]
+    internal struct ThisModule
+    {
+        private long __L2_Placeholder;
+    }
+}

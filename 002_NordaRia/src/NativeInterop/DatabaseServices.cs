@@ -1,0 +1,27 @@
+// Opaque stand-ins for the native engine's types, under the names the code writes; the engine is not part of this project.
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace NordaRia.DatabaseServices
+{
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    [NativeCppClass]
+    internal struct CDatabaseReactorImpl
+    {
+        private long __L2_Placeholder;
+    }
+
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    [NativeCppClass]
+    internal struct CUnMgdDatabaseEventImpl
+    {
+        private long __L2_Placeholder;
+    }
+
+    [StructLayout(LayoutKind.Sequential, Size = 8)]
+    [NativeCppClass]
+    internal struct GcMgOsnapMode
+    {
+        private long __L2_Placeholder;
+    }
+}

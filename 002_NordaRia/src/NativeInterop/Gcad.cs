@@ -1,0 +1,10 @@
+// Opaque stand-ins for the native engine's types, under the names the code writes; the engine is not part of this project.
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Gcad
+{
+    internal enum PromptStatus
+    {
+    }
+}
