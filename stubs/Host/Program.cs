@@ -44,6 +44,8 @@ namespace Host
                     output.WriteLine($"Unknown command \"{name.ToUpperInvariant()}\".");
                     continue;
                 }
+                Application.SetSystemVariable("CMDNAMES", name.ToUpperInvariant());
+                Application.SetSystemVariable("CMDACTIVE", 1);
                 try
                 {
                     object target = null;
@@ -55,6 +57,8 @@ namespace Host
                 {
                     output.WriteLine($"{name} failed: {e.InnerException.GetType().Name}: {e.InnerException.Message}");
                 }
+                Application.SetSystemVariable("CMDNAMES", "");
+                Application.SetSystemVariable("CMDACTIVE", 0);
             }
             output.WriteLine();
         }

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using NordaRia.EditorInput;
+using NordaRia.Geometry;
 
 namespace NordaRia.ApplicationServices
 {
@@ -11,6 +12,40 @@ namespace NordaRia.ApplicationServices
         public static DocumentCollection DocumentManager { get; } = new DocumentCollection();
 
         public static Window MainWindow { get; } = new Window();
+
+        /// <summary>
+        /// The system variables the add-ins read, with a new drawing's values; names are
+        /// case-insensitive.
+        /// </summary>
+        private static readonly Dictionary<string, object> s_systemVariables = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase)
+        {
+            ["ANGDIR"] = (short)0,
+            ["APERTURE"] = (short)10,
+            ["CMDACTIVE"] = 0,
+            ["CMDECHO"] = (short)1,
+            ["CMDNAMES"] = "",
+            ["DIMADEC"] = (short)0,
+            ["DIMCONTINUEMODE"] = (short)1,
+            ["DIMDEC"] = (short)4,
+            ["DIMDLI"] = 0.38,
+            ["DIMLAYER"] = ".",
+            ["ELEVATION"] = 0.0,
+            ["FILEDIA"] = (short)1,
+            ["LASTPOINT"] = new Point3d(0, 0, 0),
+            ["ORTHOMODE"] = 0,
+            ["SCREENSIZE"] = new Point2d(1024, 768),
+            ["VIEWSIZE"] = 9.0,
+        };
+
+        public static object GetSystemVariable(string name)
+        {
+            return s_systemVariables[name];
+        }
+
+        public static void SetSystemVariable(string name, object value)
+        {
+            s_systemVariables[name] = value;
+        }
 
         /// <summary>
         /// Shows a form without blocking; a form that cannot be shown here raises its error.

@@ -3,6 +3,7 @@
 using System;
 using System.IO;
 using NordaRia.ApplicationServices;
+using NordaRia.Geometry;
 
 namespace NordaRia.EditorInput
 {
@@ -14,6 +15,11 @@ namespace NordaRia.EditorInput
         }
 
         public Document Document { get; }
+
+        /// <summary>
+        /// The current UCS, as the matrix from UCS to WCS.
+        /// </summary>
+        public Matrix3d CurrentUserCoordinateSystem { get; set; } = Matrix3d.Identity;
 
         /// <summary>
         /// Where messages go and prompt answers come from; the console unless the host sets others.
