@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using NordaRia.Runtime;
-using Dalvivo.Colors;
 
 namespace NordaRia.GraphicsInterface
 {

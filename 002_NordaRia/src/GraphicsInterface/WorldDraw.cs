@@ -1,0 +1,23 @@
+using System;
+using System.Runtime.InteropServices;
+using NordaRia.Runtime;
+
+namespace NordaRia.GraphicsInterface
+{
+  /// <summary>
+  /// Drawing a drawable once for all viewports.
+  /// </summary>
+  [Wrapper("OdGiWorldDraw")]
+  public abstract class WorldDraw : CommonDraw
+  {
+    protected internal WorldDraw(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    internal new unsafe OdGiWorldDraw* GetImpObj()
+    {
+      return (OdGiWorldDraw*)UnmanagedObject.ToPointer();
+    }
+  }
+}
