@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using NordaRia.Collections;
 using NordaRia.DatabaseServices;
 using NordaRia.Runtime;
 

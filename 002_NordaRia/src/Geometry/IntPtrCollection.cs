@@ -140,7 +140,7 @@ public class IntPtrCollection : IList
     }
 
     /// <summary>
-    /// Read-only through IList; there is no setter for this indexer.
+    /// Through IList, a value that is not a boxed IntPtr is taken as IntPtr.Zero.
     /// </summary>
     object IList.this[int index]
     {
@@ -149,6 +149,35 @@ public class IntPtrCollection : IList
             object item = this[index];
             return item;
         }
+        set
+        {
+            this[index] = (value is IntPtr) ? (IntPtr)value : IntPtr.Zero;
+        }
+    }
+
+    int IList.Add(object value)
+    {
+        return this.Add((value is IntPtr) ? (IntPtr)value : IntPtr.Zero);
+    }
+
+    bool IList.Contains(object value)
+    {
+        return this.Contains((value is IntPtr) ? (IntPtr)value : IntPtr.Zero);
+    }
+
+    int IList.IndexOf(object value)
+    {
+        return this.IndexOf((value is IntPtr) ? (IntPtr)value : IntPtr.Zero);
+    }
+
+    void IList.Insert(int index, object value)
+    {
+        this.Insert(index, (value is IntPtr) ? (IntPtr)value : IntPtr.Zero);
+    }
+
+    void IList.Remove(object value)
+    {
+        this.Remove((value is IntPtr) ? (IntPtr)value : IntPtr.Zero);
     }
 
     public virtual int IndexOf(IntPtr value)

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using NordaRia.DatabaseServices;
-using NordaRia.Internal;
 using NordaRia.Runtime;
 
 namespace NordaRia.Geometry
