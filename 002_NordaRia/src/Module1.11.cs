@@ -99,17 +99,7 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static OdDbObjectIterator* GetObjectIterator(NativeBlock412* a)
-    {
-        return (OdDbObjectIterator*)(*(long*)a);
-    }
-
     internal unsafe static OdDbPolygonMeshVertex* GetPolygonMeshVertex(NativeBlock612* a)
-    {
-        return (OdDbPolygonMeshVertex*)(*(long*)a);
-    }
-
-    internal unsafe static OdDbPolygonMeshVertex* GetPolygonMeshVertexPointer(NativeBlock612* a)
     {
         return (OdDbPolygonMeshVertex*)(*(long*)a);
     }
@@ -252,13 +242,6 @@ internal partial class Module1
         return a;
     }
 
-    internal unsafe static void AppendPoint2d(ClientContext* a, OdGePoint2d* value)
-    {
-        // Inserting at the current length appends to the end. Any reallocation is left to the
-        // insert.
-        InsertPoint2dAt(a, GetPoint2dArrayLength(a), value);
-    }
-
     internal unsafe static OdDbRasterImageDef* GetRasterImageDefPointer(NativeBlock692* a)
     {
         return (OdDbRasterImageDef*)(*(long*)a);
@@ -384,11 +367,6 @@ internal partial class Module1
         return result;
     }
 
-    internal unsafe static OdResBuf* GetResultBuffer(ResBufHandle* a)
-    {
-        return (OdResBuf*)(*(long*)a);
-    }
-
     internal unsafe static ResBufHandle* CopyResBufHandle(ResBufHandle* a, ResBufHandle* pObject)
     {
         // The source handle keeps its reference. SetResBufObject adds a separate one for the
@@ -438,11 +416,6 @@ internal partial class Module1
     internal unsafe static void ReleaseSelectionSet(NativeHandleFourth* a)
     {
         InternalReleaseSelectionSet(a);
-    }
-
-    internal unsafe static OdResBuf* GetResBufPointer(ResBufHandle* a)
-    {
-        return (OdResBuf*)(*(long*)a);
     }
 
     internal unsafe static void SetResBufObject(ResBufHandle* a, OdResBuf* pObject)

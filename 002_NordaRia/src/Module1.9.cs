@@ -4,17 +4,14 @@ using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
 {
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-    [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern void odrxFree(void* p0);
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-    [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static extern bool ahfw(OdDbObjectId* p0, OdDbObjectId* p1);
-    [DllImport("", CallingConvention = CallingConvention.Cdecl, SetLastError = true)]
-    [System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Unmanaged)]
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl)]
     [System.Security.SuppressUnmanagedCodeSecurity]
     internal static extern Oda.OdResult yda(OdDbDatabase* p0, char* p1, [MarshalAs(UnmanagedType.U1)] bool p2, OdDb.DwgVersion p3, SecurityParams* p4);
 

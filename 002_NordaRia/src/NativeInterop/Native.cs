@@ -1686,7 +1686,7 @@ internal struct ObjectPtrHolder
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct OdAbstractViewPE
+internal partial struct OdAbstractViewPE
 {
     private long __L2_Placeholder;
 }
@@ -1814,7 +1814,7 @@ internal struct OdDb3PointAngularDimension
 
 [StructLayout(LayoutKind.Sequential, Size = 8)]
 [NativeCppClass]
-internal struct OdDbAbstractViewportData
+internal partial struct OdDbAbstractViewportData
 {
     private long __L2_Placeholder;
 }
