@@ -29,6 +29,12 @@ public sealed partial class BoundedPlane : PlanarEntity
         return ls;
     }
 
+    public unsafe LineSegment3d IntersectWith(BoundedPlane plane, Tolerance tolerance)
+    {
+        OdGeLineSeg3d* line = Module1.BoundedPlaneIntersectWith(this.GetImpObj(), plane.GetImpObj(), tolerance);
+        return (line == null ? null : LineSegment3d.Create((System.IntPtr)line, true));
+    }
+
     /// <summary>
     /// Uses the global tolerance, so the result is the same as the two-argument overload.
     /// </summary>

@@ -12,6 +12,33 @@ namespace NordaRia.Geometry
 			return (OdGeCircArc2d*)(void*)base.UnmanagedObject;
 		}
 
+		public unsafe Line2d GetTangent(Point2d point, Tolerance tolerance)
+		{
+			OdGeLine2d* line = Module1.CircArc2dGetTangent(GetImpObj(), point, tolerance);
+			return line == null ? null : Line2d.Create((IntPtr)line, true);
+		}
+
+		/// <summary>
+		/// Each IntersectWith gives at most two points, or null when there are none.
+		/// </summary>
+		public unsafe Point2d[] IntersectWith(LinearEntity2d line, Tolerance tolerance)
+		{
+			Point2d* points = stackalloc Point2d[2];
+			return ToArray(points, Module1.CircArc2dIntersectWithLinearEnt(GetImpObj(), line.GetImpObj(), tolerance, points));
+		}
+
+		public unsafe Point2d[] IntersectWith(CircularArc2d arc, Tolerance tolerance)
+		{
+			Point2d* points = stackalloc Point2d[2];
+			return ToArray(points, Module1.CircArc2dIntersectWith(GetImpObj(), arc.GetImpObj(), tolerance, points));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsInside(Point2d point, Tolerance tolerance)
+		{
+			return Module1.CircArc2dIsInside(GetImpObj(), point, tolerance);
+		}
+
 		private CircularArc2d(IntPtr unmanagedPointer, bool autoDelete)
 			: base(unmanagedPointer, autoDelete)
 		{

@@ -12,6 +12,80 @@ namespace NordaRia.Geometry
 			return (OdGeCircArc3d*)(void*)base.UnmanagedObject;
 		}
 
+		/// <summary>
+		/// A full circle.
+		/// </summary>
+		public unsafe CircularArc3d(Point3d center, Vector3d normal, double radius)
+			: base((IntPtr)Module1.CreateCircArc3d(center, normal, radius), true)
+		{
+		}
+
+		/// <summary>
+		/// The angles are measured from referenceVector, counterclockwise about normal.
+		/// </summary>
+		public unsafe CircularArc3d(Point3d center, Vector3d normal, Vector3d referenceVector, double radius, double startAngle, double endAngle)
+			: base((IntPtr)Module1.CreateCircArc3dByAngles(center, normal, referenceVector, radius, startAngle, endAngle), true)
+		{
+		}
+
+		public unsafe Point3d Center
+		{
+			get { return Module1.CircArc3dGetCenter(GetImpObj()); }
+		}
+
+		public unsafe double Radius
+		{
+			get { return Module1.CircArc3dGetRadius(GetImpObj()); }
+		}
+
+		/// <summary>
+		/// The closest pair: the point on this arc, then the point on the plane.
+		/// </summary>
+		public unsafe Point3d[] ClosestPointToPlane(PlanarEntity plane, Tolerance tolerance)
+		{
+			Point3d pointOnArc = Module1.CircArc3dClosestPointToPlane(GetImpObj(), plane.GetImpObj(), tolerance, out Point3d pointOnPlane);
+			return new[] { pointOnArc, pointOnPlane };
+		}
+
+		public unsafe Line3d GetTangent(Point3d pointValue, Tolerance tolerance)
+		{
+			OdGeLine3d* line = Module1.CircArc3dGetTangent(GetImpObj(), pointValue, tolerance);
+			return line == null ? null : Line3d.Create((IntPtr)line, true);
+		}
+
+		/// <summary>
+		/// Each IntersectWith gives at most two points, or null when there are none.
+		/// </summary>
+		public unsafe Point3d[] IntersectWith(PlanarEntity plane, Tolerance tolerance)
+		{
+			Point3d* points = stackalloc Point3d[2];
+			return ToArray(points, Module1.CircArc3dIntersectWithPlanarEnt(GetImpObj(), plane.GetImpObj(), tolerance, points));
+		}
+
+		public unsafe Point3d[] IntersectWith(LinearEntity3d line, Tolerance tolerance)
+		{
+			Point3d* points = stackalloc Point3d[2];
+			return ToArray(points, Module1.CircArc3dIntersectWithLinearEnt(GetImpObj(), line.GetImpObj(), tolerance, points));
+		}
+
+		public unsafe Point3d[] IntersectWith(CircularArc3d arc, Tolerance tolerance)
+		{
+			Point3d* points = stackalloc Point3d[2];
+			return ToArray(points, Module1.CircArc3dIntersectWith(GetImpObj(), arc.GetImpObj(), tolerance, points));
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsInside(Point3d pointValue, Tolerance tolerance)
+		{
+			return Module1.CircArc3dIsInside(GetImpObj(), pointValue, tolerance);
+		}
+
+		public unsafe Point3d[] ProjectedIntersectWith(LinearEntity3d line, Vector3d projectionDirection, Tolerance tolerance)
+		{
+			Point3d* points = stackalloc Point3d[2];
+			return ToArray(points, Module1.CircArc3dProjectedIntersectWith(GetImpObj(), line.GetImpObj(), projectionDirection, tolerance, points));
+		}
+
 		private CircularArc3d(IntPtr unmanagedPointer, bool autoDelete)
 			: base(unmanagedPointer, autoDelete)
 		{

@@ -21,6 +21,20 @@ public sealed partial class Cone : Surface
 	}
 
 	/// <summary>
+	/// At most two points, or null when there are none.
+	/// </summary>
+	public unsafe Point3d[] IntersectWith(LinearEntity3d linearEntity, Tolerance tolerance)
+	{
+		Point3d* points = stackalloc Point3d[2];
+		return ToArray(points, Module1.ConeIntersectWith(this.GetImpObj(), linearEntity.GetImpObj(), tolerance, points));
+	}
+
+	public unsafe bool IsClosed(Tolerance tolerance)
+	{
+		return Module1.ConeIsClosed(this.GetImpObj(), tolerance);
+	}
+
+	/// <summary>
 	/// Uses the global tolerance; call the overload with a Tolerance to control it.
 	/// </summary>
 	public Point3d[] IntersectWith(LinearEntity3d linearEntity)

@@ -15,6 +15,14 @@ namespace NordaRia.Geometry
 			return (OdGeCurve2d*)(void*)base.UnmanagedObject;
 		}
 
+		/// <summary>
+		/// Wraps a native curve it does not own, as the wrapper class of its own kind.
+		/// </summary>
+		internal static unsafe Curve2d Create(OdGeCurve2d* unmanagedPointer)
+		{
+			return (Curve2d)Wrap((IntPtr)unmanagedPointer, false);
+		}
+
 		private protected Curve2d(IntPtr unmanagedPointer, bool autoDelete)
 			: base(unmanagedPointer, autoDelete)
 		{

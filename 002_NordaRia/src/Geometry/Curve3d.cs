@@ -188,6 +188,153 @@ namespace NordaRia.Geometry
             return result;
         }
     
+		public unsafe Point3d StartPoint
+		{
+			get { return Module1.Curve3dGetStartPoint( GetImpObj() ); }
+		}
+
+		public unsafe Point3d EndPoint
+		{
+			get { return Module1.Curve3dGetEndPoint( GetImpObj() ); }
+		}
+
+		public unsafe PointOnCurve3d GetClosestPointTo(Point3d point)
+		{
+			var result = new PointOnCurve3d( (IntPtr)Module1.Curve3dGetClosestPointTo( GetImpObj(), point, Tolerance.Global ), true );
+
+			return result;
+		}
+
+		/// <summary>
+		/// The closest pair: the point on this curve, then the point on curve3d.
+		/// </summary>
+		public unsafe PointOnCurve3d[] GetClosestPointTo(Curve3d curve3d)
+		{
+			Module1.Curve3dGetClosestPointsTo( GetImpObj(), curve3d.GetImpObj(), Tolerance.Global, out var pointOnThis, out var pointOnOther );
+
+			return new[] { new PointOnCurve3d( (IntPtr)pointOnThis, true ), new PointOnCurve3d( (IntPtr)pointOnOther, true ) };
+		}
+
+		public unsafe double GetArea(double startingParameter, double endingParameter, Tolerance tolerance)
+		{
+			return Module1.Curve3dGetArea( GetImpObj(), startingParameter, endingParameter, tolerance );
+		}
+
+		public unsafe PointOnCurve3d GetNormalPoint(Point3d point, Tolerance tolerance)
+		{
+			return new PointOnCurve3d( (IntPtr)Module1.Curve3dGetNormalPoint( GetImpObj(), point, tolerance ), true );
+		}
+
+		public unsafe Entity3d GetOrthoProjectEntity(Plane projectionPlane, Tolerance tolerance)
+		{
+			return Wrap( (IntPtr)Module1.Curve3dGetOrthoProjectEntity( GetImpObj(), projectionPlane.GetImpObj(), tolerance ), true );
+		}
+
+		public unsafe double GetParameterOf(Point3d point, Tolerance tolerance)
+		{
+			return Module1.Curve3dGetParameterOf( GetImpObj(), point, tolerance );
+		}
+
+		public unsafe PointOnCurve3d GetProjectedClosestPointTo(Point3d point, Vector3d projectDirection, Tolerance tolerance)
+		{
+			return new PointOnCurve3d( (IntPtr)Module1.Curve3dGetProjectedClosestPointTo( GetImpObj(), point, projectDirection, tolerance ), true );
+		}
+
+		public unsafe PointOnCurve3d[] GetProjectedClosestPointTo(Curve3d curve3d, Vector3d projectDirection, Tolerance tolerance)
+		{
+			Module1.Curve3dGetProjectedClosestPointsTo( GetImpObj(), curve3d.GetImpObj(), projectDirection, tolerance, out var pointOnThis, out var pointOnOther );
+
+			return new[] { new PointOnCurve3d( (IntPtr)pointOnThis, true ), new PointOnCurve3d( (IntPtr)pointOnOther, true ) };
+		}
+
+		public unsafe Entity3d GetProjectedEntity(Plane projectionPlane, Vector3d projectDirection, Tolerance tolerance)
+		{
+			return Wrap( (IntPtr)Module1.Curve3dGetProjectedEntity( GetImpObj(), projectionPlane.GetImpObj(), projectDirection, tolerance ), true );
+		}
+
+		/// <summary>
+		/// The native call gives the number of curves and fills as many as there is room for, so
+		/// it is asked once for the count and once for the curves.
+		/// </summary>
+		public unsafe Curve3d[] GetTrimmedOffset(double distance, Vector3d planeNormal, OffsetCurveExtensionType extensionType, Tolerance tolerance)
+		{
+			var curves = new IntPtr[Module1.Curve3dGetTrimmedOffset( GetImpObj(), distance, planeNormal, extensionType, tolerance, null, 0 )];
+			fixed (IntPtr* p = curves)
+			{
+				Module1.Curve3dGetTrimmedOffset( GetImpObj(), distance, planeNormal, extensionType, tolerance, (OdGeCurve3d**)p, curves.Length );
+			}
+
+			return Array.ConvertAll( curves, c => (Curve3d)Wrap( c, true ) );
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsClosed(Tolerance tolerance)
+		{
+			return Module1.Curve3dIsClosed( GetImpObj(), tolerance );
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsCoplanarWith(Curve3d curve3d, out Plane plane, Tolerance tolerance)
+		{
+			var result = Module1.Curve3dIsCoplanarWith( GetImpObj(), curve3d.GetImpObj(), out var p, tolerance );
+			plane = p == null ? null : Plane.Create( (IntPtr)p, true );
+
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsDegenerate(out Entity3d result, Tolerance tolerance)
+		{
+			var isDegenerate = Module1.Curve3dIsDegenerate( GetImpObj(), out var p, tolerance );
+			result = Wrap( (IntPtr)p, true );
+
+			return isDegenerate;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsLinear(out Line3d line, Tolerance tolerance)
+		{
+			var result = Module1.Curve3dIsLinear( GetImpObj(), out var p, tolerance );
+			line = p == null ? null : Line3d.Create( (IntPtr)p, true );
+
+			return result;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsOn(Point3d point, out double value, Tolerance tolerance)
+		{
+			return Module1.Curve3dIsOnWithParameter( GetImpObj(), point, out value, tolerance );
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsOn(double value, Tolerance tolerance)
+		{
+			return Module1.Curve3dIsOnParameter( GetImpObj(), value, tolerance );
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsOn(Point3d point, Tolerance tolerance)
+		{
+			return Module1.Curve3dIsOn( GetImpObj(), point, tolerance );
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool IsPlanar(out Plane plane, Tolerance tolerance)
+		{
+			var result = Module1.Curve3dIsPlanar( GetImpObj(), out var p, tolerance );
+			plane = p == null ? null : Plane.Create( (IntPtr)p, true );
+
+			return result;
+		}
+
+		/// <summary>
+		/// Wraps a native curve it does not own, as the wrapper class of its own kind.
+		/// </summary>
+		internal static unsafe Curve3d Create(OdGeCurve3d* unmanagedPointer)
+		{
+			return (Curve3d)Wrap( (IntPtr)unmanagedPointer, false );
+		}
+
         /// <summary>
         /// Internal, so only this assembly can create curve wrappers over native handles.
         /// </summary>

@@ -14,6 +14,9 @@ namespace NordaRia.Geometry
 		public CurveCurveIntersector2d(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete) { }
 		public static new CurveCurveIntersector2d Create(IntPtr unmanagedPointer, bool autoDelete) { return new CurveCurveIntersector2d(unmanagedPointer, autoDelete); }
 
+		public unsafe void Set(Curve2d curve1, Curve2d curve2, Interval range1, Interval range2, Tolerance tolerance) { Module1.CurveCurveInt2dSetInRanges(GetImpObj(), curve1.GetImpObj(), curve2.GetImpObj(), range1.GetImpObj(), range2.GetImpObj(), tolerance); }
+		public unsafe void Set(Curve2d curve1, Curve2d curve2, Tolerance tolerance) { Module1.CurveCurveInt2dSet(GetImpObj(), curve1.GetImpObj(), curve2.GetImpObj(), tolerance); }
+
 		/// <summary>
 		/// Limits the search to range1 and range2 and uses the global tolerance.
 		/// </summary>

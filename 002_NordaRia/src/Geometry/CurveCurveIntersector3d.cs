@@ -16,6 +16,9 @@ namespace NordaRia.Geometry
 		internal CurveCurveIntersector3d(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete) { }
 		public static new CurveCurveIntersector3d Create(IntPtr unmanagedPointer, bool autoDelete) { return new CurveCurveIntersector3d(unmanagedPointer, autoDelete); }
 
+		public unsafe void Set(Curve3d curve1, Curve3d curve2, Interval range1, Interval range2, Vector3d planeNormal, Tolerance tolerance) { Module1.CurveCurveInt3dSetInRanges(GetImpObj(), curve1.GetImpObj(), curve2.GetImpObj(), range1.GetImpObj(), range2.GetImpObj(), planeNormal, tolerance); }
+		public unsafe void Set(Curve3d curve1, Curve3d curve2, Vector3d planeNormal, Tolerance tolerance) { Module1.CurveCurveInt3dSet(GetImpObj(), curve1.GetImpObj(), curve2.GetImpObj(), planeNormal, tolerance); }
+
 		/// <summary>
 		/// Passes planeNormal through and limits the search to the given ranges under the global
 		/// tolerance.

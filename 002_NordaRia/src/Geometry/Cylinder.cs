@@ -15,6 +15,12 @@ namespace NordaRia.Geometry
 		public static new Cylinder Create(IntPtr unmanagedPointer, bool autoDelete) { return new Cylinder(unmanagedPointer, autoDelete); }
 
 		/// <summary>
+		/// At most two points, or null when there are none.
+		/// </summary>
+		public unsafe Point3d[] IntersectWith(LinearEntity3d linearEntity, Tolerance tolerance) { Point3d* points = stackalloc Point3d[2]; return ToArray(points, Module1.CylinderIntersectWith(GetImpObj(), linearEntity.GetImpObj(), tolerance, points)); }
+		public unsafe bool IsClosed(Tolerance tolerance) { return Module1.CylinderIsClosed(GetImpObj(), tolerance); }
+
+		/// <summary>
 		/// Uses the global tolerance; the resulting array holds the hit points.
 		/// </summary>
 		public Point3d[] IntersectWith(LinearEntity3d linearEntity) { return IntersectWith(linearEntity, Tolerance.Global); }

@@ -18,6 +18,13 @@ namespace NordaRia.Geometry
 		public static new EllipticalArc2d Create(IntPtr unmanagedPointer, bool autoDelete) { return new EllipticalArc2d(unmanagedPointer, autoDelete); }
 
 		/// <summary>
+		/// At most two points, or null when there are none.
+		/// </summary>
+		public unsafe Point2d[] IntersectWith(LinearEntity2d line, Tolerance tolerance) { Point2d* points = stackalloc Point2d[2]; return ToArray(points, Module1.EllipArc2dIntersectWithLinearEnt(GetImpObj(), line.GetImpObj(), tolerance, points)); }
+		public unsafe bool IsCircular(Tolerance tolerance) { return Module1.EllipArc2dIsCircular(GetImpObj(), tolerance); }
+		public unsafe bool IsInside(Point2d point, Tolerance tolerance) { return Module1.EllipArc2dIsInside(GetImpObj(), point, tolerance); }
+
+		/// <summary>
 		/// Uses the global tolerance; call the two-argument overload to intersect with a different
 		/// tolerance.
 		/// </summary>

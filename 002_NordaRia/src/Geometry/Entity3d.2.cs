@@ -122,6 +122,69 @@ namespace NordaRia.Geometry
       return result;
     }
 
+    /// <summary>
+    /// The plane's origin and its two axes, as the plane holds them.
+    /// </summary>
+    public unsafe CoordinateSystem3d GetCoordinateSystem()
+    {
+      return Module1.PlanarEntGetCoordinateSystem(GetImpObj());
+    }
+
+    /// <summary>
+    /// The closest pair: the point on this plane, then the point on the line.
+    /// </summary>
+    public unsafe Point3d[] ClosestPointToLinearEntity(LinearEntity3d line, Tolerance tolerance)
+    {
+      Point3d pointOnPlane = Module1.PlanarEntClosestPointToLinearEnt(GetImpObj(), line.GetImpObj(), tolerance, out Point3d pointOnLine);
+      return new[] { pointOnPlane, pointOnLine };
+    }
+
+    public unsafe Point3d[] ClosestPointToPlanarEntity(PlanarEntity otherPlane, Tolerance tolerance)
+    {
+      Point3d pointOnPlane = Module1.PlanarEntClosestPointToPlanarEnt(GetImpObj(), otherPlane.GetImpObj(), tolerance, out Point3d pointOnOtherPlane);
+      return new[] { pointOnPlane, pointOnOtherPlane };
+    }
+
+    /// <summary>
+    /// Null when the line does not meet the plane.
+    /// </summary>
+    public unsafe Point3d[] IntersectWith(LinearEntity3d linearEntity, Tolerance tolerance)
+    {
+      if (!Module1.PlanarEntIntersectWith(GetImpObj(), linearEntity.GetImpObj(), tolerance, out Point3d point))
+        return null;
+      return new[] { point };
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsCoplanarTo(PlanarEntity otherPlanarEntity, Tolerance tolerance)
+    {
+      return Module1.PlanarEntIsCoplanarTo(GetImpObj(), otherPlanarEntity.GetImpObj(), tolerance);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsParallelTo(PlanarEntity otherPlanarEntity, Tolerance tolerance)
+    {
+      return Module1.PlanarEntIsParallelTo(GetImpObj(), otherPlanarEntity.GetImpObj(), tolerance);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsParallelTo(LinearEntity3d linearEntity, Tolerance tolerance)
+    {
+      return Module1.PlanarEntIsParallelToLinearEnt(GetImpObj(), linearEntity.GetImpObj(), tolerance);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsPerpendicularTo(PlanarEntity linearEntity, Tolerance tolerance)
+    {
+      return Module1.PlanarEntIsPerpendicularTo(GetImpObj(), linearEntity.GetImpObj(), tolerance);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsPerpendicularTo(LinearEntity3d linearEntity, Tolerance tolerance)
+    {
+      return Module1.PlanarEntIsPerpendicularToLinearEnt(GetImpObj(), linearEntity.GetImpObj(), tolerance);
+    }
+
     internal unsafe OdGePlanarEnt* GetImpObj()
     {
       return (OdGePlanarEnt*)UnmanagedObject.ToPointer();
@@ -230,6 +293,86 @@ namespace NordaRia.Geometry
       return result;
     }
 
+    public unsafe Vector3d Direction
+    {
+      get { return Module1.LinearEnt3dGetDirection(GetImpObj()); }
+    }
+
+    /// <summary>
+    /// Null when the line does not meet the plane.
+    /// </summary>
+    public unsafe Point3d[] IntersectWith(PlanarEntity plane, Tolerance tolerance)
+    {
+      if (!Module1.LinearEnt3dIntersectWithPlanarEnt(GetImpObj(), plane.GetImpObj(), tolerance, out Point3d point))
+        return null;
+      return new[] { point };
+    }
+
+    /// <summary>
+    /// Null when the two lines do not meet (parallel or skew).
+    /// </summary>
+    public unsafe Point3d[] IntersectWith(LinearEntity3d line, Tolerance tolerance)
+    {
+      if (!Module1.LinearEnt3dIntersectWith(GetImpObj(), line.GetImpObj(), tolerance, out Point3d point))
+        return null;
+      return new[] { point };
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsColinearTo(LinearEntity3d line, Tolerance tolerance)
+    {
+      return Module1.LinearEnt3dIsColinearTo(GetImpObj(), line.GetImpObj(), tolerance);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsOn(Plane plane, Tolerance tolerance)
+    {
+      return Module1.LinearEnt3dIsOnPlane(GetImpObj(), plane.GetImpObj(), tolerance);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsParallelTo(PlanarEntity plane, Tolerance tolerance)
+    {
+      return Module1.LinearEnt3dIsParallelToPlanarEnt(GetImpObj(), plane.GetImpObj(), tolerance);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsParallelTo(LinearEntity3d line, Tolerance tolerance)
+    {
+      return Module1.LinearEnt3dIsParallelTo(GetImpObj(), line.GetImpObj(), tolerance);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsPerpendicularTo(PlanarEntity plane, Tolerance tolerance)
+    {
+      return Module1.LinearEnt3dIsPerpendicularToPlanarEnt(GetImpObj(), plane.GetImpObj(), tolerance);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsPerpendicularTo(LinearEntity3d line, Tolerance tolerance)
+    {
+      return Module1.LinearEnt3dIsPerpendicularTo(GetImpObj(), line.GetImpObj(), tolerance);
+    }
+
+    /// <summary>
+    /// Null when the lines share no segment.
+    /// </summary>
+    public unsafe LinearEntity3d Overlap(LinearEntity3d line, Tolerance tolerance)
+    {
+      return (LinearEntity3d)Wrap((IntPtr)Module1.LinearEnt3dOverlap(GetImpObj(), line.GetImpObj(), tolerance), true);
+    }
+
+    /// <summary>
+    /// The point on this line, then the point on the other line; null when the projected lines
+    /// do not meet.
+    /// </summary>
+    public unsafe Point3d[] ProjectedIntersectWith(LinearEntity3d line, Vector3d projectionDirection, Tolerance tolerance)
+    {
+      if (!Module1.LinearEnt3dProjectedIntersectWith(GetImpObj(), line.GetImpObj(), projectionDirection, tolerance, out Point3d pointOnThis, out Point3d pointOnOther))
+        return null;
+      return new[] { pointOnThis, pointOnOther };
+    }
+
     internal unsafe OdGeLinearEnt3d* GetImpObj()
     {
       return (OdGeLinearEnt3d*)UnmanagedObject.ToPointer();
@@ -254,6 +397,20 @@ namespace NordaRia.Geometry
     internal unsafe OdGeLine3d* GetImpObj()
     {
       return (OdGeLine3d*)UnmanagedObject.ToPointer();
+    }
+
+    public unsafe Line3d(Point3d point1, Point3d point2)
+      : base(
+        (IntPtr)Module1.CreateLine3d(point1, point2), 
+        true)
+    {
+    }
+
+    public unsafe Line3d(Point3d point, Vector3d vector)
+      : base(
+        (IntPtr)Module1.CreateLine3dByDirection(point, vector), 
+        true)
+    {
     }
 
     unsafe internal Line3d(
@@ -346,6 +503,54 @@ namespace NordaRia.Geometry
       Tolerance tolerance = Tolerance.Global;
       Point2d result = ParameterOf(point, tolerance);
       return result;
+    }
+
+    public unsafe Point3d ClosestPointTo(Point3d point, Tolerance tolerance)
+    {
+      return Module1.SurfaceClosestPointTo(GetImpObj(), point, tolerance);
+    }
+
+    public unsafe double DistanceTo(Point3d point, Tolerance tolerance)
+    {
+      return Module1.SurfaceDistanceTo(GetImpObj(), point, tolerance);
+    }
+
+    public unsafe PointOnSurface GetClosestPointTo(Point3d point, Tolerance tolerance)
+    {
+      return new PointOnSurface((IntPtr)Module1.SurfaceGetClosestPointTo(GetImpObj(), point, tolerance), true);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsClosedInU(Tolerance tolerance)
+    {
+      return Module1.SurfaceIsClosedInU(GetImpObj(), tolerance);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsClosedInV(Tolerance tolerance)
+    {
+      return Module1.SurfaceIsClosedInV(GetImpObj(), tolerance);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsOn(Point3d point, Point2d parameterPoint, Tolerance tolerance)
+    {
+      return Module1.SurfaceIsOn(GetImpObj(), point, parameterPoint, tolerance);
+    }
+
+    public unsafe Point2d ParameterOf(Point3d point, Tolerance tolerance)
+    {
+      return Module1.SurfaceParameterOf(GetImpObj(), point, tolerance);
+    }
+
+    /// <summary>
+    /// Wraps the native surface as the wrapper class of its own kind.
+    /// </summary>
+    internal static Surface Create(
+      IntPtr unmanagedPointer, 
+      [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+    {
+      return (Surface)Wrap(unmanagedPointer, autoDelete);
     }
 
     internal Surface(

@@ -35,6 +35,14 @@ namespace NordaRia.Geometry
 
 		#region Constructors
 
+		/// <summary>
+		/// An unbounded interval.
+		/// </summary>
+		public unsafe Interval() :
+			base( (IntPtr)Module1.CreateInterval(), true )
+		{
+		}
+
 		internal Interval( nint obj, [MarshalAs(UnmanagedType.U1)] bool autoDelete ) : 
 			base( obj, autoDelete )
 		{

@@ -21,6 +21,11 @@ public sealed partial class KnotCollection : DisposableWrapper, IList, ICollecti
 		}
 	}
 
+	public unsafe KnotCollection()
+		: this((nint)Module1.CreateKnotVector(), false, true)
+	{
+	}
+
 	internal KnotCollection(nint unmanagedPointer, bool readOnly, bool autoDelete)
 		: base(unmanagedPointer, autoDelete)
 	{
@@ -63,6 +68,24 @@ public sealed partial class KnotCollection : DisposableWrapper, IList, ICollecti
 	{
 		return Module1.KnotVectorAppend(this.GetImpObj(), value);
 	}
+
+	public unsafe int Count => Module1.KnotVectorLength(this.GetImpObj());
+
+	int IList.Add(object value) => this.Add((double)value);
+
+	bool IList.Contains(object value) => this.Contains((double)value);
+
+	int IList.IndexOf(object value)
+	{
+		for (int index = 0; index < this.Count; ++index)
+		{
+			if (this[index] == (double)value)
+				return index;
+		}
+		return -1;
+	}
+
+	void IList.Insert(int index, object value) => this.Insert(index, (double)value);
 
 	public unsafe void Clear() => Module1.KnotVectorRemoveAll(this.GetImpObj(), 0);
 

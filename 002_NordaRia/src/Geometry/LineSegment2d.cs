@@ -26,6 +26,11 @@ namespace NordaRia.Geometry
 			return result;
 		}
 
+		public unsafe double GetSegmentLength(double fromParameter, double toParameter, Tolerance tolerance)
+		{
+			return Module1.LineSeg2dGetSegmentLength(GetImpObj(), fromParameter, toParameter, tolerance);
+		}
+
 		/// <summary>
 		/// Length between two parameters, using Tolerance.Global as read at call time.
 		/// </summary>

@@ -14,6 +14,15 @@ public sealed class LineSegment3d : LinearEntity3d
         return((OdGeLineSeg3d*)this.UnmanagedObject.ToPointer());
     }
 
+    public unsafe LineSegment3d(Point3d point1, Point3d point2) : base((System.IntPtr)Module1.CreateLineSeg3d(point1, point2), true)
+    {
+    }
+
+    public unsafe Point3d MidPoint
+    {
+        get { return Module1.LineSeg3dGetMidPoint(this.GetImpObj()); }
+    }
+
     private LineSegment3d(System.IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
     {
     }

@@ -21,6 +21,35 @@ namespace NordaRia.Geometry
 		}
 
 		/// <summary>
+		/// The native call gives the number of parameters and fills as many as there is room
+		/// for, so it is asked once for the count and once for the values.
+		/// </summary>
+		public unsafe DoubleCollection GetParametersOfC1Discontinuity(Tolerance tolerance)
+		{
+			var values = new double[Module1.NurbCurve2dGetParamsOfC1Discontinuity(this.GetImpObj(), tolerance, null, 0)];
+			fixed (double* p = values)
+			{
+				Module1.NurbCurve2dGetParamsOfC1Discontinuity(this.GetImpObj(), tolerance, p, values.Length);
+			}
+			return new DoubleCollection(values);
+		}
+
+		public unsafe DoubleCollection GetParametersOfG1Discontinuity(Tolerance tolerance)
+		{
+			var values = new double[Module1.NurbCurve2dGetParamsOfG1Discontinuity(this.GetImpObj(), tolerance, null, 0)];
+			fixed (double* p = values)
+			{
+				Module1.NurbCurve2dGetParamsOfG1Discontinuity(this.GetImpObj(), tolerance, p, values.Length);
+			}
+			return new DoubleCollection(values);
+		}
+
+		public unsafe void SetFitData(Point2dCollection fitPoints, Vector2d startTangent, Vector2d endTangent, Tolerance fitTolerance)
+		{
+			Module1.NurbCurve2dSetFitData(this.GetImpObj(), fitPoints.GetImpObj(), startTangent, endTangent, fitTolerance);
+		}
+
+		/// <summary>
 		/// Both discontinuity queries use the global tolerance; the overloads accept an explicit
 		/// one.
 		/// </summary>

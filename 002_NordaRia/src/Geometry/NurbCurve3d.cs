@@ -33,6 +33,45 @@ namespace NordaRia.Geometry
     }
   
     /// <summary>
+    /// The native call gives the number of parameters and fills as many as there is room for, so
+    /// it is asked once for the count and once for the values.
+    /// </summary>
+    public unsafe DoubleCollection GetParametersOfC1Discontinuity(Tolerance tolerance)
+    {
+      double[] values = new double[Module1.NurbCurve3dGetParamsOfC1Discontinuity(this.GetImpObj(), tolerance, null, 0)];
+      fixed (double* p = values)
+      {
+        Module1.NurbCurve3dGetParamsOfC1Discontinuity(this.GetImpObj(), tolerance, p, values.Length);
+      }
+      return new DoubleCollection(values);
+    }
+
+    public unsafe DoubleCollection GetParametersOfG1Discontinuity(Tolerance tolerance)
+    {
+      double[] values = new double[Module1.NurbCurve3dGetParamsOfG1Discontinuity(this.GetImpObj(), tolerance, null, 0)];
+      fixed (double* p = values)
+      {
+        Module1.NurbCurve3dGetParamsOfG1Discontinuity(this.GetImpObj(), tolerance, p, values.Length);
+      }
+      return new DoubleCollection(values);
+    }
+
+    public unsafe void SetFitData(KnotCollection fitKnots, Point3dCollection fitPoints, Vector3d startTangent, Vector3d endTangent, Tolerance fitTolerance, [MarshalAs(UnmanagedType.U1)] bool periodic)
+    {
+      Module1.NurbCurve3dSetFitDataWithKnots(this.GetImpObj(), fitKnots.GetImpObj(), fitPoints.GetImpObj(), startTangent, endTangent, fitTolerance, periodic);
+    }
+
+    public unsafe void SetFitData(Point3dCollection fitPoints, Vector3d startTangent, Vector3d endTangent, Tolerance fitTolerance)
+    {
+      Module1.NurbCurve3dSetFitData(this.GetImpObj(), fitPoints.GetImpObj(), startTangent, endTangent, fitTolerance);
+    }
+
+    public unsafe void SetFitData(int degree, Point3dCollection fitPoints, Tolerance fitTolerance)
+    {
+      Module1.NurbCurve3dSetFitDataWithDegree(this.GetImpObj(), degree, fitPoints.GetImpObj(), fitTolerance);
+    }
+
+    /// <summary>
     /// Convenience overload that uses Tolerance.Global. Results therefore depend on the global
     /// tolerance at the moment of the call.
     /// </summary>

@@ -34,6 +34,18 @@ namespace NordaRia.Geometry
     }
   
     /// <summary>
+    /// The weights go to the native surface as a plain array of doubles.
+    /// </summary>
+    public unsafe void Set(int degreeU, int degreeV, int propsInU, int propsInV, int numControlPointsInU, int numControlPointsInV, Point3dCollection controlPoints, DoubleCollection weights, KnotCollection knotsInU, KnotCollection knotsInV, Tolerance tolerance)
+    {
+      double[] w = weights.ToArray();
+      fixed (double* p = w)
+      {
+        Module1.NurbSurfaceSet(this.GetImpObj(), degreeU, degreeV, propsInU, propsInV, numControlPointsInU, numControlPointsInV, controlPoints.GetImpObj(), p, w.Length, knotsInU.GetImpObj(), knotsInV.GetImpObj(), tolerance);
+      }
+    }
+
+    /// <summary>
     /// Forwards to the tolerance-taking Set with Tolerance.Global. The control point count is
     /// expected to match numControlPointsInU × numControlPointsInV, for example 4 × 3 = 12 points.
     /// </summary>

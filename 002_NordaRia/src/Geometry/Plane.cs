@@ -12,6 +12,17 @@ public sealed partial class Plane : PlanarEntity
     {
     }
 
+    /// <summary>
+    /// The plane's axes follow the arbitrary axis rule from the normal.
+    /// </summary>
+    public unsafe Plane(Point3d origin, Vector3d normal) : base((System.IntPtr)Module1.CreatePlane(origin, normal), true)
+    {
+    }
+
+    public unsafe Plane(Point3d origin, Vector3d uAxis, Vector3d vAxis) : base((System.IntPtr)Module1.CreatePlaneByAxes(origin, uAxis, vAxis), true)
+    {
+    }
+
     internal unsafe OdGePlane* GetImpObj()
     {
         return ((OdGePlane*)this.UnmanagedObject.ToPointer());
@@ -36,6 +47,21 @@ public sealed partial class Plane : PlanarEntity
     {
         Tolerance tol = Tolerance.Global;
         return (this.IntersectWith(boundPlane, tol));
+    }
+
+    /// <summary>
+    /// Null when the planes do not meet.
+    /// </summary>
+    public unsafe Line3d IntersectWith(Plane otherPlane, Tolerance tolerance)
+    {
+        OdGeLine3d* line = Module1.PlaneIntersectWith(this.GetImpObj(), otherPlane.GetImpObj(), tolerance);
+        return (line == null ? null : Line3d.Create((System.IntPtr)line, true));
+    }
+
+    public unsafe LineSegment3d IntersectWith(BoundedPlane boundPlane, Tolerance tolerance)
+    {
+        OdGeLineSeg3d* line = Module1.PlaneIntersectWithBoundedPlane(this.GetImpObj(), boundPlane.GetImpObj(), tolerance);
+        return (line == null ? null : LineSegment3d.Create((System.IntPtr)line, true));
     }
 
     /// <summary>

@@ -7,6 +7,10 @@ namespace NordaRia.Geometry
   [Wrapper("OdGePoint2dArray")]
   public sealed partial class Point2dCollection : DisposableWrapper
   {
+    public unsafe Point2dCollection() : base((IntPtr) Module1.CreatePoint2dArray(), true)
+    {
+    }
+
     internal unsafe Point2dCollection(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer, autoDelete)
     {
     }

@@ -17,6 +17,90 @@ namespace NordaRia.Geometry
     {
     }
 
+    public unsafe Point3dCollection() : base((IntPtr) Module1.CreatePoint3dArray(), true)
+    {
+    }
+
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      Module1.Point3dArrayDelete(this.GetImpObj());
+    }
+
+    public unsafe int Count
+    {
+      get { return Module1.Point3dArrayLength(this.GetImpObj()); }
+    }
+
+    public unsafe Point3d this[int index]
+    {
+      get
+      {
+        if (index < 0 || index >= this.Count)
+          throw new ArgumentOutOfRangeException();
+        return Module1.Point3dArrayGetAt(this.GetImpObj(), index);
+      }
+      set
+      {
+        if (index < 0 || index >= this.Count)
+          throw new ArgumentOutOfRangeException();
+        Module1.Point3dArraySetAt(this.GetImpObj(), index, value);
+      }
+    }
+
+    /// <summary>
+    /// Appends the point and returns its index.
+    /// </summary>
+    public unsafe int Add(Point3d value)
+    {
+      return Module1.Point3dArrayAppend(this.GetImpObj(), value);
+    }
+
+    int IList.Add(object value)
+    {
+      return this.Add((Point3d) value);
+    }
+
+    unsafe void IList.Clear()
+    {
+      Module1.Point3dArrayClear(this.GetImpObj());
+    }
+
+    bool IList.Contains(object value)
+    {
+      return ((IList) this).IndexOf(value) >= 0;
+    }
+
+    int IList.IndexOf(object value)
+    {
+      for (int i = 0; i < this.Count; i++)
+      {
+        if (this[i].Equals(value))
+          return i;
+      }
+      return -1;
+    }
+
+    unsafe void IList.Insert(int index, object value)
+    {
+      if (index < 0 || index > this.Count)
+        throw new ArgumentOutOfRangeException();
+      Module1.Point3dArrayInsertAt(this.GetImpObj(), index, (Point3d) value);
+    }
+
+    void IList.Remove(object value)
+    {
+      int index = ((IList) this).IndexOf(value);
+      if (index >= 0)
+        ((IList) this).RemoveAt(index);
+    }
+
+    unsafe void IList.RemoveAt(int index)
+    {
+      if (index < 0 || index >= this.Count)
+        throw new ArgumentOutOfRangeException();
+      Module1.Point3dArrayRemoveAt(this.GetImpObj(), index);
+    }
+
     /// <summary>
     /// Reinterprets the wrapped pointer as the native element type; valid only while this wrapper
     /// has not been disposed.
@@ -54,6 +138,7 @@ namespace NordaRia.Geometry
     object IList.this[int index]
     {
       get { return this[index]; }
+      set { this[index] = (Point3d) value; }
     }
 
     /// <summary>

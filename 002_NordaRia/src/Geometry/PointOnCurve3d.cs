@@ -8,5 +8,6 @@ namespace NordaRia.Geometry
 	{
 		internal unsafe OdGePointOnCurve3d* GetImpObj() { return (OdGePointOnCurve3d*)UnmanagedObject.ToPointer(); }
 		internal PointOnCurve3d(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete) { }
+		public unsafe Point3d Point { get { return Module1.PointOnCurve3dGetPoint(GetImpObj()); } }
 	}
 }

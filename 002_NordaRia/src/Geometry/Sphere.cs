@@ -33,6 +33,23 @@ namespace NordaRia.Geometry
     }
   
     /// <summary>
+    /// At most two points, or null when there are none.
+    /// </summary>
+    public unsafe Point3d[] IntersectWith(LinearEntity3d linearEntity, Tolerance tolerance)
+    {
+      Point3d* points = stackalloc Point3d[2];
+      Point3d[] rVal = ToArray(points, Module1.SphereIntersectWith(this.GetImpObj(), linearEntity.GetImpObj(), tolerance, points));
+      return rVal;
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool IsClosed(Tolerance tolerance)
+    {
+      bool rVal = Module1.SphereIsClosed(this.GetImpObj(), tolerance);
+      return rVal;
+    }
+
+    /// <summary>
     /// Uses Tolerance.Global, so which intersection points come back depends on the global
     /// tolerance at call time.
     /// </summary>

@@ -18,6 +18,11 @@ public abstract partial class SplineEntity2d : Curve2d
 		return this.GetContinuityAtKnot(index, Tolerance.Global);
 	}
 
+	public unsafe int GetContinuityAtKnot(int index, Tolerance tolerance)
+	{
+		return Module1.SplineEnt2dGetContinuityAtKnot(this.GetImpObj(), index, tolerance);
+	}
+
 	internal unsafe OdGeSplineEnt2d* GetImpObj()
 	{
 		return (OdGeSplineEnt2d*)(void*)this.UnmanagedObject;

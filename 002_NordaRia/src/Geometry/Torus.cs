@@ -33,6 +33,16 @@ namespace NordaRia.Geometry
     }
   
     /// <summary>
+    /// At most four points, or null when there are none.
+    /// </summary>
+    public unsafe Point3d[] IntersectWith(LinearEntity3d linearEntity, Tolerance tolerance)
+    {
+      Point3d* points = stackalloc Point3d[4];
+      Point3d[] rVal = ToArray(points, Module1.TorusIntersectWith(this.GetImpObj(), linearEntity.GetImpObj(), tolerance, points));
+      return rVal;
+    }
+
+    /// <summary>
     /// Line intersection using Tolerance.Global; the result changes whenever the global tolerance
     /// changes.
     /// </summary>

@@ -62,6 +62,20 @@ namespace NordaRia.Geometry
 
 		#endregion
 
+		#region Operators
+
+		public static bool operator ==( Vector2d a, Vector2d b )
+		{
+			return a.m_x == b.m_x && a.m_y == b.m_y;
+		}
+
+		public static bool operator !=( Vector2d a, Vector2d b )
+		{
+			return !( a == b );
+		}
+
+		#endregion
+
 		#region Properties
 
 		/// <summary>

@@ -175,6 +175,16 @@ namespace NordaRia.Geometry
 			return new Vector3d( vector.m_x / value, vector.m_y / value, vector.m_z / value );
 		}
 
+		public static bool operator ==( Vector3d a, Vector3d b )
+		{
+			return a.m_x == b.m_x && a.m_y == b.m_y && a.m_z == b.m_z;
+		}
+
+		public static bool operator !=( Vector3d a, Vector3d b )
+		{
+			return !( a == b );
+		}
+
 		#endregion
 
 		#region Properties

@@ -20,6 +20,11 @@ namespace NordaRia.Geometry
         {
         }
 
+        public unsafe int GetContinuityAtKnot(int i, Tolerance tol)
+        {
+            return Module1.SplineEnt3dGetContinuityAtKnot(GetImpObj(), i, tol);
+        }
+
         public int GetContinuityAtKnot(int i)
         {
             int ret;
