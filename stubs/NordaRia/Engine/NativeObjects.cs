@@ -1,6 +1,7 @@
 // Stand-in for the native engine under NordaRia (not part of this project): its objects live in
 // managed memory. Each gets a real, stable native address, so that the wrappers' pointer code
-// works, and the address maps back to the object.
+// works, and the address maps back to the object. Finalizers delete objects from their own thread,
+// so the map is locked.
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -15,18 +16,22 @@ internal static unsafe class NativeObjects
     internal static T* Add<T>(object obj) where T : unmanaged
     {
         var address = Marshal.AllocHGlobal(16);
-        s_objects[address] = obj;
+        lock (s_objects)
+            s_objects[address] = obj;
         return (T*)address;
     }
 
     internal static TObject Get<TObject>(void* address) where TObject : class
     {
-        return (TObject)s_objects[(IntPtr)address];
+        lock (s_objects)
+            return (TObject)s_objects[(IntPtr)address];
     }
 
     internal static bool TryGet<TObject>(void* address, out TObject obj) where TObject : class
     {
-        s_objects.TryGetValue((IntPtr)address, out var found);
+        object found;
+        lock (s_objects)
+            s_objects.TryGetValue((IntPtr)address, out found);
         obj = found as TObject;
         return obj != null;
     }
@@ -36,7 +41,10 @@ internal static unsafe class NativeObjects
     /// </summary>
     internal static void Delete(void* address)
     {
-        if (s_objects.Remove((IntPtr)address))
+        bool removed;
+        lock (s_objects)
+            removed = s_objects.Remove((IntPtr)address);
+        if (removed)
             Marshal.FreeHGlobal((IntPtr)address);
     }
 }
