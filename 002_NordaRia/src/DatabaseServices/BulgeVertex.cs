@@ -1,5 +1,6 @@
 using NordaRia.Geometry;
 using NordaRia.Colors;
+using NordaRia.Runtime;
 namespace NordaRia.DatabaseServices
 {
 	/// <summary>

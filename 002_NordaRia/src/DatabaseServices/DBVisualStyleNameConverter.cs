@@ -1,4 +1,4 @@
-using NordaRia.Internal.Types;
+using NordaRia.Runtime;
 using System;
 
 namespace NordaRia.DatabaseServices

@@ -1,3 +1,4 @@
+using System;
 using NordaRia.Runtime;
 
 namespace NordaRia.DatabaseServices
@@ -5,6 +6,10 @@ namespace NordaRia.DatabaseServices
   [Wrapper("OdDbGraphNode")]
   public partial class GraphNode : DisposableWrapper
   {
+    internal GraphNode(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+    {
+    }
+
     /// <summary>
     /// Pointer is valid only until this wrapper is disposed.
     /// </summary>

@@ -1,3 +1,4 @@
+using System;
 using NordaRia.Runtime;
 
 namespace NordaRia.DatabaseServices
@@ -10,6 +11,9 @@ namespace NordaRia.DatabaseServices
 		/// frees it.
 		/// </summary>
 		private unsafe LayerStateManagerReactorImpl* m_pReactor;
+		internal LayerStateManager(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+		{
+		}
 		internal unsafe OdDbLayerStateManager* GetImpObj()
 		{
 			return (OdDbLayerStateManager*)(void*)base.UnmanagedObject;

@@ -3,7 +3,6 @@ using NordaRia.Runtime;
 using NordaRia.ApplicationServices;
 using System.Security.Permissions;
 using System.Runtime.InteropServices;
-using NordaRia.Internal;
 
 namespace NordaRia.DatabaseServices
 {

@@ -1,6 +1,7 @@
 #region Namespaces
 
 
+using System;
 using NordaRia.Runtime;
 
 #endregion
@@ -13,6 +14,10 @@ namespace NordaRia.DatabaseServices
   [Wrapper("OdDbUnderlayItem")]
   public class UnderlayItem : DisposableWrapper
   {
+    internal UnderlayItem(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+    {
+    }
+
     /// <summary>
     /// Returns the wrapped native pointer reinterpreted as an underlay item; it is only valid while
     /// this wrapper has not been disposed.

@@ -1,5 +1,4 @@
 using NordaRia.Runtime;
-using NordaRia.Internal;
 using NordaRia.DatabaseServices;
 
 namespace NordaRia.LayerManager

@@ -1,0 +1,10 @@
+namespace NordaRia.DatabaseServices
+{
+    /// <summary>
+    /// The audit passes.
+    /// </summary>
+    public enum AuditPass
+    {
+        Pass1 = 1,
+    }
+}

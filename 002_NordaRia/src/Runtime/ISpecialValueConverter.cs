@@ -1,0 +1,9 @@
+namespace NordaRia.Runtime
+{
+    /// <summary>
+    /// Marks a converter between special global names and their local (native) names.
+    /// </summary>
+    public interface ISpecialValueConverter
+    {
+    }
+}
