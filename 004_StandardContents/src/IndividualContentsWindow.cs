@@ -133,6 +133,14 @@ namespace StandardContents
 		}
 		#endregion
 
+		/// <summary>
+		/// There is no bolt catalogue or control, so the details group is left empty.
+		/// </summary>
+		private void InitBolt()
+		{
+			UnbineUserControl();
+		}
+
 		private void UnbineUserControl()
 		{
 			GroupBox_Details.Content = null;

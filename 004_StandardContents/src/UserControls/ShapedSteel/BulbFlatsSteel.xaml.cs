@@ -1,3 +1,5 @@
+using StandardContents.CreateContents;
+using StandardContents.Data;
 using StandardContents.CreateContents.ShapedSteel;
 using StandardContents.Data.ShapedSteel;
 using StandardContents.Properties;
