@@ -94,7 +94,7 @@ namespace NordaRia .GraphicsSystem
 		public abstract void SetLogicalPalette(Color[] logicalPalette);
 
 		// Token: 0x06000972 RID: 2418 RVA: 0x0001199C File Offset: 0x0000FB9C
-		protected internal unsafe OdGsDevice* GetImpObj()
+		internal unsafe OdGsDevice* GetImpObj()
 		{
 			// This returns the wrapped native pointer typed as OdGsDevice, valid while this
 			// wrapper holds it.
@@ -105,6 +105,11 @@ namespace NordaRia .GraphicsSystem
 		// Token: 0x06000973 RID: 2419
 		protected internal Device(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer, autoDelete)
 		{
+		}
+
+		public unsafe Bitmap GetSnapshot(Rectangle rectangle)
+		{
+			return Image.FromHbitmap(Module1.DeviceGetSnapshot(this.GetImpObj(), rectangle));
 		}
 
 		// Token: 0x06000974 RID: 2420 RVA: 0x000119C0 File Offset: 0x0000FBC0

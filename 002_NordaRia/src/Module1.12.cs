@@ -7,7 +7,6 @@ using NordaRia.DatabaseServices;
 using NordaRia.EditorInput;
 using NordaRia.Geometry;
 using NordaRia.GraphicsInterface;
-using NordaRia.Internal;
 using NordaRia.Runtime;
 using Oda;
 

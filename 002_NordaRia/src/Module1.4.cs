@@ -617,7 +617,7 @@ internal partial class Module1 {
     }
     
     internal static unsafe void ReleaseFactoryList(RegionBounds* list) {
-        ReleaseFactoryBuffer(GetBufferHeader(list));
+        ReleaseFactoryBuffer(GetBufferHeader((NativeValue2*)list));
     }
     
     /// <summary>
@@ -626,7 +626,7 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe RegionBounds* InitializeFactoryList(RegionBounds* list) {
         *(long*)(list) = (long)(GetFactoryBufferData(GetEmptyFactoryBuffer()));
-        IncrementFactoryBufferRefCount(GetBufferHeader(list));
+        IncrementFactoryBufferRefCount((RegionBounds.Buffer*)GetBufferHeader((NativeValue2*)list));
         return list;
     }
     

@@ -1311,14 +1311,14 @@ internal unsafe partial class Module1
 
     internal static void ReleaseStringArray(FontMetric* self)
     {
-        ReleaseStringBuffer(GetStringBufferHeader(self));
+        ReleaseStringBuffer((StringBuffer*)GetStringBufferHeader(self));
     }
 
     internal static FontMetric* InitStringArray(FontMetric* self)
     {
         // Starts the array on the shared empty string buffer and takes a reference to it. This
         // keeps it balanced against ReleaseStringArray.
-        self->_pData = GetStringBufferData(GetEmptyStringBuffer());
+        self->_pData = (OdString*)GetStringBufferData(GetEmptyStringBuffer());
         IncrementStringBufferRefCount(GetStringBufferHeader(self));
         return self;
     }

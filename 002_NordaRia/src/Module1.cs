@@ -1,5 +1,4 @@
 using System;
-using Teigha.Runtime;
 
 internal unsafe partial class Module1
 {

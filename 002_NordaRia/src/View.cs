@@ -73,6 +73,19 @@ namespace NordaRia .GraphicsSystem
 			this.SetView(position, target, upVector, fieldWidth, fieldHeight, Projection.Parallel);
 		}
 
+		public virtual unsafe void SetView(Point3d position, Point3d target, Vector3d upVector, double fieldWidth, double fieldHeight, Projection projection)
+		{
+			Module1.ViewSetView(this.GetImpObj(), position, target, upVector, fieldWidth, fieldHeight, projection);
+		}
+
+		public unsafe Device Device
+		{
+			get
+			{
+				return (Device)RXObject.Create(new IntPtr(Module1.ViewGetDevice(this.GetImpObj())), false);
+			}
+		}
+
 		// Token: 0x1700042A RID: 1066
 		// (get) Token: 0x06000B64 RID: 2916 RVA: 0x00016F38 File Offset: 0x00015138
 		public bool IsInteractive

@@ -27,6 +27,22 @@ namespace NordaRia.DatabaseServices
             ((System.Collections.ICollection) this).CopyTo((Array) __unnamed000, index);
         }
 
+        public unsafe int Count
+        {
+            get
+            {
+                return Module1.BlockReferenceAttributeCount(this.mpRef.GetImpObj());
+            }
+        }
+
+        void System.Collections.ICollection.CopyTo(Array array, int index)
+        {
+            foreach (ObjectId id in this)
+            {
+                array.SetValue(id, index++);
+            }
+        }
+
         public unsafe IEnumerator GetEnumerator()
         {
             IEnumerator enumerator;

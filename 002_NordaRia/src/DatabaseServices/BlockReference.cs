@@ -21,6 +21,8 @@ public partial class BlockReference : Entity
 {
     private AttributeCollection? mpAttColl;
 
+    private DynamicBlockReferencePropertyCollection? mpDynColl;
+
     /// <summary>
     /// Returns a pointer to the Implementation object instance.
     /// This should be called by internal methods.
@@ -78,6 +80,11 @@ public partial class BlockReference : Entity
         // entity's geometry.
         Matrix3d xModel2World = Matrix3d.Identity;
         return GeometryExtentsBestFit(xModel2World);
+    }
+
+    public unsafe Extents3d GeometryExtentsBestFit(Matrix3d parentXform)
+    {
+        return Module1.BlockReferenceGeometryExtentsBestFit(GetImpObj(), parentXform);
     }
 
     /// <summary>

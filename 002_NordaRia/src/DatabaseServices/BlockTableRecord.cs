@@ -72,6 +72,27 @@ namespace NordaRia.DatabaseServices
 			return blockTableRecord2;
 		}
 
+		private static void IncrementInsPtHandlerCount()
+		{
+			if (BlockTableRecord.m_nInsPtCount++ == 0)
+			{
+				Module1.BlockInsertionPointsReactorAttach();
+			}
+		}
+
+		private static void DecrementInsPtHandlerCount()
+		{
+			if (--BlockTableRecord.m_nInsPtCount == 0)
+			{
+				Module1.BlockInsertionPointsReactorDetach();
+			}
+		}
+
+		public unsafe BlockTableRecordEnumerator GetEnumerator()
+		{
+			return new BlockTableRecordEnumerator(new IntPtr(Module1.BlockTableRecordNewIterator(this.GetImpObj(), true, this.m_bSkipDeleted)), true, this.m_bSkipDeleted);
+		}
+
 		protected virtual IEnumerator IEnumerable_GetEnumerator()
 		{
 			return this.GetEnumerator();

@@ -21,6 +21,34 @@ namespace NordaRia.DatabaseServices
       return (OdDbBlockTableRecordIterator*)this.UnmanagedObject.ToPointer();
     }
 
+    internal BlockTableRecordEnumerator(System.IntPtr unmanagedPointer, bool autoDelete, bool skipDeleted)
+      : base(unmanagedPointer, autoDelete)
+    {
+      m_bAutoDelete = autoDelete;
+      m_bBeforeFirst = true;
+      m_bSkipDeleted = skipDeleted;
+    }
+
+    public unsafe ObjectId Current
+    {
+      get { return new ObjectId((System.IntPtr)Module1.BlockIteratorObjectId(GetImpObj())); }
+    }
+
+    public unsafe bool MoveNext()
+    {
+      if (m_bBeforeFirst)
+        m_bBeforeFirst = false;
+      else
+        Module1.BlockIteratorStep(GetImpObj(), m_bSkipDeleted);
+      return !Module1.BlockIteratorDone(GetImpObj());
+    }
+
+    public unsafe void Reset()
+    {
+      Module1.BlockIteratorStart(GetImpObj(), m_bSkipDeleted);
+      m_bBeforeFirst = true;
+    }
+
     #region IEnumerator Members
 
     /// <summary>

@@ -18,6 +18,10 @@ namespace NordaRia.DatabaseServices
 			this.m_cell = cl;
 		}
 
+		public unsafe int Count {
+			get { return Module1.TableCellContentCount (this.m_cell.m_table.GetImpObj (), this.m_cell.mnTopRow, this.m_cell.mnLeftColumn); }
+		}
+
 		public IEnumerator<CellContent> GetEnumerator ()
 		{
 			IEnumerator<CellContent> enumerator = new CellContentsEnumerator

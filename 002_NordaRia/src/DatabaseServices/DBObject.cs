@@ -105,7 +105,7 @@ namespace NordaRia.DatabaseServices
     unsafe public void Cancel()
     {
 
-      Interop.Check(NativeCancel(GetImpObj()));
+      Interop.Check(Module1.DBObjectCancel(GetImpObj()));
     }
 
     [Obsolete("Use Transaction instead")]
@@ -116,7 +116,7 @@ namespace NordaRia.DatabaseServices
       // report an error.
       if (!m_bForbitClose)
       {
-        Interop.Check(NativeCloseAndPage(GetImpObj(), onlyWhenClean ? 1 : 0));
+        Interop.Check(Module1.DBObjectCloseAndPage(GetImpObj(), onlyWhenClean ? 1 : 0));
       }
     }
 
@@ -131,6 +131,25 @@ namespace NordaRia.DatabaseServices
     {
       ObjectId id = GetField("TEXT");
       return id;
+    }
+
+    public unsafe ObjectId GetField(string propertyName)
+    {
+      return new ObjectId((IntPtr)Module1.DBObjectGetField(GetImpObj(), propertyName));
+    }
+
+    public unsafe ObjectId RemoveField(string propertyName)
+    {
+      return new ObjectId((IntPtr)Module1.DBObjectRemoveField(GetImpObj(), propertyName));
+    }
+
+    public unsafe List<RXObject> GetTransientReactors()
+    {
+      List<RXObject> reactors = new List<RXObject>();
+      int count = Module1.DBObjectTransientReactorCount(GetImpObj());
+      for (int i = 0; i < count; i++)
+        reactors.Add(new ImpRXObject(new IntPtr(Module1.DBObjectTransientReactorAt(GetImpObj(), i)), false));
+      return reactors;
     }
 
     [Obsolete("Use GetTransientReactors() instead.")]
@@ -447,6 +466,38 @@ namespace NordaRia.DatabaseServices
       return v;
     }
 
+
+    protected internal override unsafe int SubSetAttributes(DrawableTraits traits)
+    {
+      return (int)Module1.DrawableSetAttributes(base.GetImpObj(), traits.GetImpObj());
+    }
+
+    protected internal override unsafe void SubViewportDraw(ViewportDraw vd)
+    {
+      Module1.DrawableViewportDraw(base.GetImpObj(), vd.GetImpObj());
+    }
+
+    protected internal override unsafe int SubViewportDrawLogicalFlags(ViewportDraw vd)
+    {
+      return (int)Module1.DrawableViewportDrawLogicalFlags(base.GetImpObj(), vd.GetImpObj());
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    protected internal override unsafe bool SubWorldDraw(WorldDraw wd)
+    {
+      return Module1.DrawableWorldDraw(base.GetImpObj(), wd.GetImpObj());
+    }
+
+    public override unsafe ObjectId Id
+    {
+      get { return new ObjectId((IntPtr)Module1.DBObjectGetObjectId(GetImpObj())); }
+    }
+
+    public override unsafe bool IsPersistent
+    {
+      [return: MarshalAs(UnmanagedType.U1)]
+      get { return Module1.DBObjectIsPersistent(GetImpObj()); }
+    }
 
     internal void setForbitClose([MarshalAs(UnmanagedType.U1)]bool b)
     {

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Collections;
 
 using NordaRia.Runtime;
-using NordaRia.BoundaryRepresentation;
 using NordaRia.ApplicationServices;
 using NordaRia.DatabaseServices;
 using NordaRia.Geometry;
@@ -96,6 +95,44 @@ namespace NordaRia.DatabaseServices
 		/// <summary>
 		/// Removes all elements from the collection. 
 		/// </summary>
+		public unsafe int Add( DBObject value )
+		{
+			void* p = value.GetImpObj();
+			int index = Module1.PopVoidPtr( GetImpObj(), &p );
+			SetWrapper( index, value );
+			return index;
+		}
+
+		public unsafe int IndexOf( DBObject value )
+		{
+			for ( int i = 0; i < Count; i++ )
+			{
+				if ( *Module1.GetVoidPtrAt( GetImpObj(), i ) == value.GetImpObj() )
+					return i;
+			}
+			return -1;
+		}
+
+		[ return: MarshalAs( UnmanagedType.U1 ) ]
+		public bool Contains( DBObject value )
+		{
+			return IndexOf( value ) != -1;
+		}
+
+		public unsafe void Insert( int index, DBObject value )
+		{
+			void* p = value.GetImpObj();
+			Module1.sfp( GetImpObj(), index, &p );
+			InsertWrapper( index, value );
+		}
+
+		public void Remove( DBObject value )
+		{
+			int index = IndexOf( value );
+			if ( index != -1 )
+				RemoveAt( index );
+		}
+
 		public unsafe void Clear()
 		{
 			// Removes from the end so each RemoveAt hits the current last slot and no element is

@@ -18,6 +18,11 @@ namespace NordaRia.DatabaseServices
 		internal DataCell(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
 		{
 		}
+
+		internal static unsafe DataCell CopyFromUnmanagedObject(IntPtr unmanagedPointer)
+		{
+			return new DataCell(new IntPtr(Module1.DataCellCopy((OdDbDataCell*)unmanagedPointer.ToPointer())), true);
+		}
 	}
 
 	[Wrapper("OdDbDataCellArray")]
@@ -35,6 +40,61 @@ namespace NordaRia.DatabaseServices
 
 		protected DataCellCollection(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
 		{
+		}
+
+		public unsafe int Count
+		{
+			get
+			{
+				return Module1.DataCellArrayLength(GetImpObj());
+			}
+		}
+
+		public unsafe DataCell this[int index]
+		{
+			get
+			{
+				return DataCell.CopyFromUnmanagedObject(new IntPtr(Module1.GetCell(Module1.GetCellAt(GetImpObj(), index))));
+			}
+			set
+			{
+				Module1.DataCellArraySetAt(GetImpObj(), index, value.GetImpObj());
+			}
+		}
+
+		public unsafe int Add(DataCell value)
+		{
+			return Module1.DataCellArrayAppend(GetImpObj(), value.GetImpObj());
+		}
+
+		public unsafe void Insert(int index, DataCell value)
+		{
+			Module1.DataCellArrayInsertAt(GetImpObj(), index, value.GetImpObj());
+		}
+
+		public unsafe int IndexOf(DataCell value)
+		{
+			return Module1.DataCellArrayIndexOf(GetImpObj(), value.GetImpObj());
+		}
+
+		public void Remove(DataCell value)
+		{
+			RemoveAt(IndexOf(value));
+		}
+
+		public unsafe void RemoveAt(int index)
+		{
+			Module1.DataCellArrayRemoveAt(GetImpObj(), index);
+		}
+
+		public unsafe void Clear()
+		{
+			Module1.DataCellArrayClear(GetImpObj());
+		}
+
+		public IEnumerator GetEnumerator()
+		{
+			return new DataCellCollectionEnumerator(this);
 		}
 
 		public bool Contains(DataCell value)
@@ -191,6 +251,12 @@ namespace NordaRia.DatabaseServices
 		private int mnColumn;
 
 		private int mnRow;
+
+		public CellReference(int row, int column)
+		{
+			mnRow = row;
+			mnColumn = column;
+		}
 
 		public int Column
 		{

@@ -37,6 +37,24 @@ namespace NordaRia.DatabaseServices
 
     internal String m_title;
 
+    internal unsafe DatabaseSummaryInfo(IntPtr unmanagedPointer)
+    {
+      OdDbDatabaseSummaryInfo* info = (OdDbDatabaseSummaryInfo*) unmanagedPointer.ToPointer();
+      m_author = new String(Module1.GetStringChars(Module1.SummaryInfoGetAuthor(info)));
+      m_comments = new String(Module1.GetStringChars(Module1.SummaryInfoGetComments(info)));
+      m_hyperlinkBase = new String(Module1.GetStringChars(Module1.SummaryInfoGetHyperlinkBase(info)));
+      m_keywords = new String(Module1.GetStringChars(Module1.SummaryInfoGetKeywords(info)));
+      m_lastSavedBy = new String(Module1.GetStringChars(Module1.SummaryInfoGetLastSavedBy(info)));
+      m_revisionNumber = new String(Module1.GetStringChars(Module1.SummaryInfoGetRevisionNumber(info)));
+      m_subject = new String(Module1.GetStringChars(Module1.SummaryInfoGetSubject(info)));
+      m_title = new String(Module1.GetStringChars(Module1.SummaryInfoGetTitle(info)));
+      m_custom = new Dictionary<String, String>();
+      for (int i = 0; i < Module1.SummaryInfoCustomCount(info); i++)
+      {
+        m_custom.Add(new String(Module1.GetStringChars(Module1.SummaryInfoCustomKey(info, i))), new String(Module1.GetStringChars(Module1.SummaryInfoCustomValue(info, i))));
+      }
+    }
+
     internal static DatabaseSummaryInfo CopyFromUnmanagedObject(
       IntPtr unmanagedPointer)
     {

@@ -84,6 +84,11 @@ namespace NordaRia.DatabaseServices
       m_table = table;
     }
 
+    public int Count
+    {
+      get { return m_table.NumRows; }
+    }
+
     /// <summary>
     /// Gets an enumerator for the collection.
     /// </summary>
@@ -204,6 +209,11 @@ namespace NordaRia.DatabaseServices
     internal ColumnsCollection(Table table)
     {
       m_table = table;
+    }
+
+    public int Count
+    {
+      get { return m_table.NumColumns; }
     }
 
     /// <summary>
@@ -1097,6 +1107,16 @@ namespace NordaRia.DatabaseServices
     /// Returns the FileDependencyInfo struct info.
     /// </returns>
     /// 
+    public unsafe FileDependencyInfo GetEntry(string feature, string fullFileName, bool useCachedInfo)
+    {
+      return Module1.FileDependencyManagerGetEntry(GetImpObj(), feature, fullFileName, useCachedInfo);
+    }
+
+    public unsafe FileDependencyInfo GetEntry(int fdlIndex, bool useCachedInfo)
+    {
+      return Module1.FileDependencyManagerGetEntryAt(GetImpObj(), fdlIndex, useCachedInfo);
+    }
+
     public FileDependencyInfo GetEntry(int fdlIndex)
     {
       return GetEntry(fdlIndex, false);

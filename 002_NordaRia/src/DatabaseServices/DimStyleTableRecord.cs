@@ -12,6 +12,10 @@ namespace NordaRia.DatabaseServices
 			return (OdDbDimStyleTableRecord*)((IntPtr)this.UnmanagedObject).ToPointer();
 		}
 
+		public unsafe DimStyleTableRecord() : base(new IntPtr(Module1.DimStyleTableRecordCreate()), true)
+		{
+		}
+
 		protected internal DimStyleTableRecord(IntPtr obj, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(obj, autoDelete)
 		{
 		}

@@ -102,5 +102,262 @@ namespace NordaRia.DatabaseServices
     public ImpDwgFiler( IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete):base(unmanagedPointer, autoDelete)
     {
     }
+
+    public override unsafe IntPtr ReadAddress()
+    {
+      return Module1.DwgFilerReadAddress(GetImpObj());
+    }
+
+    public override unsafe byte[] ReadBinaryChunk()
+    {
+      return Module1.DwgFilerReadBinaryChunk(GetImpObj());
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public override unsafe bool ReadBoolean()
+    {
+      return Module1.DwgFilerReadBoolean(GetImpObj());
+    }
+
+    public override unsafe byte ReadByte()
+    {
+      return Module1.DwgFilerReadByte(GetImpObj());
+    }
+
+    public override unsafe void ReadBytes(byte[] value)
+    {
+      Module1.DwgFilerReadBytes(GetImpObj(), value);
+    }
+
+    public override unsafe double ReadDouble()
+    {
+      return Module1.DwgFilerReadDouble(GetImpObj());
+    }
+
+    public override unsafe Handle ReadHandle()
+    {
+      return Module1.DwgFilerReadHandle(GetImpObj());
+    }
+
+    public override unsafe ObjectId ReadHardOwnershipId()
+    {
+      return Module1.DwgFilerReadHardOwnershipId(GetImpObj());
+    }
+
+    public override unsafe ObjectId ReadHardPointerId()
+    {
+      return Module1.DwgFilerReadHardPointerId(GetImpObj());
+    }
+
+    public override unsafe short ReadInt16()
+    {
+      return Module1.DwgFilerReadInt16(GetImpObj());
+    }
+
+    public override unsafe int ReadInt32()
+    {
+      return Module1.DwgFilerReadInt32(GetImpObj());
+    }
+
+    public override unsafe long ReadInt64()
+    {
+      return Module1.DwgFilerReadInt64(GetImpObj());
+    }
+
+    public override unsafe Point2d ReadPoint2d()
+    {
+      return Module1.DwgFilerReadPoint2d(GetImpObj());
+    }
+
+    public override unsafe Point3d ReadPoint3d()
+    {
+      return Module1.DwgFilerReadPoint3d(GetImpObj());
+    }
+
+    public override unsafe Scale3d ReadScale3d()
+    {
+      return Module1.DwgFilerReadScale3d(GetImpObj());
+    }
+
+    public override unsafe ObjectId ReadSoftOwnershipId()
+    {
+      return Module1.DwgFilerReadSoftOwnershipId(GetImpObj());
+    }
+
+    public override unsafe ObjectId ReadSoftPointerId()
+    {
+      return Module1.DwgFilerReadSoftPointerId(GetImpObj());
+    }
+
+    public override unsafe string ReadString()
+    {
+      return new string(Module1.GetStringChars(Module1.DwgFilerReadString(GetImpObj())));
+    }
+
+    public override unsafe UInt16 ReadUInt16()
+    {
+      return Module1.DwgFilerReadUInt16(GetImpObj());
+    }
+
+    public override unsafe UInt32 ReadUInt32()
+    {
+      return Module1.DwgFilerReadUInt32(GetImpObj());
+    }
+
+    public override unsafe UInt64 ReadUInt64()
+    {
+      return Module1.DwgFilerReadUInt64(GetImpObj());
+    }
+
+    public override unsafe Vector2d ReadVector2d()
+    {
+      return Module1.DwgFilerReadVector2d(GetImpObj());
+    }
+
+    public override unsafe Vector3d ReadVector3d()
+    {
+      return Module1.DwgFilerReadVector3d(GetImpObj());
+    }
+
+    public override unsafe void ResetFilerStatus()
+    {
+      Module1.DwgFilerResetFilerStatus(GetImpObj());
+    }
+
+    public override unsafe void Seek(long offset, int method)
+    {
+      Module1.DwgFilerSeek(GetImpObj(), offset, method);
+    }
+
+    public override unsafe void WriteAddress(IntPtr value)
+    {
+      Module1.DwgFilerWriteAddress(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteBinaryChunk(byte[] chunk)
+    {
+      Module1.DwgFilerWriteBinaryChunk(GetImpObj(), chunk);
+    }
+
+    public override unsafe void WriteBoolean([MarshalAs(UnmanagedType.U1)] bool value)
+    {
+      Module1.DwgFilerWriteBoolean(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteByte(byte value)
+    {
+      Module1.DwgFilerWriteByte(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteBytes(byte[] value)
+    {
+      Module1.DwgFilerWriteBytes(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteDouble(double value)
+    {
+      Module1.DwgFilerWriteDouble(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteHandle(Handle handle)
+    {
+      Module1.DwgFilerWriteHandle(GetImpObj(), handle);
+    }
+
+    public override unsafe void WriteHardOwnershipId(ObjectId value)
+    {
+      Module1.DwgFilerWriteHardOwnershipId(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteHardPointerId(ObjectId value)
+    {
+      Module1.DwgFilerWriteHardPointerId(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteInt16(Int16 value)
+    {
+      Module1.DwgFilerWriteInt16(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteInt32(Int32 value)
+    {
+      Module1.DwgFilerWriteInt32(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteInt64(Int64 value)
+    {
+      Module1.DwgFilerWriteInt64(GetImpObj(), value);
+    }
+
+    public override unsafe void WritePoint2d(Point2d value)
+    {
+      Module1.DwgFilerWritePoint2d(GetImpObj(), value);
+    }
+
+    public override unsafe void WritePoint3d(Point3d value)
+    {
+      Module1.DwgFilerWritePoint3d(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteScale3d(Scale3d value)
+    {
+      Module1.DwgFilerWriteScale3d(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteSoftOwnershipId(ObjectId value)
+    {
+      Module1.DwgFilerWriteSoftOwnershipId(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteSoftPointerId(ObjectId value)
+    {
+      Module1.DwgFilerWriteSoftPointerId(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteString(String value)
+    {
+      Module1.DwgFilerWriteString(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteUInt16(UInt16 value)
+    {
+      Module1.DwgFilerWriteUInt16(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteUInt32(UInt32 value)
+    {
+      Module1.DwgFilerWriteUInt32(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteUInt64(UInt64 value)
+    {
+      Module1.DwgFilerWriteUInt64(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteVector2d(Vector2d value)
+    {
+      Module1.DwgFilerWriteVector2d(GetImpObj(), value);
+    }
+
+    public override unsafe void WriteVector3d(Vector3d value)
+    {
+      Module1.DwgFilerWriteVector3d(GetImpObj(), value);
+    }
+
+    public override unsafe ErrorStatus FilerStatus
+    {
+      get { return Module1.DwgFilerGetFilerStatus(GetImpObj()); }
+      set { Module1.DwgFilerSetFilerStatus(GetImpObj(), value); }
+    }
+
+    public override unsafe FilerType FilerType
+    {
+      get { return Module1.DwgFilerGetFilerType(GetImpObj()); }
+    }
+
+    public override unsafe long Position
+    {
+      get { return Module1.DwgFilerGetPosition(GetImpObj()); }
+    }
   }
 }

@@ -12,6 +12,8 @@ namespace NordaRia.DatabaseServices
   {
     private int mIndex;
 
+    private DynamicBlockReferencePropertyCollection mpArray;
+
     /// <summary>
     /// Holds only the owning collection and an index, not a native pointer, so every member looks
     /// the property up again by index.

@@ -7,6 +7,8 @@ namespace NordaRia.DatabaseServices
 	[Wrapper("OdArray<OdDbDynBlockReferenceProperty, OdObjectsAllocator<OdDbDynBlockReferenceProperty> >")]
 	public sealed partial class DynamicBlockReferencePropertyCollection : DisposableWrapper, ICollection, IEnumerable
 	{
+		private BlockReference mpRef;
+
 		internal DynamicBlockReferencePropertyCollection(IntPtr unmanagedPointer, bool autoDelete, BlockReference reference) : base(unmanagedPointer, autoDelete)
 		{
 			// The flag stays false only if storing the reference throws, in which case the native

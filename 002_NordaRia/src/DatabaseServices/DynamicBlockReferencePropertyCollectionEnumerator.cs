@@ -13,6 +13,8 @@ namespace NordaRia.DatabaseServices
   {
     private int m_i;
 
+    private DynamicBlockReferencePropertyCollection m_col;
+
     internal DynamicBlockReferencePropertyCollectionEnumerator(DynamicBlockReferencePropertyCollection collection)
     {
       this.m_col = collection;

@@ -15,6 +15,22 @@ namespace NordaRia.DatabaseServices
       return (DimDataArrayRef*) this.UnmanagedObject.ToPointer();
     }
 
+    public unsafe int Count
+    {
+      get
+      {
+        return Module1.GetDimDataLength(this.GetImpObj());
+      }
+    }
+
+    public unsafe DynamicDimensionData this[int index]
+    {
+      get
+      {
+        return new DynamicDimensionData(new IntPtr((void*) *Module1.GetDimDataAt(this.GetImpObj(), index)), false);
+      }
+    }
+
     public void CopyTo(DynamicDimensionData[] arr, int index)
     {
       ((ICollection) this).CopyTo(arr, index);

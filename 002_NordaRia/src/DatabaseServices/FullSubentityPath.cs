@@ -19,6 +19,15 @@ public partial struct FullSubentityPath
         this.m_subentId = index;
     }
 
+    internal unsafe FullSubentityPath(System.IntPtr unmanagedPointer)
+    {
+        OdDbFullSubentPath* path = (OdDbFullSubentPath*)unmanagedPointer.ToPointer();
+        this.m_objectIds = new ObjectId[Module1.FullSubentPathIdCount(path)];
+        for (int i = 0; i < this.m_objectIds.Length; i++)
+            this.m_objectIds[i] = new ObjectId((System.IntPtr)Module1.FullSubentPathIdAt(path, i));
+        this.m_subentId = new SubentityId((System.IntPtr)Module1.FullSubentPathSubentId(path));
+    }
+
     /// <summary>
     /// Goes through a pointer constructor not declared in this file.
     /// </summary>

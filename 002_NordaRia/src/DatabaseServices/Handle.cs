@@ -30,7 +30,7 @@ namespace NordaRia.DatabaseServices
     internal unsafe Handle(IntPtr unmanagedPointer)
     {
       OdDbHandle* handlePtr = (OdDbHandle*) ((void*) unmanagedPointer);
-      m_Value = *handlePtr;
+      m_Value = handlePtr->_value;
     }
 
     /// <summary>
@@ -96,6 +96,11 @@ namespace NordaRia.DatabaseServices
       }
       bool flag = num != 0;
       return flag;
+    }
+
+    public string ToString(IFormatProvider provider)
+    {
+      return m_Value.ToString("X", provider);
     }
 
     public override string ToString()

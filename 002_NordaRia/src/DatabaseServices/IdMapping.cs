@@ -39,6 +39,11 @@ namespace NordaRia.DatabaseServices
 		{
 		}
 
+		public unsafe IEnumerator GetEnumerator()
+		{
+			return new IdMappingEnumerator(new IntPtr((void*)Module1.IdMappingNewIterator(this.GetImpObj())), true);
+		}
+
 		internal unsafe OdDbIdMapping* GetImpObj()
 		{
 			OdDbIdMapping* nativeValue;

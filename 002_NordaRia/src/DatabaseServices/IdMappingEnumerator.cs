@@ -25,5 +25,36 @@ namespace NordaRia.DatabaseServices
     {
       return (OdDbIdMappingIter*) this.UnmanagedObject.ToPointer();
     }
+
+    public unsafe IdPair Current
+    {
+      get
+      {
+        IdPair pair = new IdPair();
+        Module1.IdMappingIterGetMap(GetImpObj(), &pair);
+        return pair;
+      }
+    }
+
+    object IEnumerator.Current
+    {
+      get { return Current; }
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool MoveNext()
+    {
+      if (m_bBeforeFirst)
+        m_bBeforeFirst = false;
+      else
+        Module1.IdMappingIterNext(GetImpObj());
+      return !Module1.IdMappingIterDone(GetImpObj());
+    }
+
+    public unsafe void Reset()
+    {
+      Module1.IdMappingIterStart(GetImpObj());
+      m_bBeforeFirst = true;
+    }
   }
 }

@@ -106,6 +106,11 @@ namespace NordaRia.DatabaseServices
       return dbObject;
     }
 
+    public unsafe Database Database
+    {
+      get { return new Database(new IntPtr(Module1.ObjectIdGetDatabase((OdDbStub*) m_id)), false); }
+    }
+
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool operator ==(ObjectId a, ObjectId b)
     {

@@ -57,6 +57,91 @@ namespace NordaRia.DatabaseServices
 				object obj = this[index];
 				return obj;
 			}
+			set
+			{
+				this[index] = (ObjectId)value;
+			}
+		}
+
+		public unsafe int Count
+		{
+			get
+			{
+				return Module1.GetObjectIdLength(this.GetImpObj());
+			}
+		}
+
+		public unsafe ObjectId this[int index]
+		{
+			get
+			{
+				return new ObjectId(Module1.GetObjectIdAt2(this.GetImpObj(), index));
+			}
+			set
+			{
+				value.op_Implicit(Module1.GetObjectIdAt2(this.GetImpObj(), index));
+			}
+		}
+
+		public unsafe int Add(ObjectId value)
+		{
+			OdDbObjectId nativeId;
+			return Module1.AppendObjectId(this.GetImpObj(), value.op_Implicit(&nativeId));
+		}
+
+		public unsafe int IndexOf(ObjectId value)
+		{
+			OdDbObjectId nativeId;
+			int index = -1;
+			Module1.FindObjectIdIndex(this.GetImpObj(), value.op_Implicit(&nativeId), &index, 0);
+			return index;
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public bool Contains(ObjectId value)
+		{
+			return IndexOf(value) != -1;
+		}
+
+		public unsafe void Insert(int index, ObjectId value)
+		{
+			OdDbObjectId nativeId;
+			Module1.InsertObjectIdAt(this.GetImpObj(), index, value.op_Implicit(&nativeId));
+		}
+
+		public unsafe void RemoveAt(int index)
+		{
+			Module1.RemoveObjectIdAt(this.GetImpObj(), index);
+		}
+
+		public void Remove(ObjectId value)
+		{
+			RemoveAt(IndexOf(value));
+		}
+
+		int System.Collections.IList.Add(object value)
+		{
+			return Add((ObjectId)value);
+		}
+
+		bool System.Collections.IList.Contains(object value)
+		{
+			return Contains((ObjectId)value);
+		}
+
+		int System.Collections.IList.IndexOf(object value)
+		{
+			return IndexOf((ObjectId)value);
+		}
+
+		void System.Collections.IList.Insert(int index, object value)
+		{
+			Insert(index, (ObjectId)value);
+		}
+
+		void System.Collections.IList.Remove(object value)
+		{
+			Remove((ObjectId)value);
 		}
 
 		internal unsafe NativeIdCollection* GetImpObj()

@@ -38,6 +38,23 @@ namespace NordaRia.DatabaseServices
 			}
 		}
 
+		public unsafe ObjectId Current {
+			get { return new ObjectId ((IntPtr) Module1.ObjectIteratorObjectId (GetImpObj ())); }
+		}
+
+		object System.Collections.IEnumerator.Current {
+			get { return Current; }
+		}
+
+		public unsafe bool MoveNext ()
+		{
+			if (m_bBeforeFirst)
+				m_bBeforeFirst = false;
+			else
+				Module1.ObjectIteratorStep (GetImpObj ());
+			return !Module1.ObjectIteratorDone (GetImpObj ());
+		}
+
 		/// <summary>
 		/// Rewinding is not supported; this always throws.
 		/// </summary>

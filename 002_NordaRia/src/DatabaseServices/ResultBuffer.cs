@@ -40,6 +40,16 @@ namespace NordaRia.DatabaseServices
       m_cur = null;
     }
 
+    [return: MarshalAs(UnmanagedType.U1)]
+    unsafe public bool MoveNext()
+    {
+      OdResBuf* next = m_cur == null ? m_start.GetImpObj() : Module1.ResBufGetNext(m_cur.GetImpObj());
+      if (next == null)
+        return false;
+      m_cur = new ResultBuffer(new IntPtr(next), false);
+      return true;
+    }
+
     object IEnumerator.Current
     {
       get { return Current; }
@@ -152,6 +162,11 @@ namespace NordaRia.DatabaseServices
 
     // Ctor
     //
+  internal ResultBuffer(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+    }
+
   unsafe public ResultBuffer()
     {
       m_pLastNode = null;
@@ -231,7 +246,20 @@ namespace NordaRia.DatabaseServices
       return result;
     }
 
-    protected unsafe OdResBuf* m_pLastNode;
+    internal unsafe OdResBuf* m_pLastNode;
+
+    internal static unsafe TypedValue ResbufToTypedValue(OdResBuf* node)
+    {
+      return Module1.ResBufGetTypedValue(node);
+    }
+
+    internal static unsafe TypedValue[] ResbufToTypedValues(OdResBuf* head)
+    {
+      List<TypedValue> values = new List<TypedValue>();
+      for (OdResBuf* node = head; node != null; node = Module1.ResBufGetNext(node))
+        values.Add(ResbufToTypedValue(node));
+      return values.ToArray();
+    }
 
     IEnumerator IEnumerable.GetEnumerator()
     {

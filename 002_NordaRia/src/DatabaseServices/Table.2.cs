@@ -21,6 +21,27 @@ namespace NordaRia.DatabaseServices
 			return (OdDbTable*)(void*)this.UnmanagedObject;
 		}
 
+		public unsafe int NumRows
+		{
+			get
+			{
+				return Module1.TableNumRows(GetImpObj());
+			}
+		}
+
+		public unsafe int NumColumns
+		{
+			get
+			{
+				return Module1.TableNumColumns(GetImpObj());
+			}
+		}
+
+		protected virtual System.Collections.IEnumerator IEnumerable_GetEnumerator()
+		{
+			return Cells.GetEnumerator();
+		}
+
 		private CellRange m_cells;
 		public CellRange Cells
 		{

@@ -62,6 +62,11 @@ namespace NordaRia.DatabaseServices
 			return result;
 		}
 
+		protected CellRange(Table table, CellReference topLeft, CellReference bottomRight)
+			: this(table, topLeft.Row, topLeft.Column, bottomRight.Row, bottomRight.Column)
+		{
+		}
+
 		protected CellRange(Table table, int topRow, int leftColumn, int bottomRow, int rightColumn)
 		{
 			m_table = table;

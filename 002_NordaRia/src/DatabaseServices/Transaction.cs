@@ -59,6 +59,13 @@ namespace NordaRia.DatabaseServices
             m_pTransactionManager = pTransactionManager;
         }
 
+        private void CheckTopTransaction()
+        {
+            Transaction topTransaction = m_pTransactionManager.TopTransaction;
+            if (null == topTransaction || topTransaction.UnmanagedObject != UnmanagedObject)
+                throw new Runtime.Exception(ErrorStatus.NotApplicable);
+        }
+
         /// <summary>
         /// Goes through the TransactionManager property, so derived overrides of that property
         /// apply here.
@@ -153,6 +160,31 @@ namespace NordaRia.DatabaseServices
 
         protected internal TransactionManager(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
         {
+        }
+
+        public unsafe Transaction TopTransaction
+        {
+            get
+            {
+                OdTransaction* transaction = Module1.TransactionManagerTopTransaction(GetImpObj());
+                if (transaction == null)
+                    return null;
+                Transaction result = new Transaction(new IntPtr(transaction), false);
+                result.m_pTransactionManager = this;
+                return result;
+            }
+        }
+
+        public virtual unsafe void AddNewlyCreatedDBObject(DBObject obj, bool add)
+        {
+            Module1.TransactionManagerAddNewlyCreatedDBObject(GetImpObj(), obj.GetImpObj(), add);
+        }
+
+        internal static unsafe DBObject GetObjectInternal(OdDbTransactionManager* manager, ObjectId id, OpenMode mode, bool openErased, bool forceOpenOnLockedLayer)
+        {
+            OdDbObjectId nativeId;
+            OdDbObject* obj = Module1.TransactionManagerGetObject(manager, id.op_Implicit(&nativeId), mode, openErased, forceOpenOnLockedLayer);
+            return (DBObject)RXObject.Create(new IntPtr(obj), false);
         }
 
         /// <summary>

@@ -216,6 +216,26 @@ namespace NordaRia.DatabaseServices
       ReadDwgFile(fileName, mode, allowCPConversion, password, false);
     }
 
+    unsafe void ReadDwgFile(String fileName, System.IO.FileShare fileSharing, [MarshalAs(UnmanagedType.U1)] bool allowCPConversion, String password, [MarshalAs(UnmanagedType.U1)] bool isFileShare)
+    {
+      Interop.Check(Module1.DatabaseReadDwgFile(GetImpObj(), fileName, (int)fileSharing, allowCPConversion, password, isFileShare));
+    }
+
+    unsafe void ReadDwgFile(String fileName, FileOpenMode mode, [MarshalAs(UnmanagedType.U1)] bool allowCPConversion, String password, [MarshalAs(UnmanagedType.U1)] bool isFileShare)
+    {
+      Interop.Check(Module1.DatabaseReadDwgFile(GetImpObj(), fileName, (int)mode, allowCPConversion, password, isFileShare));
+    }
+
+    unsafe void SaveAs(StreamBuf fileBuf, SaveFileType type, DwgVersion version, [MarshalAs(UnmanagedType.U1)] bool saveThumbnailImage, int dxfPrecision)
+    {
+      Interop.Check(Module1.DatabaseSaveAsStream(GetImpObj(), fileBuf.GetImpObj(), type, version, saveThumbnailImage, dxfPrecision));
+    }
+
+    unsafe void SaveAs(String fileName, SaveFileType type, DwgVersion version, [MarshalAs(UnmanagedType.U1)] bool saveThumbnailImage, int dxfPrecision)
+    {
+      Interop.Check(Module1.DatabaseSaveAs(GetImpObj(), fileName, type, version, saveThumbnailImage, dxfPrecision));
+    }
+
     public void ReclaimMemoryFromErasedObjects(ObjectIdCollection ids)
     {
     }
@@ -407,7 +427,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.AbortDxfIn += value;
+          cMgdDatabaseEventImpl.add_AbortDxfIn(value);
         }
       }
       remove
@@ -416,7 +436,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.AbortDxfIn -= value;
+          cMgdDatabaseEventImpl.remove_AbortDxfIn(value);
         }
       }
     }
@@ -429,7 +449,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.AbortDxfOut += value;
+          cMgdDatabaseEventImpl.add_AbortDxfOut(value);
         }
       }
       remove
@@ -438,7 +458,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.AbortDxfOut -= value;
+          cMgdDatabaseEventImpl.remove_AbortDxfOut(value);
         }
       }
     }
@@ -451,7 +471,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.AbortSave += value;
+          cMgdDatabaseEventImpl.add_AbortSave(value);
         }
       }
       remove
@@ -460,7 +480,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.AbortSave -= value;
+          cMgdDatabaseEventImpl.remove_AbortSave(value);
         }
       }
     }
@@ -473,7 +493,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginDeepClone += value;
+          cMgdDatabaseEventImpl.add_BeginDeepClone(value);
         }
       }
       remove
@@ -482,7 +502,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginDeepClone -= value;
+          cMgdDatabaseEventImpl.remove_BeginDeepClone(value);
         }
       }
     }
@@ -495,7 +515,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginDeepCloneTranslation += value;
+          cMgdDatabaseEventImpl.add_BeginDeepCloneTranslation(value);
         }
       }
       remove
@@ -504,7 +524,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginDeepCloneTranslation -= value;
+          cMgdDatabaseEventImpl.remove_BeginDeepCloneTranslation(value);
         }
       }
     }
@@ -517,7 +537,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginDxfIn += value;
+          cMgdDatabaseEventImpl.add_BeginDxfIn(value);
         }
       }
       remove
@@ -526,7 +546,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginDxfIn -= value;
+          cMgdDatabaseEventImpl.remove_BeginDxfIn(value);
         }
       }
     }
@@ -539,7 +559,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginDxfOut += value;
+          cMgdDatabaseEventImpl.add_BeginDxfOut(value);
         }
       }
       remove
@@ -548,7 +568,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginDxfOut -= value;
+          cMgdDatabaseEventImpl.remove_BeginDxfOut(value);
         }
       }
     }
@@ -561,7 +581,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginInsert += value;
+          cMgdDatabaseEventImpl.add_BeginInsert(value);
         }
       }
       remove
@@ -570,7 +590,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginInsert -= value;
+          cMgdDatabaseEventImpl.remove_BeginInsert(value);
         }
       }
     }
@@ -583,7 +603,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginSave += value;
+          cMgdDatabaseEventImpl.add_BeginSave(value);
         }
       }
       remove
@@ -592,7 +612,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginSave -= value;
+          cMgdDatabaseEventImpl.remove_BeginSave(value);
         }
       }
     }
@@ -605,7 +625,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginWblockBlock += value;
+          cMgdDatabaseEventImpl.add_BeginWblockBlock(value);
         }
       }
       remove
@@ -614,7 +634,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginWblockBlock -= value;
+          cMgdDatabaseEventImpl.remove_BeginWblockBlock(value);
         }
       }
     }
@@ -627,7 +647,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginWblockEntireDatabase += value;
+          cMgdDatabaseEventImpl.add_BeginWblockEntireDatabase(value);
         }
       }
       remove
@@ -636,7 +656,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginWblockEntireDatabase -= value;
+          cMgdDatabaseEventImpl.remove_BeginWblockEntireDatabase(value);
         }
       }
     }
@@ -649,7 +669,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginWblockObjects += value;
+          cMgdDatabaseEventImpl.add_BeginWblockObjects(value);
         }
       }
       remove
@@ -658,7 +678,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginWblockObjects -= value;
+          cMgdDatabaseEventImpl.remove_BeginWblockObjects(value);
         }
       }
     }
@@ -671,7 +691,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginWblockSelectedObjects += value;
+          cMgdDatabaseEventImpl.add_BeginWblockSelectedObjects(value);
         }
       }
       remove
@@ -680,7 +700,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.BeginWblockSelectedObjects -= value;
+          cMgdDatabaseEventImpl.remove_BeginWblockSelectedObjects(value);
         }
       }
     }
@@ -710,7 +730,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.DatabaseToBeDestroyed += value;
+          cMgdDatabaseEventImpl.add_DatabaseToBeDestroyed(value);
         }
       }
       remove
@@ -719,7 +739,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.DatabaseToBeDestroyed -= value;
+          cMgdDatabaseEventImpl.remove_DatabaseToBeDestroyed(value);
         }
       }
     }
@@ -732,7 +752,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.DeepCloneAborted += value;
+          cMgdDatabaseEventImpl.add_DeepCloneAborted(value);
         }
       }
       remove
@@ -741,7 +761,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.DeepCloneAborted -= value;
+          cMgdDatabaseEventImpl.remove_DeepCloneAborted(value);
         }
       }
     }
@@ -754,7 +774,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.DeepCloneEnded += value;
+          cMgdDatabaseEventImpl.add_DeepCloneEnded(value);
         }
       }
       remove
@@ -763,7 +783,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.DeepCloneEnded -= value;
+          cMgdDatabaseEventImpl.remove_DeepCloneEnded(value);
         }
       }
     }
@@ -776,7 +796,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.Disposed += value;
+          cMgdDatabaseEventImpl.add_Disposed(value);
         }
       }
       remove
@@ -785,7 +805,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.Disposed -= value;
+          cMgdDatabaseEventImpl.remove_Disposed(value);
         }
       }
     }
@@ -798,7 +818,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.DwgFileOpened += value;
+          cMgdDatabaseEventImpl.add_DwgFileOpened(value);
         }
       }
       remove
@@ -807,7 +827,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.DwgFileOpened -= value;
+          cMgdDatabaseEventImpl.remove_DwgFileOpened(value);
         }
       }
     }
@@ -820,7 +840,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.DxfInComplete += value;
+          cMgdDatabaseEventImpl.add_DxfInComplete(value);
         }
       }
       remove
@@ -829,7 +849,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.DxfInComplete -= value;
+          cMgdDatabaseEventImpl.remove_DxfInComplete(value);
         }
       }
     }
@@ -842,7 +862,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.DxfOutComplete += value;
+          cMgdDatabaseEventImpl.add_DxfOutComplete(value);
         }
       }
       remove
@@ -851,7 +871,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.DxfOutComplete -= value;
+          cMgdDatabaseEventImpl.remove_DxfOutComplete(value);
         }
       }
     }
@@ -864,7 +884,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.InitialDwgFileOpenComplete += value;
+          cMgdDatabaseEventImpl.add_InitialDwgFileOpenComplete(value);
         }
       }
       remove
@@ -873,7 +893,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.InitialDwgFileOpenComplete -= value;
+          cMgdDatabaseEventImpl.remove_InitialDwgFileOpenComplete(value);
         }
       }
     }
@@ -886,7 +906,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.InsertAborted += value;
+          cMgdDatabaseEventImpl.add_InsertAborted(value);
         }
       }
       remove
@@ -895,7 +915,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.InsertAborted -= value;
+          cMgdDatabaseEventImpl.remove_InsertAborted(value);
         }
       }
     }
@@ -908,7 +928,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.InsertEnded += value;
+          cMgdDatabaseEventImpl.add_InsertEnded(value);
         }
       }
       remove
@@ -917,7 +937,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.InsertEnded -= value;
+          cMgdDatabaseEventImpl.remove_InsertEnded(value);
         }
       }
     }
@@ -930,7 +950,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.InsertMappingAvailable += value;
+          cMgdDatabaseEventImpl.add_InsertMappingAvailable(value);
         }
       }
       remove
@@ -939,7 +959,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.InsertMappingAvailable -= value;
+          cMgdDatabaseEventImpl.remove_InsertMappingAvailable(value);
         }
       }
     }
@@ -952,7 +972,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.ObjectAppended += value;
+          cMgdDatabaseEventImpl.add_ObjectAppended(value);
         }
       }
       remove
@@ -961,7 +981,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.ObjectAppended -= value;
+          cMgdDatabaseEventImpl.remove_ObjectAppended(value);
         }
       }
     }
@@ -974,7 +994,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.ObjectErased += value;
+          cMgdDatabaseEventImpl.add_ObjectErased(value);
         }
       }
       remove
@@ -983,7 +1003,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.ObjectErased -= value;
+          cMgdDatabaseEventImpl.remove_ObjectErased(value);
         }
       }
     }
@@ -996,7 +1016,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.ObjectModified += value;
+          cMgdDatabaseEventImpl.add_ObjectModified(value);
         }
       }
       remove
@@ -1005,7 +1025,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.ObjectModified -= value;
+          cMgdDatabaseEventImpl.remove_ObjectModified(value);
         }
       }
     }
@@ -1018,7 +1038,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.ObjectOpenedForModify += value;
+          cMgdDatabaseEventImpl.add_ObjectOpenedForModify(value);
         }
       }
       remove
@@ -1027,7 +1047,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.ObjectOpenedForModify -= value;
+          cMgdDatabaseEventImpl.remove_ObjectOpenedForModify(value);
         }
       }
     }
@@ -1040,7 +1060,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.ObjectReappended += value;
+          cMgdDatabaseEventImpl.add_ObjectReappended(value);
         }
       }
       remove
@@ -1049,7 +1069,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.ObjectReappended -= value;
+          cMgdDatabaseEventImpl.remove_ObjectReappended(value);
         }
       }
     }
@@ -1062,7 +1082,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.ObjectUnappended += value;
+          cMgdDatabaseEventImpl.add_ObjectUnappended(value);
         }
       }
       remove
@@ -1071,7 +1091,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.ObjectUnappended -= value;
+          cMgdDatabaseEventImpl.remove_ObjectUnappended(value);
         }
       }
     }
@@ -1084,7 +1104,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.PartialOpenNotice += value;
+          cMgdDatabaseEventImpl.add_PartialOpenNotice(value);
         }
       }
       remove
@@ -1093,7 +1113,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.PartialOpenNotice -= value;
+          cMgdDatabaseEventImpl.remove_PartialOpenNotice(value);
         }
       }
     }
@@ -1106,7 +1126,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.ProxyResurrectionCompleted += value;
+          cMgdDatabaseEventImpl.add_ProxyResurrectionCompleted(value);
         }
       }
       remove
@@ -1115,7 +1135,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.ProxyResurrectionCompleted -= value;
+          cMgdDatabaseEventImpl.remove_ProxyResurrectionCompleted(value);
         }
       }
     }
@@ -1128,7 +1148,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.SaveComplete += value;
+          cMgdDatabaseEventImpl.add_SaveComplete(value);
         }
       }
       remove
@@ -1137,7 +1157,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.SaveComplete -= value;
+          cMgdDatabaseEventImpl.remove_SaveComplete(value);
         }
       }
     }
@@ -1150,7 +1170,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.SystemVariableChanged += value;
+          cMgdDatabaseEventImpl.add_SystemVariableChanged(value);
         }
       }
       remove
@@ -1159,7 +1179,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.SystemVariableChanged -= value;
+          cMgdDatabaseEventImpl.remove_SystemVariableChanged(value);
         }
       }
     }
@@ -1172,7 +1192,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.SystemVariableWillChange += value;
+          cMgdDatabaseEventImpl.add_SystemVariableWillChange(value);
         }
       }
       remove
@@ -1181,7 +1201,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.SystemVariableWillChange -= value;
+          cMgdDatabaseEventImpl.remove_SystemVariableWillChange(value);
         }
       }
     }
@@ -1194,7 +1214,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.WblockAborted += value;
+          cMgdDatabaseEventImpl.add_WblockAborted(value);
         }
       }
       remove
@@ -1203,7 +1223,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.WblockAborted -= value;
+          cMgdDatabaseEventImpl.remove_WblockAborted(value);
         }
       }
     }
@@ -1216,7 +1236,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.WblockEnded += value;
+          cMgdDatabaseEventImpl.add_WblockEnded(value);
         }
       }
       remove
@@ -1225,7 +1245,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.WblockEnded -= value;
+          cMgdDatabaseEventImpl.remove_WblockEnded(value);
         }
       }
     }
@@ -1238,7 +1258,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.WblockMappingAvailable += value;
+          cMgdDatabaseEventImpl.add_WblockMappingAvailable(value);
         }
       }
       remove
@@ -1247,7 +1267,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.WblockMappingAvailable -= value;
+          cMgdDatabaseEventImpl.remove_WblockMappingAvailable(value);
         }
       }
     }
@@ -1260,7 +1280,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.WblockNotice += value;
+          cMgdDatabaseEventImpl.add_WblockNotice(value);
         }
       }
       remove
@@ -1269,7 +1289,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.WblockNotice -= value;
+          cMgdDatabaseEventImpl.remove_WblockNotice(value);
         }
       }
     }
@@ -1297,7 +1317,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefAttachEnded += value;
+          cMgdDatabaseEventImpl.add_XrefAttachEnded(value);
         }
       }
       remove
@@ -1306,7 +1326,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefAttachEnded -= value;
+          cMgdDatabaseEventImpl.remove_XrefAttachEnded(value);
         }
       }
     }
@@ -1319,7 +1339,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefBeginAttached += value;
+          cMgdDatabaseEventImpl.add_XrefBeginAttached(value);
         }
       }
       remove
@@ -1328,7 +1348,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefBeginAttached -= value;
+          cMgdDatabaseEventImpl.remove_XrefBeginAttached(value);
         }
       }
     }
@@ -1341,7 +1361,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefBeginOtherAttached += value;
+          cMgdDatabaseEventImpl.add_XrefBeginOtherAttached(value);
         }
       }
       remove
@@ -1350,7 +1370,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefBeginOtherAttached -= value;
+          cMgdDatabaseEventImpl.remove_XrefBeginOtherAttached(value);
         }
       }
     }
@@ -1363,7 +1383,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefBeginRestore += value;
+          cMgdDatabaseEventImpl.add_XrefBeginRestore(value);
         }
       }
       remove
@@ -1372,7 +1392,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefBeginRestore -= value;
+          cMgdDatabaseEventImpl.remove_XrefBeginRestore(value);
         }
       }
     }
@@ -1385,7 +1405,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefComandeered += value;
+          cMgdDatabaseEventImpl.add_XrefComandeered(value);
         }
       }
       remove
@@ -1394,7 +1414,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefComandeered -= value;
+          cMgdDatabaseEventImpl.remove_XrefComandeered(value);
         }
       }
     }
@@ -1407,7 +1427,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefPreXrefLockFile += value;
+          cMgdDatabaseEventImpl.add_XrefPreXrefLockFile(value);
         }
       }
       remove
@@ -1416,7 +1436,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefPreXrefLockFile -= value;
+          cMgdDatabaseEventImpl.remove_XrefPreXrefLockFile(value);
         }
       }
     }
@@ -1429,7 +1449,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefRedirected += value;
+          cMgdDatabaseEventImpl.add_XrefRedirected(value);
         }
       }
       remove
@@ -1438,7 +1458,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefRedirected -= value;
+          cMgdDatabaseEventImpl.remove_XrefRedirected(value);
         }
       }
     }
@@ -1451,7 +1471,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefRestoreAborted += value;
+          cMgdDatabaseEventImpl.add_XrefRestoreAborted(value);
         }
       }
       remove
@@ -1460,7 +1480,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefRestoreAborted -= value;
+          cMgdDatabaseEventImpl.remove_XrefRestoreAborted(value);
         }
       }
     }
@@ -1473,7 +1493,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefRestoreEnded += value;
+          cMgdDatabaseEventImpl.add_XrefRestoreEnded(value);
         }
       }
       remove
@@ -1482,7 +1502,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefRestoreEnded -= value;
+          cMgdDatabaseEventImpl.remove_XrefRestoreEnded(value);
         }
       }
     }
@@ -1495,7 +1515,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefSubCommandAborted += value;
+          cMgdDatabaseEventImpl.add_XrefSubCommandAborted(value);
         }
       }
       remove
@@ -1504,7 +1524,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefSubCommandAborted -= value;
+          cMgdDatabaseEventImpl.remove_XrefSubCommandAborted(value);
         }
       }
     }
@@ -1517,7 +1537,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefSubCommandStart += value;
+          cMgdDatabaseEventImpl.add_XrefSubCommandStart(value);
         }
       }
       remove
@@ -1526,7 +1546,7 @@ namespace NordaRia.DatabaseServices
         cMgdDatabaseEventImpl = CMgdDatabaseEventImpl.GetOrCreateEventImpl(GetImpObj());
         if (cMgdDatabaseEventImpl != null)
         {
-          cMgdDatabaseEventImpl.XrefSubCommandStart -= value;
+          cMgdDatabaseEventImpl.remove_XrefSubCommandStart(value);
         }
       }
     }

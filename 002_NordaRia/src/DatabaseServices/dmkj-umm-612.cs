@@ -91,6 +91,10 @@ namespace NordaRia.DatabaseServices
             return (OdDbGripData*)UnmanagedObject.ToPointer();
         }
 
+        internal unsafe GripData(void* unmanagedPointer) : base(new IntPtr(unmanagedPointer), false)
+        {
+        }
+
         internal bool IsOverridden(string name)
         {
             // Always true regardless of name; the argument is ignored.
@@ -334,6 +338,42 @@ namespace NordaRia.DatabaseServices
                 GripData item = new GripData(Module1.OdDbGripDataPtrArrayGetItem(Module1.OdDbGripDataPtrArrayGetAt(GetImpObj(), index)));
                 return item;
             }
+        }
+
+        public unsafe void Add(GripData item)
+        {
+            ThrowIfReadOnly();
+            Module1.OdDbGripDataPtrArrayAppend(GetImpObj(), item.GetImpObj());
+        }
+
+        public unsafe void Clear()
+        {
+            ThrowIfReadOnly();
+            Module1.OdDbGripDataPtrArrayClear(GetImpObj());
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public bool Contains(GripData item)
+        {
+            for (int i = 0; i < Count; i++)
+            {
+                if (this[i].UnmanagedObject == item.UnmanagedObject)
+                    return true;
+            }
+            return false;
+        }
+
+        public void CopyTo(GripData[] array, int arrayIndex)
+        {
+            for (int i = 0; i < Count; i++)
+                array[arrayIndex + i] = this[i];
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe bool Remove(GripData item)
+        {
+            ThrowIfReadOnly();
+            return Module1.OdDbGripDataPtrArrayRemove(GetImpObj(), item.GetImpObj());
         }
     }
 }

@@ -45,6 +45,36 @@ namespace NordaRia.GraphicsInterface
             Module1.ResetLineTypes(GetImpObj());
         }
 
+        public unsafe int Add(Linetype value)
+        {
+            return Module1.RemoveLastLineType(GetImpObj(), (OdGiEdgeStyle.LineType*)&value);
+        }
+
+        public unsafe void Insert(int index, Linetype value)
+        {
+            Module1.InsertLineTypeAt(GetImpObj(), index, (OdGiEdgeStyle.LineType*)&value);
+        }
+
+        public int IndexOf(Linetype value)
+        {
+            for (int i = 0; i < Count; i++)
+            {
+                if (this[i] == value)
+                    return i;
+            }
+            return -1;
+        }
+
+        public bool Contains(Linetype value)
+        {
+            return IndexOf(value) != -1;
+        }
+
+        public void Remove(Linetype value)
+        {
+            RemoveAt(IndexOf(value));
+        }
+
         #region Unmanaged Implementation
 
         /// <summary>
@@ -168,6 +198,10 @@ namespace NordaRia.GraphicsInterface
                     val = (Linetype)(*(int*)p);
                     return val;
                 }
+            }
+            set
+            {
+                *(int*)Module1.GetLineTypeAt(GetImpObj(), index) = (int)value;
             }
         }
         

@@ -30,5 +30,13 @@ namespace NordaRia.GraphicsInterface
 		{
 			m_i = -1;
 		}
+
+		public virtual object Current
+		{
+			get
+			{
+				return m_col[m_i];
+			}
+		}
 	}
 }

@@ -42,6 +42,25 @@ namespace NordaRia.GraphicsSystem
     }
 
     /// <summary>
+    /// The native reactor exists while at least one event index is registered with it.
+    /// </summary>
+    private unsafe void addEvent(int eventIndex)
+    {
+      if (m_reactor == null)
+        m_reactor = Module1.GsModuleReactorCreate(GetImpObj());
+      Module1.GsModuleReactorAddEvent(m_reactor, eventIndex);
+    }
+
+    private unsafe void removeEvent(int eventIndex)
+    {
+      if (m_reactor != null && Module1.GsModuleReactorRemoveEvent(m_reactor, eventIndex))
+      {
+        Module1.GsModuleReactorDestroy(m_reactor);
+        m_reactor = null;
+      }
+    }
+
+    /// <summary>
     /// If setting up the fields throws, the finally block disposes the base wrapper so the native
     /// object passed in is not left behind. success is set only as the last step of the try.
     /// </summary>

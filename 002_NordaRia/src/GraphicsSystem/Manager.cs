@@ -63,6 +63,35 @@ namespace NordaRia.GraphicsSystem
     {
       CleanUp();
     }
+
+    private unsafe void CleanUp()
+    {
+      if (m_gsReactor != null)
+      {
+        Module1.GsManagerReactorDestroy(m_gsReactor);
+        m_gsReactor = null;
+      }
+      Module1.GsManagerDelete(GetImpObj());
+    }
+
+    /// <summary>
+    /// The native reactor exists while at least one event index is registered with it.
+    /// </summary>
+    private unsafe void reactorAddRef(int eventIndex)
+    {
+      if (m_gsReactor == null)
+        m_gsReactor = Module1.GsManagerReactorCreate(GetImpObj());
+      Module1.GsManagerReactorAddEvent(m_gsReactor, eventIndex);
+    }
+
+    private unsafe void reactorRelease(int eventIndex)
+    {
+      if (m_gsReactor != null && Module1.GsManagerReactorRemoveEvent(m_gsReactor, eventIndex))
+      {
+        Module1.GsManagerReactorDestroy(m_gsReactor);
+        m_gsReactor = null;
+      }
+    }
     #endregion
     #endregion
 

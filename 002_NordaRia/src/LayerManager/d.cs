@@ -107,6 +107,10 @@ namespace NordaRia.DatabaseServices
             return impObj;
         }
 
+        protected internal LayerTableRecord(System.IntPtr unmanagedPointer, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]bool autoDelete) : base(unmanagedPointer, autoDelete)
+        {
+        }
+
     }
 
 }
@@ -426,6 +430,16 @@ namespace NordaRia.Geometry
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator()
             => this.IEnumerable_GetEnumerator();
+
+        int System.Collections.IList.Add(object value) => this.Add((Vector3d)value);
+
+        bool System.Collections.IList.Contains(object value) => this.Contains((Vector3d)value);
+
+        int System.Collections.IList.IndexOf(object value) => this.IndexOf((Vector3d)value);
+
+        void System.Collections.IList.Insert(int index, object value) => this.Insert(index, (Vector3d)value);
+
+        void System.Collections.IList.Remove(object value) => this.Remove((Vector3d)value);
 
         object System.Collections.IList.this[int index]
         {

@@ -197,17 +197,17 @@ internal unsafe partial class Module1
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void ConstructTupleValue(NativeInterop.NativeValue* p0, OdDbDatabase** p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* ConvertEntityColors(OdCmEntityColor* p0, int p1);
+    internal static unsafe extern NordaRia.Colors.EntityColor[] ConvertEntityColors(OdCmEntityColor* p0, int p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* ConvertMarkers(long* p0, int p1);
+    internal static unsafe extern IntPtr[] ConvertMarkers(long* p0, int p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* ConvertObjectIds(OdDbObjectId** p0, int p1);
+    internal static unsafe extern ObjectId[] ConvertObjectIds(OdDbObjectId** p0, int p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* ConvertShortColors(ushort* p0, int p1);
+    internal static unsafe extern short[] ConvertShortColors(ushort* p0, int p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* ConvertVectors(OdGeVector3d* p0, int p1);
+    internal static unsafe extern NordaRia.Geometry.Vector3d[] ConvertVectors(OdGeVector3d* p0, int p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* ConvertVisibility(byte* p0, int p1);
+    internal static unsafe extern byte[] ConvertVisibility(byte* p0, int p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void CopyByteBuffer(ByteArrayRef* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2, [MarshalAs(UnmanagedType.U1)] bool p3);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -1943,17 +1943,17 @@ internal unsafe partial class Module1
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void xfn(NativeBufferHolder* p0);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* xft(OdCmEntityColor* p0, int p1);
+    internal static unsafe extern NordaRia.Colors.EntityColor[] xft(OdCmEntityColor* p0, int p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* xfu(OdGeVector3d* p0, int p1);
+    internal static unsafe extern NordaRia.Geometry.Vector3d[] xfu(OdGeVector3d* p0, int p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* xfv(ushort* p0, int p1);
+    internal static unsafe extern short[] xfv(ushort* p0, int p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* xfw(OdDbObjectId** p0, int p1);
+    internal static unsafe extern ObjectId[] xfw(OdDbObjectId** p0, int p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* xfx(long* p0, int p1);
+    internal static unsafe extern IntPtr[] xfx(long* p0, int p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* xfy(byte* p0, int p1);
+    internal static unsafe extern byte[] xfy(byte* p0, int p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void xgh(TextRun* p0, int p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

@@ -617,7 +617,7 @@ internal struct FlatMemStreamHandle
 [NativeCppClass]
 internal struct FontMetric
 {
-    private long __L2_Placeholder;
+    internal unsafe OdString* _pData;
 
     [StructLayout(LayoutKind.Sequential, Size = 16)]
     [NativeCppClass]

@@ -1,4 +1,3 @@
-using NordaRia.Runtime;
 using System;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
@@ -98,7 +97,7 @@ internal struct OdGePoint3d
 [NativeCppClass]
 internal struct OdDbHandle
 {
-    private long m_value;
+    internal long _value;
 
     [SpecialName]
     public static unsafe void Copy(OdDbHandle* target, OdDbHandle* source)

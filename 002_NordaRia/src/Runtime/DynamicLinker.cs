@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using NordaRia.Geometry;
-using NordaRia.Unmanaged;
-using NordaRia.Internal;
 using NordaRia;
 
 namespace NordaRia.Runtime
@@ -89,6 +87,21 @@ namespace NordaRia.Runtime
 		}
 		internal unsafe OdRxDynamicLinker* GetImpObj( )
 		{	return (OdRxDynamicLinker*)UnmanagedObject.ToPointer( );
+		}
+
+		/// <summary>
+		/// The native reactor exists while at least one event index is registered with it.
+		/// </summary>
+		private unsafe void addEvent( int eventIndex )
+		{	if ( m_reactor == null )
+				m_reactor = Module1.DynamicLinkerReactorCreate( GetImpObj( ) );
+			Module1.DynamicLinkerReactorAddEvent( m_reactor, eventIndex );
+		}
+		private unsafe void removeEvent( int eventIndex )
+		{	if ( m_reactor != null && Module1.DynamicLinkerReactorRemoveEvent( m_reactor, eventIndex ) )
+			{	Module1.DestroyLinkerReactor( m_reactor );
+				m_reactor = null;
+			}
 		}
 		
 		/// <summary>

@@ -1,6 +1,4 @@
 using System;
-using NordaRia.Internal;
-using NordaRia.Unmanaged;
 using NordaRia.Geometry;
 using NordaRia.DatabaseServices;
 using NordaRia.Runtime;
@@ -54,6 +52,22 @@ namespace NordaRia.Runtime
 		ImpModule(IntPtr unmanagedPointer, bool autoDelete)
 			: base(unmanagedPointer, autoDelete)
 		{
+		}
+
+		public unsafe override void Unload()
+		{	Module1.ModuleUnload(GetImpObj());
+		}
+		public unsafe override void Initialize()
+		{	Module1.ModuleInitialize(GetImpObj());
+		}
+		public unsafe override void Uninitialize()
+		{	Module1.ModuleUninitialize(GetImpObj());
+		}
+		public unsafe override String Name
+		{	get { return new String(Module1.GetStringChars(Module1.ModuleGetName(GetImpObj()))); }
+		}
+		public unsafe override IntPtr Handle
+		{	get { return Module1.ModuleGetHandle(GetImpObj()); }
 		}
 
 	}
