@@ -30,6 +30,29 @@ namespace NordaRia.EditorInput
         DisableDirectDistanceInput = 16384,
     }
 
+    [Flags]
+    public enum ObjectSnapMasks
+    {
+        NoneOverride = 0,
+        End = 1,
+        Middle = 2,
+        Center = 4,
+        Node = 8,
+        Quadrant = 16,
+        Intersection = 32,
+        Insertion = 64,
+        Perpendicular = 128,
+        Tangent = 256,
+        Near = 512,
+        Quick = 1024,
+        ApparentIntersection = 2048,
+        Immediate = 65536,
+        AllowTangent = 131072,
+        DisablePerpendicular = 262144,
+        RelativeCartesian = 524288,
+        RelativePolar = 1048576,
+    }
+
     public enum CursorType
     {
         NoSpecialCursor = 0,

@@ -12,6 +12,8 @@ using NordaRia.Runtime;
 using BelveNo.Helpers;
 using BelveNo.Utility;
 using Exception = System.Exception;
+using Polyline = NordaRia.DatabaseServices.Polyline;
+using PointDrawJigN = BelveNo.Utility.PointDrawJigN;
 
 namespace BelveNo.Command.DimLinear
 {
@@ -726,7 +728,7 @@ namespace BelveNo.Command.DimLinear
 
                 case ObjectSnapMasks.Center:
                 {
-                    pName = PointRefOsnapType.OsnapCenter;
+                    pName = PointRefOsnapType.OsnapCen;
                     break;
                 }
 
