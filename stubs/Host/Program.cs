@@ -25,6 +25,7 @@ namespace Host
             Editor.Input = input;
             Editor.Output = output;
             var document = Application.DocumentManager.Add(null);
+            document.Drawing.ClearChanges();
             var commands = new Dictionary<string, MethodInfo>(StringComparer.OrdinalIgnoreCase);
             foreach (var path in addInPaths)
                 Load(Assembly.LoadFrom(Path.GetFullPath(path)), commands, output);
@@ -57,6 +58,10 @@ namespace Host
                 {
                     output.WriteLine($"{name} failed: {e.InnerException.GetType().Name}: {e.InnerException.Message}");
                 }
+                var changes = document.Drawing.DescribeChanges();
+                if (changes.Length > 0)
+                    output.WriteLine(changes);
+                document.Drawing.ClearChanges();
                 Application.SetSystemVariable("CMDNAMES", "");
                 Application.SetSystemVariable("CMDACTIVE", 0);
             }

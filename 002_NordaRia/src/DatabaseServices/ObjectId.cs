@@ -258,5 +258,16 @@ namespace NordaRia.DatabaseServices
         return flag;
       }
     }
+
+    /// <summary>
+    /// The null id: all zero, like default(ObjectId).
+    /// </summary>
+    public static ObjectId Null
+    {
+      get
+      {
+        return new ObjectId();
+      }
+    }
   }
 }

@@ -2,6 +2,7 @@
 // application with its open documents. The real host is not here; stubs/Host drives this one.
 using System;
 using System.Collections.Generic;
+using NordaRia.DatabaseServices;
 using NordaRia.EditorInput;
 using NordaRia.Geometry;
 
@@ -96,12 +97,27 @@ namespace NordaRia.ApplicationServices
 
     public sealed class Document
     {
-        internal Document()
+        internal unsafe Document()
         {
+            Drawing = new DbDatabase();
+            Database = Database.Create(Drawing.Address, false);
             Editor = new Editor(this);
         }
 
         public Editor Editor { get; }
+
+        public Database Database { get; }
+
+        public TransactionManager TransactionManager
+        {
+            get { return Database.TransactionManager; }
+        }
+
+        /// <summary>
+        /// The drawing in the engine stand-in, which the host reads to pick objects and to show
+        /// what a command changed.
+        /// </summary>
+        internal DbDatabase Drawing { get; }
 
         /// <summary>
         /// Queues text for the host's command loop, one answer a line, as if typed.
