@@ -109,7 +109,7 @@ namespace NordaRia .GraphicsSystem
 
 		public unsafe Bitmap GetSnapshot(Rectangle rectangle)
 		{
-			return Image.FromHbitmap(Module1.DeviceGetSnapshot(this.GetImpObj(), rectangle));
+			return System.Drawing.Image.FromHbitmap(Module1.DeviceGetSnapshot(this.GetImpObj(), rectangle));
 		}
 
 		// Token: 0x06000974 RID: 2420 RVA: 0x000119C0 File Offset: 0x0000FBC0

@@ -24,6 +24,26 @@ namespace NordaRia .Runtime
 		// Token: 0x040000D4 RID: 212
 		private bool m_bBeforeFirst = true;
 
+		public virtual unsafe object Key
+		{
+			get { return new String(Module1.GetStringChars(Module1.RxDictionaryIteratorKey(this.GetImpObj()))); }
+		}
+
+		public virtual unsafe object Value
+		{
+			get { return RXObject.Create(new IntPtr(Module1.RxDictionaryIteratorObject(this.GetImpObj())), false); }
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public virtual unsafe bool MoveNext()
+		{
+			if (m_bBeforeFirst)
+				m_bBeforeFirst = false;
+			else
+				Module1.RxDictionaryIteratorNext(this.GetImpObj());
+			return !Module1.RxDictionaryIteratorDone(this.GetImpObj());
+		}
+
 		// Token: 0x06000AFE RID: 2814 RVA: 0x0001274E File Offset: 0x0001094E
 		public virtual void Reset()
 		{

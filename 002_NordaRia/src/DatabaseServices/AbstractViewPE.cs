@@ -34,6 +34,12 @@ namespace NordaRia.DatabaseServices
     }
   
     [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool ZoomExtents(Geometry.BoundBlock3d pExtents, double factor)
+    {
+      return Module1.AbstractViewZoomExtents(GetImpObj(), pExtents == null ? null : pExtents.GetImpObj(), factor);
+    }
+
+    [return: MarshalAs(UnmanagedType.U1)]
     public bool ZoomExtents(Geometry.BoundBlock3d pExtents)
     { 
       // Forwards with a fixed factor of 1.02 to the overload that takes one, so callers of this

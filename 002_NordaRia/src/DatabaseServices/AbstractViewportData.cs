@@ -6,6 +6,10 @@ namespace NordaRia.DatabaseServices
   [Wrapper("OdDbAbstractViewportData")]
   public partial class AbstractViewportData : AbstractViewPE
   {
+    internal AbstractViewportData(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+    {
+    }
+
     /// <summary>
     /// Unchecked cast of the stored pointer to OdDbAbstractViewportData.
     /// </summary>

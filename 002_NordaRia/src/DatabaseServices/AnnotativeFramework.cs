@@ -21,6 +21,11 @@ namespace NordaRia.DatabaseServices
 		protected internal SectionManager(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
 		{
 		}
+
+		public unsafe IEnumerator GetEnumerator()
+		{
+			return new SectionManagerIterator(new IntPtr(Module1.SectionManagerNewIterator(GetImpObj())), true);
+		}
 	}
 
 	[Wrapper("OdDbSectionSettings")]

@@ -35,11 +35,11 @@ namespace NordaRia.DatabaseServices
         {
             get
             {
-                return isConstant(GetImpObj());
+                return Module1.AttributeDefinitionIsConstant(GetImpObj());
             }
             set
             {
-                putConstant(GetImpObj(), value);
+                Module1.AttributeDefinitionSetConstant(GetImpObj(), value);
             }
         }
 
@@ -49,13 +49,13 @@ namespace NordaRia.DatabaseServices
         {
             get
             {
-                return getFieldLength(GetImpObj());
+                return Module1.AttributeDefinitionGetFieldLength(GetImpObj());
             }
             set
             {
                 // The value is cast to ushort without a check, so negative values and values above
                 // 65535 wrap. For example, 65536 becomes 0 and -1 becomes 65535.
-                putFieldLength(GetImpObj(), (ushort)value);
+                Module1.AttributeDefinitionSetFieldLength(GetImpObj(), (ushort)value);
             }
         }
 
@@ -67,11 +67,11 @@ namespace NordaRia.DatabaseServices
         {
             get
             {
-                return getInvisible(GetImpObj());
+                return Module1.AttributeDefinitionIsInvisible(GetImpObj());
             }
             set
             {
-                putInvisible(GetImpObj(), value);
+                Module1.AttributeDefinitionSetInvisible(GetImpObj(), value);
             }
         }
 
@@ -82,7 +82,7 @@ namespace NordaRia.DatabaseServices
         {
             get
             {
-                return hasMTextAttributeDefinition(GetImpObj());
+                return Module1.AttributeDefinitionHasMText(GetImpObj());
             }
         }
 
@@ -94,11 +94,11 @@ namespace NordaRia.DatabaseServices
         {
             get
             {
-                return IsLockingPositionInBlock(GetImpObj());
+                return Module1.AttributeDefinitionIsLockPositionInBlock(GetImpObj());
             }
             set
             {
-                setLockPositionInBlock(GetImpObj(), value);
+                Module1.AttributeDefinitionSetLockPositionInBlock(GetImpObj(), value);
             }
         }
 
@@ -110,11 +110,11 @@ namespace NordaRia.DatabaseServices
         {
             get
             {
-                return getPreset(GetImpObj());
+                return Module1.AttributeDefinitionIsPreset(GetImpObj());
             }
             set
             {
-                putPreset(GetImpObj(), value);
+                Module1.AttributeDefinitionSetPreset(GetImpObj(), value);
             }
         }
 
@@ -127,7 +127,7 @@ namespace NordaRia.DatabaseServices
             get
             {
                 // Prompt is read-only here and returns a fresh copy of the native string.
-                return new string(getPrompt(GetImpObj()));
+                return new string(Module1.AttributeDefinitionGetPrompt(GetImpObj()));
             }
         }
 
@@ -140,7 +140,7 @@ namespace NordaRia.DatabaseServices
             get
             {
                 // Tag is read-only here and is copied on every read.
-                return new string(getTag(GetImpObj()));
+                return new string(Module1.AttributeDefinitionGetTag(GetImpObj()));
             }
         }
 
@@ -152,11 +152,11 @@ namespace NordaRia.DatabaseServices
         {
             get
             {
-                return getVerifiable(GetImpObj());
+                return Module1.AttributeDefinitionIsVerifiable(GetImpObj());
             }
             set
             {
-                putVerifiable(GetImpObj(), value);
+                Module1.AttributeDefinitionSetVerifiable(GetImpObj(), value);
             }
         }
     }

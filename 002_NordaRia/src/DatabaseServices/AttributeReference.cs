@@ -3,11 +3,9 @@ using System.Runtime.InteropServices;
 using NordaRia.Runtime;
 using NordaRia.Geometry;
 using NordaRia.GraphicsSystem;
-using NordaRia.Interop.Common;
 
 using NordaRia.Colors;
 using NordaRia.EditorInput;
-using NordaRia.Internal;
 
 namespace NordaRia.DatabaseServices
 {

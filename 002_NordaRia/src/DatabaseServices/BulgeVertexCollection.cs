@@ -42,7 +42,7 @@ namespace NordaRia.DatabaseServices
 				} else {
 					bulge = 0.0;
 				}
-				Point2d vertex = new Point2d (Module1.GetPoint2dAt (verts, i));
+				Point2d vertex = *(Point2d*) Module1.GetPoint2dAt (verts, i);
 				base.InnerList.Add (new BulgeVertex (vertex, bulge));
 			}
 		}

@@ -21,6 +21,30 @@ namespace NordaRia.DatabaseServices
 		{
 			return (OdDbCurve*)(void*)base.UnmanagedObject;
 		}
+
+		public virtual unsafe Geometry.Point3d StartPoint
+		{
+			get { return Module1.CurveGetStartPoint(GetImpObj()); }
+			set { Module1.CurveSetStartPoint(GetImpObj(), value); }
+		}
+
+		public virtual unsafe Geometry.Point3d EndPoint
+		{
+			get { return Module1.CurveGetEndPoint(GetImpObj()); }
+			set { Module1.CurveSetEndPoint(GetImpObj(), value); }
+		}
+
+		public virtual unsafe double StartParam
+		{
+			get { return Module1.CurveGetStartParam(GetImpObj()); }
+			set { Module1.CurveSetStartParam(GetImpObj(), value); }
+		}
+
+		public virtual unsafe double EndParam
+		{
+			get { return Module1.CurveGetEndParam(GetImpObj()); }
+			set { Module1.CurveSetEndParam(GetImpObj(), value); }
+		}
 	}
 	/// <summary>
 	/// Concrete subclass so an abstract Curve can still be instantiated around a native curve

@@ -11,6 +11,18 @@ namespace NordaRia.DatabaseServices
   [TypeDescriptionProvider("Dalvivo.ComponentModel.TypeDescriptionProvider`1[[Dalvivo.DatabaseServices.DBText, TD_Mgd]], TD_Mgd")]
   public partial class DBText : Entity
   {
+    public unsafe TextHorizontalMode HorizontalMode
+    {
+      get { return Module1.TextGetHorizontalMode(GetImpObj()); }
+      set { Module1.TextSetHorizontalMode(GetImpObj(), value); }
+    }
+
+    public unsafe TextVerticalMode VerticalMode
+    {
+      get { return Module1.TextGetVerticalMode(GetImpObj()); }
+      set { Module1.TextSetVerticalMode(GetImpObj(), value); }
+    }
+
     internal unsafe OdDbText* GetImpObj()
     {
       OdDbText* objPtr = (OdDbText*)((IntPtr) this.UnmanagedObject).ToPointer();

@@ -37,6 +37,26 @@ namespace NordaRia.DatabaseServices
 		/// <summary>
 		/// Rewinding is not supported; callers must obtain a new enumerator instead.
 		/// </summary>
+		public unsafe string Key
+		{
+			get { return new string(Module1.GetStringChars(Module1.DictionaryIteratorName(GetImpObj()))); }
+		}
+
+		public unsafe ObjectId Value
+		{
+			get { return new ObjectId((IntPtr)Module1.DictionaryIteratorObjectId(GetImpObj())); }
+		}
+
+		[return: MarshalAs(UnmanagedType.U1)]
+		public unsafe bool MoveNext()
+		{
+			if (this.m_bBeforeFirst)
+				this.m_bBeforeFirst = false;
+			else
+				Module1.DictionaryIteratorStep(GetImpObj(), this.m_bSkipDeleted);
+			return !Module1.DictionaryIteratorDone(GetImpObj());
+		}
+
 		public virtual void Reset()
 		{
 			throw new InvalidOperationException();

@@ -17,6 +17,32 @@ namespace NordaRia.DatabaseServices
         {
         }
 
+        public unsafe void AddToDimensionReactor([MarshalAs(UnmanagedType.U1)] bool isAdd)
+        {
+            Module1.DimAssocAddToDimensionReactor(GetImpObj(), isAdd);
+        }
+
+        public unsafe void RemoveAssociativity([MarshalAs(UnmanagedType.U1)] bool force)
+        {
+            Module1.DimAssocRemoveAssociativity(GetImpObj(), force);
+        }
+
+        public unsafe void RemovePointRef([MarshalAs(UnmanagedType.U1)] bool pointRef)
+        {
+            Module1.DimAssocRemovePointRef(GetImpObj(), pointRef);
+        }
+
+        public unsafe void UpdateDimension([MarshalAs(UnmanagedType.U1)] bool update, [MarshalAs(UnmanagedType.U1)] bool skipReactors)
+        {
+            Module1.DimAssocUpdateDimension(GetImpObj(), update, skipReactors);
+        }
+
+        public unsafe void Post(ObjectId dimId, ObjectId dimAssocId, [MarshalAs(UnmanagedType.U1)] bool isActive)
+        {
+            OdDbObjectId nativeDimId, nativeDimAssocId;
+            Module1.DimAssocPost(GetImpObj(), dimId.op_Implicit(&nativeDimId), dimAssocId.op_Implicit(&nativeDimAssocId), isActive);
+        }
+
         /// <summary>
         /// Shortcut that calls the overload with true.
         /// </summary>

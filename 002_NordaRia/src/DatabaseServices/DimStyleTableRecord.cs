@@ -16,6 +16,12 @@ namespace NordaRia.DatabaseServices
 		{
 		}
 
+		public unsafe double Dimcen
+		{
+			get { return Module1.DimStyleTableRecordGetDimcen(GetImpObj()); }
+			set { Module1.DimStyleTableRecordSetDimcen(GetImpObj(), value); }
+		}
+
 		protected internal DimStyleTableRecord(IntPtr obj, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(obj, autoDelete)
 		{
 		}

@@ -1,5 +1,6 @@
 using System;
 using NordaRia.Geometry;
+using NordaRia.Runtime;
 using System.Runtime.InteropServices;
 
 namespace NordaRia.DatabaseServices
@@ -13,6 +14,58 @@ namespace NordaRia.DatabaseServices
         /// accessors.
         /// </summary>
         internal unsafe OdDbDimension* GetImpObj() { return (OdDbDimension*)UnmanagedObject.ToPointer(); }
+
+        public unsafe int Dimzin
+        {
+            get { return Module1.DimensionGetIntVariable(GetImpObj(), "DIMZIN"); }
+            set { Module1.DimensionSetIntVariable(GetImpObj(), "DIMZIN", value); }
+        }
+
+        public unsafe int Dimtzin
+        {
+            get { return Module1.DimensionGetIntVariable(GetImpObj(), "DIMTZIN"); }
+            set { Module1.DimensionSetIntVariable(GetImpObj(), "DIMTZIN", value); }
+        }
+
+        public unsafe int Dimaltz
+        {
+            get { return Module1.DimensionGetIntVariable(GetImpObj(), "DIMALTZ"); }
+            set { Module1.DimensionSetIntVariable(GetImpObj(), "DIMALTZ", value); }
+        }
+
+        public unsafe int Dimalttz
+        {
+            get { return Module1.DimensionGetIntVariable(GetImpObj(), "DIMALTTZ"); }
+            set { Module1.DimensionSetIntVariable(GetImpObj(), "DIMALTTZ", value); }
+        }
+
+        public unsafe int Dimazin
+        {
+            get { return Module1.DimensionGetIntVariable(GetImpObj(), "DIMAZIN"); }
+            set { Module1.DimensionSetIntVariable(GetImpObj(), "DIMAZIN", value); }
+        }
+
+        public unsafe string Dimpost
+        {
+            get { return new string(Module1.GetStringChars(Module1.DimensionGetStringVariable(GetImpObj(), "DIMPOST"))); }
+            set { Module1.DimensionSetStringVariable(GetImpObj(), "DIMPOST", value); }
+        }
+
+        public unsafe string Dimapost
+        {
+            get { return new string(Module1.GetStringChars(Module1.DimensionGetStringVariable(GetImpObj(), "DIMAPOST"))); }
+            set { Module1.DimensionSetStringVariable(GetImpObj(), "DIMAPOST", value); }
+        }
+
+        /// <summary>
+        /// A new record filled with the dimension style values this dimension uses, overrides included.
+        /// </summary>
+        public unsafe DimStyleTableRecord GetDimstyleData()
+        {
+            DimStyleTableRecord record = new DimStyleTableRecord();
+            Module1.DimensionGetDimstyleData(GetImpObj(), record.GetImpObj());
+            return record;
+        }
         protected internal Dimension(System.IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete) { }
 
         [UnitType(UnitType.Unitless)]
@@ -322,6 +375,24 @@ namespace NordaRia.DatabaseServices
             // The "<>" marker is always written, even when both prefix and suffix are empty.
             String prefix = Dimension.ReadDimensionPrefix(sysvar);
             return (prefix + "<>" + suffix);
+        }
+
+        private static Int32 WriteSuppressZeroFeet(Int32 previousValue, [MarshalAs(UnmanagedType.U1)]Boolean newValue)
+        {
+            return Dimension.WriteSuppressZeroFeetAndInches(previousValue, newValue, Dimension.ReadSuppressZeroInches(previousValue));
+        }
+
+        private static Int32 WriteSuppressZeroInches(Int32 previousValue, [MarshalAs(UnmanagedType.U1)]Boolean newValue)
+        {
+            return Dimension.WriteSuppressZeroFeetAndInches(previousValue, Dimension.ReadSuppressZeroFeet(previousValue), newValue);
+        }
+
+        private static Int32 WriteSuppressZeroFeetAndInches(Int32 previousValue, Boolean feet, Boolean inches)
+        {
+            // The low two bits as the readers above take them: 0 suppresses both, 1 neither, 2
+            // inches only, 3 feet only.
+            int bits = feet ? (inches ? 0 : 3) : (inches ? 2 : 1);
+            return (previousValue & ~0x3) | bits;
         }
 
         private static Int32 WriteSuppressAngularLeadingZeros(Int32 previousValue, [MarshalAs(UnmanagedType.U1)]Boolean newValue)

@@ -2,7 +2,6 @@ using System;
 using NordaRia.Runtime;
 using NordaRia.Geometry;
 using NordaRia.GraphicsSystem;
-using NordaRia.Interop.Common;
 
 namespace NordaRia.DatabaseServices
 {
@@ -142,6 +141,31 @@ namespace NordaRia.DatabaseServices
 
 		protected internal Field(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
 		{
+		}
+
+		public unsafe string GetFieldCode(FieldCodeFlags flags)
+		{
+			return new String(Module1.GetStringChars(Module1.FieldGetFieldCode(GetImpObj(), flags)));
+		}
+
+		public unsafe Field[] GetChildren()
+		{
+			Field[] children = new Field[Module1.FieldChildCount(GetImpObj())];
+			for (int i = 0; i < children.Length; i++)
+				children[i] = (Field)RXObject.Create(new IntPtr(Module1.FieldChildAt(GetImpObj(), i)), false);
+			return children;
+		}
+
+		public unsafe void SetData(String key, Object data, bool recursive)
+		{
+			Module1.FieldSetData(GetImpObj(), key, data, recursive);
+		}
+
+		public unsafe void SetFieldCodeWithChildren(String fieldCode, FieldCodeFlags flags, Field[] children)
+		{
+			Module1.FieldSetFieldCode(GetImpObj(), fieldCode, flags);
+			for (int i = 0; children != null && i < children.Length; i++)
+				Module1.FieldSetChild(GetImpObj(), i, children[i].GetImpObj());
 		}
 
 		/// <summary>

@@ -9,6 +9,10 @@ namespace NordaRia.DatabaseServices
 	[Wrapper("OdFdFieldEvaluator")]
 	public abstract class FieldEvaluator : RXObject
 	{
+		protected internal FieldEvaluator(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+		{
+		}
+
 		/// <summary>
 		/// Returns field evaluator ID.
 		/// </summary>

@@ -1,4 +1,3 @@
-using NordaRia.Internal.Types;
 using NordaRia.Runtime;
 
 namespace NordaRia.DatabaseServices
@@ -8,6 +7,10 @@ namespace NordaRia.DatabaseServices
   /// </summary>
   internal class FieldEvaluatorLoaderImp : FieldEvaluatorLoader
   {
+    internal FieldEvaluatorLoaderImp(System.IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+    {
+    }
+
     public override FieldEvaluator GetEvaluator(string pszEvalId)
     {
       return (FieldEvaluator) null;

@@ -10,9 +10,23 @@ namespace NordaRia.DatabaseServices
   /// </remarks>
   public class FieldResultImp : FieldResult
   {
-    public unsafe OdFdFieldResult* GetImpObj()
+    internal unsafe OdFdFieldResult* GetImpObj()
     {
       return (OdFdFieldResult*) this.UnmanagedObject.ToPointer();
+    }
+
+    internal FieldResultImp(System.IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
+    {
+    }
+
+    public unsafe override void SetFieldValue(object pValue)
+    {
+      Module1.FieldResultSetFieldValue(GetImpObj(), pValue);
+    }
+
+    public unsafe override void setEvaluationStatus(FieldEvaluationStatus errorStatus, int errorCode, string errorMessage)
+    {
+      Module1.FieldResultSetEvaluationStatus(GetImpObj(), errorStatus, errorCode, errorMessage);
     }
   }
 }

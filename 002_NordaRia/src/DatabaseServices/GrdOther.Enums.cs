@@ -771,6 +771,7 @@ namespace NordaRia.DatabaseServices
 	public enum TableEnumeratorOption
 	{
 		None = 0,
+		Default = 0,
 		IterateSelection = 1,
 		IterateRows = 2,
 		IterateColumns = 4,

@@ -13,6 +13,11 @@ namespace NordaRia.DatabaseServices
 		{
 		}
 
+		public static unsafe Database WorkingDatabase
+		{
+			get { return new Database(new IntPtr(Module1.HostAppServicesWorkingDatabase()), false); }
+		}
+
 		internal unsafe OdDbHostAppServices* GetImpObj()
 		{
 			return (OdDbHostAppServices*)(void*)base.UnmanagedObject;

@@ -58,6 +58,25 @@ namespace NordaRia.DatabaseServices
     #region Layout reactors
 
     /// <summary>
+    /// The native reactor exists while at least one event bit is registered with it.
+    /// </summary>
+    private unsafe void reactorAddRef(int mask)
+    {
+      if (m_pReactor == null)
+        m_pReactor = Module1.LayoutReactorCreate(GetImpObj(), GetImpDb());
+      Module1.LayoutReactorAddRef(m_pReactor, mask);
+    }
+
+    private unsafe void reactorRelease(int mask)
+    {
+      if (m_pReactor != null && Module1.LayoutReactorRelease(m_pReactor, mask))
+      {
+        Module1.LayoutReactorDestroy(m_pReactor);
+        m_pReactor = null;
+      }
+    }
+
+    /// <summary>
     /// Each event owns one bit of the reactor mask: 2, 4, 8 and so on up to 8192, doubling each
     /// time. Adding a handler always calls reactorAddRef with that bit. Removing calls
     /// reactorRelease with the same bit only when no handler is left.

@@ -2,10 +2,8 @@ using System;
 using NordaRia.Runtime;
 using NordaRia.Geometry;
 using NordaRia.GraphicsSystem;
-using NordaRia.Interop.Common;
 
 using NordaRia.Colors;
-using NordaRia.Internal;
 
 namespace NordaRia.DatabaseServices
 {

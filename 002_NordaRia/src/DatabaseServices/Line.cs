@@ -1,5 +1,6 @@
 using System;
 using NordaRia.Geometry;
+using NordaRia.Runtime;
 
 namespace NordaRia.DatabaseServices
 {

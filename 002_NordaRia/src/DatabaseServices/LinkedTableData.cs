@@ -12,6 +12,21 @@ namespace NordaRia.DatabaseServices
 	[Wrapper("OdDbLinkedTableData")]
 	public partial class LinkedTableData : LinkedData
 	{
+		public unsafe int NumberOfRows
+		{
+			get { return Module1.LinkedTableDataNumRows(GetImpObj()); }
+		}
+
+		public unsafe int NumberOfColumns
+		{
+			get { return Module1.LinkedTableDataNumColumns(GetImpObj()); }
+		}
+
+		public unsafe CellStates GetCellState(int row, int column)
+		{
+			return Module1.LinkedTableDataGetCellState(GetImpObj(), row, column);
+		}
+
 		internal unsafe OdDbLinkedTableData* GetImpObj()
 		{
 			OdDbLinkedTableData* ptr = (OdDbLinkedTableData*)(UnmanagedObject).ToPointer();

@@ -1,6 +1,5 @@
 using NordaRia.Runtime;
 using NordaRia.Geometry;
-using NordaRia.Interop.Common;
 using System;
 
 namespace NordaRia.DatabaseServices

@@ -1,6 +1,5 @@
 using System;
 using NordaRia.Runtime;
-using NordaRia.Interop.Common;
 
 using NordaRia.Colors;
 
@@ -13,6 +12,16 @@ namespace NordaRia.DatabaseServices
 	[System.ComponentModel.TypeDescriptionProvider("Dalvivo.ComponentModel.TypeDescriptionProvider`1[[Dalvivo.DatabaseServices.MLeaderStyle, TD_Mgd]], TD_Mgd")]
 	public partial class MLeaderStyle : DBObject
 	{
+		public unsafe TextAttachmentType GetTextAttachmentType(LeaderDirectionType leaderDirection)
+		{
+		    return Module1.MLeaderStyleGetTextAttachmentType(GetImpObj(), leaderDirection);
+		}
+
+		public unsafe void SetTextAttachmentType(TextAttachmentType textAttachmentType, LeaderDirectionType leaderDirection)
+		{
+		    Module1.MLeaderStyleSetTextAttachmentType(GetImpObj(), textAttachmentType, leaderDirection);
+		}
+
 		internal unsafe OdDbMLeaderStyle* GetImpObj()
 		{
 			return (OdDbMLeaderStyle*)this.UnmanagedObject.ToPointer();

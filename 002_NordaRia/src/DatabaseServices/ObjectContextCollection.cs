@@ -18,6 +18,11 @@ namespace NordaRia.DatabaseServices
 		internal ObjectContextCollection(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer, autoDelete)
 		{
 		}
+		public unsafe ObjectContextCollectionEnumerator GetEnumerator()
+		{
+			return new ImpObjectContextCollectionEnumerator(new IntPtr(Module1.ObjectContextCollectionNewIterator(GetImpObj())), true);
+		}
+
 		internal unsafe OdDbObjectContextCollection* GetImpObj()
 		{
 			return (OdDbObjectContextCollection*)(void*)base.UnmanagedObject;

@@ -28,6 +28,26 @@ namespace NordaRia.DatabaseServices
 		{
 			return (OdDbObjectContextCollectionIterator*)(void*)base.UnmanagedObject;
 		}
+		public unsafe ObjectContext Current
+		{
+			get { return (ObjectContext)RXObject.Create(new IntPtr(Module1.ObjectContextIteratorContext(GetImpObj())), true); }
+		}
+
+		public unsafe bool MoveNext()
+		{
+			if (m_bBeforeFirst)
+				m_bBeforeFirst = false;
+			else
+				Module1.ObjectContextIteratorNext(GetImpObj());
+			return !Module1.ObjectContextIteratorDone(GetImpObj());
+		}
+
+		public unsafe void Reset()
+		{
+			Module1.ObjectContextIteratorStart(GetImpObj());
+			m_bBeforeFirst = true;
+		}
+
 		object IEnumerator.Current
 		{
 			get { return Current; }

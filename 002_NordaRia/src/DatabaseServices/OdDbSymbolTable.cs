@@ -36,6 +36,21 @@ namespace NordaRia.DatabaseServices
 
     #region Manually added
 
+    public unsafe SymbolTableEnumerator GetEnumerator()
+    {
+      return new SymbolTableEnumerator(new IntPtr(Module1.SymbolTableNewIterator(GetImpObj(), true, m_skipDeleted)), true, m_skipDeleted);
+    }
+
+    /// <summary>
+    /// A second wrapper of the same native table, filtering erased records as this one does.
+    /// </summary>
+    private protected virtual SymbolTable Copy()
+    {
+      SymbolTable table = (SymbolTable)RXObject.Create(this.UnmanagedObject, false);
+      table.m_skipDeleted = this.m_skipDeleted;
+      return table;
+    }
+
     private bool m_skipDeleted;
 
     #region IEnumerable Members

@@ -39,7 +39,7 @@ namespace NordaRia.DatabaseServices
         /// </summary>
         public unsafe Byte AutoOutputQuality
         {
-            get { return GetImpObj()->autoOutputQuality() ? (byte)1 : (byte)0; }
+            get { return Module1.Ole2FrameAutoOutputQuality(GetImpObj()) ? (byte)1 : (byte)0; }
             set
             {
                 // Any nonzero byte switches the setting on, and reading it back always returns
@@ -49,7 +49,7 @@ namespace NordaRia.DatabaseServices
                     on = true;
                 else
                     on = false;
-                GetImpObj()->setAutoOutputQuality(on);
+                Module1.Ole2FrameSetAutoOutputQuality(GetImpObj(), on);
             }
         }
     }

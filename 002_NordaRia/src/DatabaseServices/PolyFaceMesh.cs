@@ -53,6 +53,11 @@ namespace NordaRia.DatabaseServices
         /// <summary>
         /// The IEnumerable implementation is declared on this class.
         /// </summary>
+        public unsafe System.Collections.IEnumerator GetEnumerator()
+        {
+        	return new ObjectIterator(new System.IntPtr(Module1.EntityNewVertexIterator((OdDbEntity*)GetImpObj())), true);
+        }
+
         internal unsafe OdDbPolyFaceMesh* GetImpObj()
         {
             return (OdDbPolyFaceMesh*)UnmanagedObject.ToPointer();

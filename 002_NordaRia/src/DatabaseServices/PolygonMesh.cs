@@ -21,6 +21,11 @@ namespace NordaRia.DatabaseServices
 		/// Reinterprets the handle as a polygon mesh with no type check, which relies on the
 		/// wrapper creating the right class.
 		/// </summary>
+		public unsafe System.Collections.IEnumerator GetEnumerator()
+		{
+			return new ObjectIterator(new IntPtr(Module1.EntityNewVertexIterator((OdDbEntity*)GetImpObj())), true);
+		}
+
 		internal unsafe OdDbPolygonMesh* GetImpObj()
 		{
 			return (OdDbPolygonMesh*)this.UnmanagedObject.ToPointer();

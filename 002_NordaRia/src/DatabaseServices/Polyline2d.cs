@@ -5,7 +5,6 @@ using NordaRia.Geometry;
 using NordaRia.GraphicsSystem;
 
 using NordaRia.Colors;
-using NordaRia.Internal;
 
 namespace NordaRia.DatabaseServices
 {
@@ -20,6 +19,11 @@ namespace NordaRia.DatabaseServices
 		/// The pointer is valid only while the wrapper holds its unmanaged object; the cast assumes
 		/// the wrapped object really is a 2D polyline.
 		/// </summary>
+		public unsafe System.Collections.IEnumerator GetEnumerator()
+		{
+			return new ObjectIterator(new IntPtr(Module1.EntityNewVertexIterator((OdDbEntity*)GetImpObj())), true);
+		}
+
 		internal unsafe OdDb2dPolyline* GetImpObj()
 		{
 			return (OdDb2dPolyline*)this.UnmanagedObject.ToPointer();

@@ -19,6 +19,11 @@ namespace NordaRia.DatabaseServices
 		/// Reinterprets the stored handle as a 3D polyline without any check, so a handle of
 		/// another type gives a bad pointer.
 		/// </summary>
+		public unsafe System.Collections.IEnumerator GetEnumerator()
+		{
+			return new ObjectIterator(new IntPtr(Module1.EntityNewVertexIterator((OdDbEntity*)GetImpObj())), true);
+		}
+
 		internal unsafe OdDb3dPolyline* GetImpObj()
 		{
 			return (OdDb3dPolyline*)this.UnmanagedObject.ToPointer();

@@ -18,6 +18,13 @@ namespace NordaRia.DatabaseServices
         /// <summary>
         /// This hides Image.GetImpObj and returns the more specific native type.
         /// </summary>
+        public unsafe bool ImageTransparency
+        {
+            [return: MarshalAs(UnmanagedType.U1)]
+            get { return Module1.RasterImageIsTransparent(GetImpObj()); }
+            set { Module1.RasterImageSetTransparent(GetImpObj(), value); }
+        }
+
         internal unsafe OdDbRasterImage* GetImpObj()
         {
             return (OdDbRasterImage*)this.UnmanagedObject.ToPointer();

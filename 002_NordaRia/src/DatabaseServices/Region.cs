@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.ComponentModel;
 using NordaRia.Runtime;
 using NordaRia.Geometry;
-using NordaRia.GraphicsKernel;
 using NordaRia.GraphicsInterface;
 
 namespace NordaRia.DatabaseServices

@@ -19,7 +19,18 @@ namespace NordaRia.DatabaseServices
 
     #endregion
 
+    internal SectionManagerIterator(System.IntPtr unmanagedPointer, bool autoDelete)
+      : base(unmanagedPointer, autoDelete)
+    {
+      m_bBeforeFirst = true;
+    }
+
     #region Iterator members
+
+    public unsafe object Current
+    {
+      get { return new ObjectId((System.IntPtr)Module1.SectionManagerIteratorObjectId(GetImpObj())); }
+    }
 
     [return: MarshalAs(UnmanagedType.I1)]
     public unsafe bool MoveNext()

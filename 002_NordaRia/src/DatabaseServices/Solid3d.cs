@@ -86,6 +86,16 @@ namespace NordaRia.DatabaseServices
       }
     }
 
+    public virtual unsafe void Slice(NordaRia.DatabaseServices.Surface surface, bool negativeHalfToo)
+    {
+      Interop.Check(Module1.Solid3dSliceBySurface(GetImpObj(), surface.GetImpObj(), negativeHalfToo));
+    }
+
+    public virtual unsafe void Slice(Plane plane, bool negativeHalfToo)
+    {
+      Interop.Check(Module1.Solid3dSliceByPlane(GetImpObj(), plane.GetImpObj(), negativeHalfToo));
+    }
+
     /// <summary>
     ///   Slices the solid with the provided surface.
     /// </summary>

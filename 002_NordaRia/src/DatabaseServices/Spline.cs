@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 using System.Security.Permissions;
 using NordaRia.Runtime;
 using NordaRia.Geometry;
-using NordaRia.GraphicsKernel;
 using NordaRia.GraphicsInterface;
 
 namespace NordaRia.DatabaseServices

@@ -29,6 +29,33 @@ namespace NordaRia.DatabaseServices
     private bool m_bBeforeFirst;
     private bool m_bSkipDeleted;
 
+    internal SymbolTableEnumerator(System.IntPtr unmanagedPointer, bool autoDelete, bool skipDeleted)
+      : base(unmanagedPointer, autoDelete)
+    {
+      m_bBeforeFirst = true;
+      m_bSkipDeleted = skipDeleted;
+    }
+
+    public unsafe ObjectId Current
+    {
+      get { return new ObjectId((System.IntPtr)Module1.SymbolTableIteratorObjectId(GetImpObj())); }
+    }
+
+    public unsafe bool MoveNext()
+    {
+      if (m_bBeforeFirst)
+        m_bBeforeFirst = false;
+      else
+        Module1.SymbolTableIteratorStep(GetImpObj(), m_bSkipDeleted);
+      return !Module1.SymbolTableIteratorDone(GetImpObj());
+    }
+
+    public unsafe void Reset()
+    {
+      Module1.SymbolTableIteratorStart(GetImpObj(), m_bSkipDeleted);
+      m_bBeforeFirst = true;
+    }
+
     internal unsafe OdDbSymbolTableIterator* GetImpObj()
     {
       return (OdDbSymbolTableIterator*)this.UnmanagedObject.ToPointer();

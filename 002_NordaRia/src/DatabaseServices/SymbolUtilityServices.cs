@@ -130,6 +130,17 @@ namespace NordaRia.DatabaseServices
         /// Each read builds a new managed string from native chars, so do not rely on getting the
         /// same reference twice.
         /// </summary>
+        public static string RegAppAcadName
+        {
+            get
+            {
+                unsafe
+                {
+                    return new string(Module1.GetStringChars(Module1.SymbolUtilityServices_CRegAppAcadName()));
+                }
+            }
+        }
+
         public static string BlockModelSpaceName
         {
             get

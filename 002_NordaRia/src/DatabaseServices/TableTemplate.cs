@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using NordaRia.Graphics;
 using NordaRia.Runtime;
 
 namespace NordaRia.DatabaseServices

@@ -26,6 +26,16 @@ namespace NordaRia.DatabaseServices
     /// <summary>
     /// The typed overload forwards to the untyped copy, so both share the same bounds behaviour.
     /// </summary>
+    public unsafe int Count
+    {
+      get { return Module1.UnderlayFileItemCount(m_UnderlayFile.GetImpObj()); }
+    }
+
+    public unsafe UnderlayItem this[int index]
+    {
+      get { return new UnderlayItem(new IntPtr(Module1.UnderlayFileItemAt(m_UnderlayFile.GetImpObj(), index)), true); }
+    }
+
     public void CopyTo(UnderlayItem[] arr, int index)
     {
       (this as ICollection).CopyTo(arr, index);

@@ -1,7 +1,5 @@
 using System;
 using NordaRia.Runtime;
-using NordaRia.Unmanaged;
-using NordaRia.Internal;
 
 namespace NordaRia.DatabaseServices
 {

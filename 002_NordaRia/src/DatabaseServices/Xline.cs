@@ -13,6 +13,18 @@ namespace NordaRia.DatabaseServices
 	[System.ComponentModel.TypeDescriptionProvider("Dalvivo.ComponentModel.TypeDescriptionProvider`1[[Dalvivo.DatabaseServices.Xline, TD_Mgd]], TD_Mgd")]
 	public partial class Xline : Curve
 	{
+		public unsafe Point3d BasePoint
+		{
+			get { return Module1.XlineGetBasePoint(GetImpObj()); }
+			set { Module1.XlineSetBasePoint(GetImpObj(), value); }
+		}
+
+		public unsafe Vector3d UnitDir
+		{
+			get { return Module1.XlineGetUnitDir(GetImpObj()); }
+			set { Module1.XlineSetUnitDir(GetImpObj(), value); }
+		}
+
 		internal unsafe OdDbXline* GetImpObj()
 		{
 			return (OdDbXline*)this.UnmanagedObject.ToPointer();

@@ -21,6 +21,11 @@ namespace NordaRia.DatabaseServices
             return (OdDbXrefFullSubentPath*)UnmanagedObject.ToPointer();
         }
 
+        public unsafe void DxfOut(DxfFiler outputFiler, int groupCodeOffset)
+        {
+            Module1.XrefFullSubentPathDxfOut(GetImpObj(), outputFiler.GetImpObj(), groupCodeOffset);
+        }
+
         /// <summary>
         /// Shortcut for the two-argument overload, passing 0 as its second argument.
         /// </summary>

@@ -14,6 +14,37 @@ namespace NordaRia.DatabaseServices
         /// </summary>
         private bool m_bSkipDeleted;
 
+        public unsafe ObjectId GetAt(string entryName)
+        {
+            return new ObjectId((IntPtr)Module1.DictionaryGetAt(GetImpObj(), entryName));
+        }
+
+        public unsafe ObjectId SetAt(string searchKey, DBObject newValue)
+        {
+            return new ObjectId((IntPtr)Module1.DictionarySetAt(GetImpObj(), searchKey, newValue.GetImpObj()));
+        }
+
+        [return: MarshalAs(UnmanagedType.U1)]
+        public unsafe bool Contains(string entryName)
+        {
+            return Module1.DictionaryHas(GetImpObj(), entryName);
+        }
+
+        public unsafe ObjectId Remove(string entryName)
+        {
+            return new ObjectId((IntPtr)Module1.DictionaryRemove(GetImpObj(), entryName));
+        }
+
+        public unsafe DbDictionaryEnumerator GetEnumerator()
+        {
+            return new DbDictionaryEnumerator(new IntPtr(Module1.DictionaryNewIterator(GetImpObj())), true, this.m_bSkipDeleted);
+        }
+
+        public unsafe int Count
+        {
+            get { return Module1.DictionaryNumEntries(GetImpObj()); }
+        }
+
         internal unsafe OdDbDictionary* GetImpObj()
         {
             IntPtr unmanagedObject = base.UnmanagedObject;

@@ -28,7 +28,7 @@ namespace NordaRia.Export_Import
             }
             set
             {
-                *(long*)(GetImpObj()) = value.GetImpObj();
+                *(long*)(GetImpObj()) = (long)value.GetImpObj();
             }
         }
     }

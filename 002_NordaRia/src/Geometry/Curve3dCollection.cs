@@ -7,6 +7,8 @@ namespace NordaRia.Geometry
     /// </summary>
     public sealed partial class Curve3dCollection : DisposableWrapper
     {
+        public unsafe int Count => Module1.GetCurve3dLength(GetImpObj());
+
         internal unsafe ImageTile* GetImpObj()
         {
             return (ImageTile*)UnmanagedObject.ToPointer();

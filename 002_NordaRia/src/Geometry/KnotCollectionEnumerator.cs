@@ -37,7 +37,7 @@ namespace NordaRia.Geometry
         // InvalidOperationException.
         if (m_i >= 0 && m_i < m_col.Count)
         {
-          item = (*this.m_col.GetImpObj())[m_i];
+          item = this.m_col[m_i];
         }
         else
         {

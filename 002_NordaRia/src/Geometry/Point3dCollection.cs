@@ -105,6 +105,25 @@ namespace NordaRia.Geometry
     /// Reinterprets the wrapped pointer as the native element type; valid only while this wrapper
     /// has not been disposed.
     /// </summary>
+    /// <summary>
+    /// Both null, or the same count with the points pairwise equal within the tolerance.
+    /// </summary>
+    internal static bool IsEqualTo(Point3dCollection a, Point3dCollection b, Tolerance tolerance)
+    {
+      if ((a == null) != (b == null))
+        return false;
+      if (a == null)
+        return true;
+      if (a.Count != b.Count)
+        return false;
+      for (int i = 0; i < a.Count; i++)
+      {
+        if (!a[i].IsEqualTo(b[i], tolerance))
+          return false;
+      }
+      return true;
+    }
+
     internal unsafe MeshVertex* GetImpObj()
     {
       MeshVertex* pointDArrayPtr;

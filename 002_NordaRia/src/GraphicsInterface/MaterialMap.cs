@@ -21,6 +21,11 @@ namespace NordaRia.GraphicsInterface
     /// Maps a null native pointer to a null wrapper, so component structs can hold a missing map as
     /// null.
     /// </summary>
+    private static unsafe MaterialMap Wrap(OdGiMaterialMap* map)
+    {
+      return new MaterialMap(new IntPtr(map), true);
+    }
+
     internal static unsafe MaterialMap Create(OdGiMaterialMap* map)
     {
       return map != null ? Wrap(map) : null;

@@ -70,6 +70,11 @@ namespace NordaRia.GraphicsInterface
         /// The eight-argument overload is the one that reaches the native engine; the shorter
         /// overloads only supply defaults and forward here.
         /// </summary>
+        public unsafe GIRasterImage Convert(bool convertPaletteToRGB, double brightness, double contrast, double fade, System.Drawing.Color backgroundColor, bool flipX, bool flipY, bool rotate90)
+        {
+            return new GIRasterImage(new IntPtr(Module1.RasterImageConvert(GetImpObj(), convertPaletteToRGB, brightness, contrast, fade, backgroundColor.ToArgb(), flipX, flipY, rotate90)), true);
+        }
+
         public GIRasterImage Convert(bool convertPaletteToRGB, double brightness, double contrast, double fade, System.Drawing.Color backgroundColor, bool flipX, bool flipY)
         {
             return Convert(convertPaletteToRGB, brightness, contrast, fade, backgroundColor, flipX, flipY, false);

@@ -2,8 +2,6 @@ using System;
 using NordaRia.Geometry;
 using NordaRia.Runtime;
 using NordaRia.GraphicsInterface;
-using NordaRia.Unmanaged;
-using NordaRia.Internal;
 using NordaRia;
 
 namespace NordaRia.GraphicsSystem

@@ -20,6 +20,11 @@ namespace NordaRia.GraphicsSystem
             return (OdGsPageParams*)UnmanagedObject.ToPointer();
         }
 
+        public unsafe void setParams(double dPaperWidth, double dPaperHeight, double dLeftMargin, double dRightMargin, double dTopMargin, double dBottomMargin)
+        {
+            Module1.PageParamsSet(GetImpObj(), dPaperWidth, dPaperHeight, dLeftMargin, dRightMargin, dTopMargin, dBottomMargin);
+        }
+
         /// <summary>
         /// Shortcut that sets the paper size and passes 0.0 for the four remaining values.
         /// </summary>

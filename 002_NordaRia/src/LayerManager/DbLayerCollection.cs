@@ -49,6 +49,22 @@ namespace NordaRia.LayerManager
     {
       return new LayerCollectionEnumerator(this);
     }
+
+    public unsafe int Count
+    {
+      get { return Module1.LayerIdArrayLength(GetImpObj()); }
+    }
+
+    public unsafe ObjectId this[int index]
+    {
+      get { return new ObjectId(Module1.GetObjectIdData(GetImpObj()) + index); }
+    }
+
+    void System.Collections.ICollection.CopyTo(Array array, int index)
+    {
+      for (int i = 0; i < Count; i++)
+        array.SetValue(this[i], index + i);
+    }
     #region ICollection Members
 
     /// <summary>
@@ -139,6 +155,11 @@ namespace NordaRia.LayerManager
     public void Reset()
     {
       m_idx = -1;
+    }
+
+    public ObjectId Current
+    {
+      get { return m_layColl[m_idx]; }
     }
 
     #endregion

@@ -2,8 +2,6 @@ using System;
 using System.Collections;
 using NordaRia.DatabaseServices;
 using NordaRia.Runtime;
-using NordaRia.Unmanaged;
-using NordaRia.Internal;
 
 namespace NordaRia.LayerManager
 {

@@ -126,7 +126,7 @@ internal static unsafe class NativeMethods
     [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)] internal static unsafe extern bool GetMTextAttribute(OdDbAttribute* p0);
     [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* GetMapper(OdGiMaterialMap* p0);
+    internal static unsafe extern OdGiMapper* GetMapper(OdGiMaterialMap* p0);
     [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern DwgVersion GetOriginalFileSavedByVersion(OdDbDatabase* p0, long p1);
     [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

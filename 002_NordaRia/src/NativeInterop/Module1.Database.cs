@@ -364,4 +364,214 @@ internal unsafe partial class Module1
     internal static extern void DeviceSetLogicalPalette(OdGsDevice* device, int[] argb, int count);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern IntPtr DeviceGetSnapshot(OdGsDevice* device, System.Drawing.Rectangle rectangle);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern double CurveGetStartParam(OdDbCurve* curve);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void CurveSetStartParam(OdDbCurve* curve, double value);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern double CurveGetEndParam(OdDbCurve* curve);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void CurveSetEndParam(OdDbCurve* curve, double value);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void FieldResultSetFieldValue(OdFdFieldResult* result, object value);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void FieldResultSetEvaluationStatus(OdFdFieldResult* result, FieldEvaluationStatus status, int errorCode, string errorMessage);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdString* HostAppServicesFindFile(OdDbHostAppServices* services, string fileName, OdDbDatabase* db, FindFileHint hint);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdDbSymbolTableIterator* SymbolTableNewIterator(OdDbSymbolTable* table, [MarshalAs(UnmanagedType.U1)] bool atBeginning, [MarshalAs(UnmanagedType.U1)] bool skipDeleted);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdDbStub* SymbolTableIteratorObjectId(OdDbSymbolTableIterator* iter);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void SymbolTableIteratorStep(OdDbSymbolTableIterator* iter, [MarshalAs(UnmanagedType.U1)] bool skipDeleted);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool SymbolTableIteratorDone(OdDbSymbolTableIterator* iter);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void SymbolTableIteratorStart(OdDbSymbolTableIterator* iter, [MarshalAs(UnmanagedType.U1)] bool skipDeleted);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdDbSectionManagerIterator* SectionManagerNewIterator(OdDbSectionManager* manager);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdDbStub* SectionManagerIteratorObjectId(OdDbSectionManagerIterator* iter);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdString* DictionaryIteratorName(OdDbDictionaryIterator* iter);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdDbStub* DictionaryIteratorObjectId(OdDbDictionaryIterator* iter);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void DictionaryIteratorStep(OdDbDictionaryIterator* iter, [MarshalAs(UnmanagedType.U1)] bool skipDeleted);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool DictionaryIteratorDone(OdDbDictionaryIterator* iter);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdDbObjectContext* ObjectContextIteratorContext(OdDbObjectContextCollectionIterator* iter);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void ObjectContextIteratorNext(OdDbObjectContextCollectionIterator* iter);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool ObjectContextIteratorDone(OdDbObjectContextCollectionIterator* iter);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void ObjectContextIteratorStart(OdDbObjectContextCollectionIterator* iter);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdDbObjectIterator* EntityNewVertexIterator(OdDbEntity* owner);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdString* RxDictionaryIteratorKey(OdRxDictionaryIterator* iter);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdRxObject* RxDictionaryIteratorObject(OdRxDictionaryIterator* iter);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void RxDictionaryIteratorNext(OdRxDictionaryIterator* iter);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool RxDictionaryIteratorDone(OdRxDictionaryIterator* iter);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int DictionaryNumEntries(OdDbDictionary* dictionary);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int LayerIdArrayLength(ConfigSnapshot* ids);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int UnderlayFileItemCount(OdDbUnderlayFile* file);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdDbUnderlayItem* UnderlayFileItemAt(OdDbUnderlayFile* file, int index);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool AbstractViewZoomExtents(OdAbstractViewPE* view, OdGeBoundBlock3d* extents, double factor);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool AttributeDefinitionIsConstant(OdDbAttributeDefinition* attdef);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void AttributeDefinitionSetConstant(OdDbAttributeDefinition* attdef, [MarshalAs(UnmanagedType.U1)] bool value);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern ushort AttributeDefinitionGetFieldLength(OdDbAttributeDefinition* attdef);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void AttributeDefinitionSetFieldLength(OdDbAttributeDefinition* attdef, ushort value);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool AttributeDefinitionIsInvisible(OdDbAttributeDefinition* attdef);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void AttributeDefinitionSetInvisible(OdDbAttributeDefinition* attdef, [MarshalAs(UnmanagedType.U1)] bool value);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool AttributeDefinitionHasMText(OdDbAttributeDefinition* attdef);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool AttributeDefinitionIsLockPositionInBlock(OdDbAttributeDefinition* attdef);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void AttributeDefinitionSetLockPositionInBlock(OdDbAttributeDefinition* attdef, [MarshalAs(UnmanagedType.U1)] bool value);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool AttributeDefinitionIsPreset(OdDbAttributeDefinition* attdef);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void AttributeDefinitionSetPreset(OdDbAttributeDefinition* attdef, [MarshalAs(UnmanagedType.U1)] bool value);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern char* AttributeDefinitionGetPrompt(OdDbAttributeDefinition* attdef);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern char* AttributeDefinitionGetTag(OdDbAttributeDefinition* attdef);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool AttributeDefinitionIsVerifiable(OdDbAttributeDefinition* attdef);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void AttributeDefinitionSetVerifiable(OdDbAttributeDefinition* attdef, [MarshalAs(UnmanagedType.U1)] bool value);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern TextHorizontalMode TextGetHorizontalMode(OdDbText* text);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void TextSetHorizontalMode(OdDbText* text, TextHorizontalMode mode);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern TextVerticalMode TextGetVerticalMode(OdDbText* text);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void TextSetVerticalMode(OdDbText* text, TextVerticalMode mode);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void DimAssocAddToDimensionReactor(OdDbDimAssoc* dimAssoc, [MarshalAs(UnmanagedType.U1)] bool isAdd);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void DimAssocRemoveAssociativity(OdDbDimAssoc* dimAssoc, [MarshalAs(UnmanagedType.U1)] bool force);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void DimAssocRemovePointRef(OdDbDimAssoc* dimAssoc, [MarshalAs(UnmanagedType.U1)] bool pointRef);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void DimAssocUpdateDimension(OdDbDimAssoc* dimAssoc, [MarshalAs(UnmanagedType.U1)] bool update, [MarshalAs(UnmanagedType.U1)] bool skipReactors);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void DimAssocPost(OdDbDimAssoc* dimAssoc, OdDbObjectId* dimId, OdDbObjectId* dimAssocId, [MarshalAs(UnmanagedType.U1)] bool isActive);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdString* FieldGetFieldCode(OdDbField* field, FieldCodeFlags flags);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int FieldChildCount(OdDbField* field);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdDbField* FieldChildAt(OdDbField* field, int index);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void FieldSetData(OdDbField* field, string key, object data, [MarshalAs(UnmanagedType.U1)] bool recursive);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void FieldSetFieldCode(OdDbField* field, string fieldCode, FieldCodeFlags flags);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void FieldSetChild(OdDbField* field, int index, OdDbField* child);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Point3d CurveGetStartPoint(OdDbCurve* curve);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void CurveSetStartPoint(OdDbCurve* curve, Point3d point);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Point3d CurveGetEndPoint(OdDbCurve* curve);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void CurveSetEndPoint(OdDbCurve* curve, Point3d point);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int LinkedTableDataNumRows(OdDbLinkedTableData* table);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int LinkedTableDataNumColumns(OdDbLinkedTableData* table);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern CellStates LinkedTableDataGetCellState(OdDbLinkedTableData* table, int row, int column);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern TextAttachmentType MLeaderStyleGetTextAttachmentType(OdDbMLeaderStyle* style, LeaderDirectionType leaderDirection);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void MLeaderStyleSetTextAttachmentType(OdDbMLeaderStyle* style, TextAttachmentType textAttachmentType, LeaderDirectionType leaderDirection);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdDbObjectContextCollectionIterator* ObjectContextCollectionNewIterator(OdDbObjectContextCollection* collection);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool Ole2FrameAutoOutputQuality(OdDbOle2Frame* frame);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void Ole2FrameSetAutoOutputQuality(OdDbOle2Frame* frame, [MarshalAs(UnmanagedType.U1)] bool value);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool RasterImageIsTransparent(OdDbRasterImage* image);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void RasterImageSetTransparent(OdDbRasterImage* image, [MarshalAs(UnmanagedType.U1)] bool value);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Oda.OdResult Solid3dSliceBySurface(OdDb3dSolid* solid, OdDbSurface* surface, [MarshalAs(UnmanagedType.U1)] bool negativeHalfToo);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Oda.OdResult Solid3dSliceByPlane(OdDb3dSolid* solid, OdGePlane* plane, [MarshalAs(UnmanagedType.U1)] bool negativeHalfToo);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdString* SymbolUtilityServices_CRegAppAcadName();
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Point3d XlineGetBasePoint(OdDbXline* xline);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void XlineSetBasePoint(OdDbXline* xline, Point3d point);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern Vector3d XlineGetUnitDir(OdDbXline* xline);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void XlineSetUnitDir(OdDbXline* xline, Vector3d direction);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void XrefFullSubentPathDxfOut(OdDbXrefFullSubentPath* path, OdDbDxfFiler* filer, int groupCodeOffset);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdDbStub* DictionaryGetAt(OdDbDictionary* dictionary, string entryName);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdDbStub* DictionarySetAt(OdDbDictionary* dictionary, string searchKey, OdDbObject* newValue);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool DictionaryHas(OdDbDictionary* dictionary, string entryName);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdDbStub* DictionaryRemove(OdDbDictionary* dictionary, string entryName);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdDbDictionaryIterator* DictionaryNewIterator(OdDbDictionary* dictionary);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdGiRasterImage* RasterImageConvert(OdGiRasterImage* image, [MarshalAs(UnmanagedType.U1)] bool convertPaletteToRGB, double brightness, double contrast, double fade, int backgroundColor, [MarshalAs(UnmanagedType.U1)] bool flipX, [MarshalAs(UnmanagedType.U1)] bool flipY, [MarshalAs(UnmanagedType.U1)] bool rotate90);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void PageParamsSet(OdGsPageParams* pageParams, double paperWidth, double paperHeight, double leftMargin, double rightMargin, double topMargin, double bottomMargin);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdRxModule* ServicesInit();
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void ServicesUnInit(OdRxModule* module);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern int DimensionGetIntVariable(OdDbDimension* dimension, string name);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void DimensionSetIntVariable(OdDbDimension* dimension, string name, int value);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdString* DimensionGetStringVariable(OdDbDimension* dimension, string name);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void DimensionSetStringVariable(OdDbDimension* dimension, string name, string value);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void DimensionGetDimstyleData(OdDbDimension* dimension, OdDbDimStyleTableRecord* record);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern LayoutManagerReactorImpl* LayoutReactorCreate(OdDbLayoutManager* manager, OdDbDatabase* db);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void LayoutReactorAddRef(LayoutManagerReactorImpl* reactor, int mask);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool LayoutReactorRelease(LayoutManagerReactorImpl* reactor, int mask);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void LayoutReactorDestroy(LayoutManagerReactorImpl* reactor);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdDbDatabase* HostAppServicesWorkingDatabase();
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern double DimStyleTableRecordGetDimcen(OdDbDimStyleTableRecord* record);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern void DimStyleTableRecordSetDimcen(OdDbDimStyleTableRecord* record, double value);
 }

@@ -1507,7 +1507,7 @@ internal unsafe partial class Module1
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void agbp(OdGeEntity2d* p0);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* agsw(OdGePointOnCurve2d* p0);
+    internal static unsafe extern OdGeCurve2d* agsw(OdGePointOnCurve2d* p0);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern double agsx(OdGePointOnCurve2d* p0);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

@@ -13,6 +13,20 @@ namespace NordaRia.Runtime
 
     unsafe OdRxModule* m_m;
 
+    private unsafe void Init()
+    {
+      m_m = Module1.ServicesInit();
+    }
+
+    private unsafe void UnInit()
+    {
+      if (m_m != null)
+      {
+        Module1.ServicesUnInit(m_m);
+        m_m = null;
+      }
+    }
+
     /// <summary>
     /// Lets corrupted-state exceptions thrown during native shutdown reach this method.
     /// </summary>

@@ -1,5 +1,3 @@
-using CUtils;
-using GmpCommon;
 using NordaRia.EditorInput;
 using NordaRia.Geometry;
 using NordaRia.Runtime;
