@@ -8,7 +8,13 @@ namespace NordaRia.Runtime
         OK = 0,
         NotImplementedYet = 5,
         NotApplicable = 6,
+        KeyNotFound = 52,
+        DuplicateRecordName = 54,
+        NoDatabase = 93,
+        AlreadyInDb = 94,
+        RegAppIdNotFound = 120,
         NoActiveTransactions = 135,
+        NotTopTransaction = 136,
         BadDxfSequence = 174,
         NotSupportedInDwgApi = 441,
     }

@@ -8,13 +8,14 @@ using System.Linq;
 using NordaRia.Geometry;
 
 /// <summary>
-/// An engine error; Status names the native result (KeyNotFound, DuplicateRecordName ...).
+/// An engine error; Status names the native result (KeyNotFound, DuplicateRecordName ...), which
+/// reaches the library's callers as its ErrorStatus.
 /// </summary>
-internal sealed class DbException : Exception
+internal sealed class DbException : NordaRia.Runtime.Exception
 {
     internal readonly string Status;
 
-    internal DbException(string status) : base(status)
+    internal DbException(string status) : base((NordaRia.Runtime.ErrorStatus)Enum.Parse(typeof(NordaRia.Runtime.ErrorStatus), status), status)
     {
         Status = status;
     }

@@ -51,6 +51,15 @@ namespace NordaRia.ApplicationServices
         /// <summary>
         /// Shows a form without blocking; a form that cannot be shown here raises its error.
         /// </summary>
+        /// <summary>
+        /// Shows a WPF window and waits until it closes or hides.
+        /// </summary>
+        public static bool? ShowModalWindow(IntPtr owner, System.Windows.Window formToShow, bool persistSizeAndPosition)
+        {
+            new System.Windows.Interop.WindowInteropHelper(formToShow).Owner = owner;
+            return formToShow.ShowDialog();
+        }
+
         public static void ShowModelessDialog(Window owner, System.Windows.Forms.Form formToShow)
         {
             formToShow.Show(owner);
@@ -77,6 +86,14 @@ namespace NordaRia.ApplicationServices
         private readonly List<Document> m_documents = new List<Document>();
 
         public Document MdiActiveDocument { get; set; }
+
+        /// <summary>
+        /// The open document of the database, or null.
+        /// </summary>
+        public Document GetDocument(Database database)
+        {
+            return m_documents.Find(d => d.Database == database);
+        }
 
         public int Count
         {
@@ -107,6 +124,14 @@ namespace NordaRia.ApplicationServices
         public Editor Editor { get; }
 
         public Database Database { get; }
+
+        /// <summary>
+        /// The document's own address, as the host identifies it.
+        /// </summary>
+        public IntPtr UnmanagedObject
+        {
+            get { return Database.UnmanagedObject; }
+        }
 
         public TransactionManager TransactionManager
         {
