@@ -1,4 +1,5 @@
 using System;
+using NordaRia.Geometry;
 
 namespace NordaRia.DatabaseServices
 {
@@ -12,5 +13,20 @@ namespace NordaRia.DatabaseServices
     /// </summary>
     internal unsafe OdDbAlignedDimension* GetImpObj() { return (OdDbAlignedDimension*)UnmanagedObject.ToPointer(); }
     protected internal AlignedDimension(System.IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete) { }
+
+    public unsafe Point3d XLine1Point
+    {
+      get { return Module1.AlignedDimensionGetXLine1Point(GetImpObj()); }
+    }
+
+    public unsafe Point3d XLine2Point
+    {
+      get { return Module1.AlignedDimensionGetXLine2Point(GetImpObj()); }
+    }
+
+    public unsafe Point3d DimLinePoint
+    {
+      get { return Module1.AlignedDimensionGetDimLinePoint(GetImpObj()); }
+    }
   }
 }

@@ -57,6 +57,87 @@ namespace NordaRia.DatabaseServices
             set { Module1.DimensionSetStringVariable(GetImpObj(), "DIMAPOST", value); }
         }
 
+        public unsafe int Dimaunit
+        {
+            get { return Module1.DimensionGetIntVariable(GetImpObj(), "DIMAUNIT"); }
+            set { Module1.DimensionSetIntVariable(GetImpObj(), "DIMAUNIT", value); }
+        }
+
+        public unsafe int Dimtmove
+        {
+            get { return Module1.DimensionGetIntVariable(GetImpObj(), "DIMTMOVE"); }
+            set { Module1.DimensionSetIntVariable(GetImpObj(), "DIMTMOVE", value); }
+        }
+
+        /// <summary>
+        /// DIMCLRE as a colour index: 0 is ByBlock, 256 ByLayer.
+        /// </summary>
+        public unsafe NordaRia.Colors.Color Dimclre
+        {
+            get { return NordaRia.Colors.Color.FromColorIndex(NordaRia.Colors.ColorMethod.ByAci, (short)Module1.DimensionGetIntVariable(GetImpObj(), "DIMCLRE")); }
+        }
+
+        public unsafe double Measurement
+        {
+            get { return Module1.DimensionGetMeasurement(GetImpObj()); }
+        }
+
+        public unsafe ObjectId DimensionStyle
+        {
+            get { return Module1.DimensionGetDimensionStyle(GetImpObj()); }
+            set { Module1.DimensionSetDimensionStyle(GetImpObj(), value); }
+        }
+
+        public unsafe double HorizontalRotation
+        {
+            get { return Module1.DimensionGetHorizontalRotation(GetImpObj()); }
+            set { Module1.DimensionSetHorizontalRotation(GetImpObj(), value); }
+        }
+
+        public unsafe double Elevation
+        {
+            get { return Module1.DimensionGetElevation(GetImpObj()); }
+            set { Module1.DimensionSetElevation(GetImpObj(), value); }
+        }
+
+        public unsafe Vector3d Normal
+        {
+            get { return Module1.DimensionGetNormal(GetImpObj()); }
+            set { Module1.DimensionSetNormal(GetImpObj(), value); }
+        }
+
+        public unsafe double TextRotation
+        {
+            get { return Module1.DimensionGetTextRotation(GetImpObj()); }
+            set { Module1.DimensionSetTextRotation(GetImpObj(), value); }
+        }
+
+        /// <summary>
+        /// "" or "&lt;&gt;" shows the measurement; "&lt;&gt;" inside a text stands for it.
+        /// </summary>
+        public unsafe string DimensionText
+        {
+            get { return Module1.DimensionGetDimensionText(GetImpObj()); }
+            set { Module1.DimensionSetDimensionText(GetImpObj(), value); }
+        }
+
+        /// <summary>
+        /// The text the dimension shows for measurement, formatted by its DIM variables; "&lt;&gt;" in
+        /// dimensionText stands for the number.
+        /// </summary>
+        public unsafe string FormatMeasurement(double measurement, string dimensionText)
+        {
+            return Module1.DimensionFormatMeasurement(GetImpObj(), measurement, dimensionText);
+        }
+
+        /// <summary>
+        /// The record's values that differ from the dimension's style become its overrides.
+        /// </summary>
+        public unsafe void SetDimstyleData(DimStyleTableRecord source)
+        {
+            Module1.DimensionSetDimstyleData(GetImpObj(), source.GetImpObj());
+        }
+
         /// <summary>
         /// A new record filled with the dimension style values this dimension uses, overrides included.
         /// </summary>

@@ -1,4 +1,5 @@
 using System;
+using NordaRia.Geometry;
 
 namespace NordaRia.DatabaseServices
 {
@@ -12,5 +13,30 @@ namespace NordaRia.DatabaseServices
     /// </summary>
     internal unsafe OdDb2LineAngularDimension* GetImpObj() { return (OdDb2LineAngularDimension*)UnmanagedObject.ToPointer(); }
     protected internal LineAngularDimension2(System.IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete) { }
+
+    public unsafe Point3d XLine1Start
+    {
+      get { return Module1.LineAngularDimension2GetXLine1Start(GetImpObj()); }
+    }
+
+    public unsafe Point3d XLine1End
+    {
+      get { return Module1.LineAngularDimension2GetXLine1End(GetImpObj()); }
+    }
+
+    public unsafe Point3d XLine2Start
+    {
+      get { return Module1.LineAngularDimension2GetXLine2Start(GetImpObj()); }
+    }
+
+    public unsafe Point3d XLine2End
+    {
+      get { return Module1.LineAngularDimension2GetXLine2End(GetImpObj()); }
+    }
+
+    public unsafe Point3d ArcPoint
+    {
+      get { return Module1.LineAngularDimension2GetArcPoint(GetImpObj()); }
+    }
   }
 }

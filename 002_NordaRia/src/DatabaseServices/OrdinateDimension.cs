@@ -26,6 +26,34 @@ namespace NordaRia.DatabaseServices
     {
     }
 
+    public unsafe OrdinateDimension() : base(new IntPtr(Module1.OrdinateDimensionCreate()), true)
+    {
+    }
+
+    public unsafe Point3d DefiningPoint
+    {
+      get { return Module1.OrdinateDimensionGetDefiningPoint(GetImpObj()); }
+      set { Module1.OrdinateDimensionSetDefiningPoint(GetImpObj(), value); }
+    }
+
+    public unsafe Point3d LeaderEndPoint
+    {
+      get { return Module1.OrdinateDimensionGetLeaderEndPoint(GetImpObj()); }
+      set { Module1.OrdinateDimensionSetLeaderEndPoint(GetImpObj(), value); }
+    }
+
+    public unsafe Point3d Origin
+    {
+      get { return Module1.OrdinateDimensionGetOrigin(GetImpObj()); }
+      set { Module1.OrdinateDimensionSetOrigin(GetImpObj(), value); }
+    }
+
+    public unsafe bool UsingXAxis
+    {
+      get { return Module1.OrdinateDimensionGetUsingXAxis(GetImpObj()); }
+      set { Module1.OrdinateDimensionSetUsingXAxis(GetImpObj(), value); }
+    }
+
   }
 
   #endregion

@@ -26,6 +26,34 @@ namespace NordaRia.DatabaseServices
     {
     }
 
+    public unsafe Point3AngularDimension() : base(new IntPtr(Module1.Point3AngularDimensionCreate()), true)
+    {
+    }
+
+    public unsafe Point3d XLine1Point
+    {
+      get { return Module1.Point3AngularDimensionGetXLine1Point(GetImpObj()); }
+      set { Module1.Point3AngularDimensionSetXLine1Point(GetImpObj(), value); }
+    }
+
+    public unsafe Point3d XLine2Point
+    {
+      get { return Module1.Point3AngularDimensionGetXLine2Point(GetImpObj()); }
+      set { Module1.Point3AngularDimensionSetXLine2Point(GetImpObj(), value); }
+    }
+
+    public unsafe Point3d ArcPoint
+    {
+      get { return Module1.Point3AngularDimensionGetArcPoint(GetImpObj()); }
+      set { Module1.Point3AngularDimensionSetArcPoint(GetImpObj(), value); }
+    }
+
+    public unsafe Point3d CenterPoint
+    {
+      get { return Module1.Point3AngularDimensionGetCenterPoint(GetImpObj()); }
+      set { Module1.Point3AngularDimensionSetCenterPoint(GetImpObj(), value); }
+    }
+
   }
 
   #endregion

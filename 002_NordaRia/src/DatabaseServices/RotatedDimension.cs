@@ -1,4 +1,5 @@
 using System;
+using NordaRia.Geometry;
 
 namespace NordaRia.DatabaseServices
 {
@@ -12,5 +13,31 @@ namespace NordaRia.DatabaseServices
     /// </summary>
     internal unsafe OdDbRotatedDimension* GetImpObj() { return (OdDbRotatedDimension*)UnmanagedObject.ToPointer(); }
     protected internal RotatedDimension(System.IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete) { }
+
+    public unsafe RotatedDimension() : base(new IntPtr(Module1.RotatedDimensionCreate()), true) { }
+
+    public unsafe Point3d XLine1Point
+    {
+      get { return Module1.RotatedDimensionGetXLine1Point(GetImpObj()); }
+      set { Module1.RotatedDimensionSetXLine1Point(GetImpObj(), value); }
+    }
+
+    public unsafe Point3d XLine2Point
+    {
+      get { return Module1.RotatedDimensionGetXLine2Point(GetImpObj()); }
+      set { Module1.RotatedDimensionSetXLine2Point(GetImpObj(), value); }
+    }
+
+    public unsafe Point3d DimLinePoint
+    {
+      get { return Module1.RotatedDimensionGetDimLinePoint(GetImpObj()); }
+      set { Module1.RotatedDimensionSetDimLinePoint(GetImpObj(), value); }
+    }
+
+    public unsafe double Rotation
+    {
+      get { return Module1.RotatedDimensionGetRotation(GetImpObj()); }
+      set { Module1.RotatedDimensionSetRotation(GetImpObj(), value); }
+    }
   }
 }

@@ -269,8 +269,6 @@ internal unsafe partial class Module1
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern OdDbDatabase* ObjectIdGetDatabase(OdDbStub* id);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern OdDbDimStyleTableRecord* DimStyleTableRecordCreate();
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern void ViewSetView(OdGsView* view, Point3d position, Point3d target, Vector3d upVector, double fieldWidth, double fieldHeight, NordaRia.GraphicsSystem.Projection projection);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern OdGsDevice* ViewGetDevice(OdGsView* view);
@@ -551,15 +549,9 @@ internal unsafe partial class Module1
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern void ServicesUnInit(OdRxModule* module);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern int DimensionGetIntVariable(OdDbDimension* dimension, string name);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern void DimensionSetIntVariable(OdDbDimension* dimension, string name, int value);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern OdString* DimensionGetStringVariable(OdDbDimension* dimension, string name);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern void DimensionSetStringVariable(OdDbDimension* dimension, string name, string value);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern void DimensionGetDimstyleData(OdDbDimension* dimension, OdDbDimStyleTableRecord* record);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern LayoutManagerReactorImpl* LayoutReactorCreate(OdDbLayoutManager* manager, OdDbDatabase* db);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
