@@ -15,9 +15,25 @@ namespace NordaRia.DatabaseServices
 		{
 		}
 
+		public unsafe Arc() : base((IntPtr)Module1.ArcCreate(), true)
+		{
+		}
+
 		internal unsafe OdDbArc* GetImpObj()
 		{
 			return (OdDbArc*)((IntPtr)this.UnmanagedObject).ToPointer();
+		}
+
+		public unsafe Point3d Center
+		{
+			get
+			{
+				return Module1.ArcGetCenter(this.GetImpObj());
+			}
+			set
+			{
+				Module1.ArcSetCenter(this.GetImpObj(), value);
+			}
 		}
 
 		/// <summary>
@@ -44,6 +60,21 @@ namespace NordaRia.DatabaseServices
 				// Arc length is sweep times radius; for example, radius 2 over a quarter turn
 				// gives 2·π/2 ≈ 3.14.
 				return this.TotalAngle * this.Radius;
+			}
+		}
+
+		/// <summary>
+		/// The angles are measured in the plane of the normal, from its X axis (arbitrary axis rule).
+		/// </summary>
+		public unsafe Vector3d Normal
+		{
+			get
+			{
+				return Module1.ArcGetNormal(this.GetImpObj());
+			}
+			set
+			{
+				Module1.ArcSetNormal(this.GetImpObj(), value);
 			}
 		}
 

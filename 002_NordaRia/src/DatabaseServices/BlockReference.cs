@@ -59,6 +59,16 @@ public partial class BlockReference : Entity
     }
 
     /// <summary>
+    /// Creates a new reference to the block at the position (WCS), not yet in a database.
+    /// </summary>
+    /// <param name="position">Insertion point of the block reference</param>
+    /// <param name="blockTableRecord">Id of the block table record to reference</param>
+    public unsafe BlockReference(Point3d position, ObjectId blockTableRecord)
+        : this((IntPtr)Module1.BlockReferenceCreate(position, (OdDbStub*)blockTableRecord.m_id), true)
+    {
+    }
+
+    /// <summary>
     /// Clean-up of the managed resources
     /// </summary>
     private void cleanUpManagedObjects()
@@ -102,6 +112,72 @@ public partial class BlockReference : Entity
                 mpAttColl = new AttributeCollection(this);
             return mpAttColl;
         }
+    }
+
+    /// <summary>
+    /// Gets the id of the referenced block table record.
+    /// </summary>
+    public unsafe ObjectId BlockTableRecord
+    {
+        get { return new ObjectId((IntPtr)Module1.BlockReferenceGetBlockTableRecord(GetImpObj())); }
+    }
+
+    /// <summary>
+    /// Gets or sets the insertion point of the block reference (WCS).
+    /// </summary>
+    [Category("Geometry")]
+    public unsafe Point3d Position
+    {
+        get { return Module1.BlockReferenceGetPosition(GetImpObj()); }
+        set { Module1.BlockReferenceSetPosition(GetImpObj(), value); }
+    }
+
+    /// <summary>
+    /// Gets or sets the scale factors along the block's X, Y and Z axes; a negative factor mirrors.
+    /// </summary>
+    [Category("Geometry")]
+    public unsafe Scale3d ScaleFactors
+    {
+        get { return Module1.BlockReferenceGetScaleFactors(GetImpObj()); }
+        set { Module1.BlockReferenceSetScaleFactors(GetImpObj(), value); }
+    }
+
+    /// <summary>
+    /// Gets or sets the rotation (radians) about the normal, in the plane of the normal.
+    /// </summary>
+    [Category("Geometry")]
+    [UnitType(UnitType.Angle)]
+    public unsafe double Rotation
+    {
+        get { return Module1.BlockReferenceGetRotation(GetImpObj()); }
+        set { Module1.BlockReferenceSetRotation(GetImpObj(), value); }
+    }
+
+    /// <summary>
+    /// Gets or sets the normal of the plane the block is inserted in.
+    /// </summary>
+    public unsafe Vector3d Normal
+    {
+        get { return Module1.BlockReferenceGetNormal(GetImpObj()); }
+        set { Module1.BlockReferenceSetNormal(GetImpObj(), value); }
+    }
+
+    /// <summary>
+    /// Gets or sets the insertion units of the block.
+    /// </summary>
+    public unsafe UnitsValue BlockUnit
+    {
+        get { return Module1.BlockReferenceGetBlockUnit(GetImpObj()); }
+        set { Module1.BlockReferenceSetBlockUnit(GetImpObj(), value); }
+    }
+
+    /// <summary>
+    /// Explodes the reference and appends the pieces to the block that owns it; the reference
+    /// itself stays.
+    /// </summary>
+    public unsafe void ExplodeToOwnerSpace()
+    {
+        Module1.BlockReferenceExplodeToOwnerSpace(GetImpObj());
     }
 
     /// <summary>

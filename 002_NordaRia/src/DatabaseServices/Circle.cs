@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
+using NordaRia.Geometry;
 using NordaRia.Runtime;
 
 #pragma warning disable 1591
@@ -16,6 +17,11 @@ namespace NordaRia.DatabaseServices
     {
     }
 
+    public unsafe Circle()
+      : base((IntPtr)Module1.CircleCreate(), true)
+    {
+    }
+
     /// <summary>
     /// The pointer is reinterpreted from UnmanagedObject and is only usable while that native
     /// object exists.
@@ -24,6 +30,32 @@ namespace NordaRia.DatabaseServices
     {
       OdDbCircle* objPtr = (OdDbCircle*)((IntPtr) this.UnmanagedObject).ToPointer();
       return objPtr;
+    }
+
+    [Category("Geometry")]
+    public unsafe Point3d Center
+    {
+      get
+      {
+        return Module1.CircleGetCenter(GetImpObj());
+      }
+      set
+      {
+        Module1.CircleSetCenter(GetImpObj(), value);
+      }
+    }
+
+    [Category("Geometry")]
+    public unsafe Vector3d Normal
+    {
+      get
+      {
+        return Module1.CircleGetNormal(GetImpObj());
+      }
+      set
+      {
+        Module1.CircleSetNormal(GetImpObj(), value);
+      }
     }
 
     /// <summary>

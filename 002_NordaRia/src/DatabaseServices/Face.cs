@@ -23,5 +23,13 @@ namespace NordaRia.DatabaseServices
 		protected internal Face(IntPtr unmanagedObjPtr, bool autoDelete): base(unmanagedObjPtr, autoDelete)
 		{
 		}
+
+		/// <summary>
+		/// Vertex 0 to 3; a triangle repeats its last vertex.
+		/// </summary>
+		public unsafe Point3d GetVertexAt(short vertexIndex)
+		{
+			return Module1.FaceGetVertexAt(GetImpObj(), vertexIndex);
+		}
 	}
 }

@@ -9,6 +9,7 @@ namespace NordaRia.DatabaseServices
   public partial class Line : Curve
 	{
     protected internal Line(System.IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete) { }
+    public unsafe Line(Point3d pointer1, Point3d pointer2) : base((System.IntPtr)Module1.LineCreate(pointer1, pointer2), true) { }
     internal unsafe OdDbLine* GetImpObj() { return (OdDbLine*)UnmanagedObject.ToPointer(); }
 
     [UnitTypeAttribute(UnitType.Distance)]

@@ -22,5 +22,25 @@ namespace NordaRia.DatabaseServices
 		protected internal MInsertBlock(IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete)
 		{
 		}
+
+		public unsafe int Columns
+		{
+			get { return Module1.MInsertBlockGetColumns(GetImpObj()); }
+		}
+
+		public unsafe double ColumnSpacing
+		{
+			get { return Module1.MInsertBlockGetColumnSpacing(GetImpObj()); }
+		}
+
+		public unsafe int Rows
+		{
+			get { return Module1.MInsertBlockGetRows(GetImpObj()); }
+		}
+
+		public unsafe double RowSpacing
+		{
+			get { return Module1.MInsertBlockGetRowSpacing(GetImpObj()); }
+		}
 	}
 }

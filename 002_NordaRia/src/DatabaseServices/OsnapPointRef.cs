@@ -17,9 +17,35 @@ namespace NordaRia.DatabaseServices
         {
         }
 
+        public unsafe OsnapPointRef()
+            : base((IntPtr)Module1.OsnapPointRefCreate(), true)
+        {
+        }
+
         internal unsafe OdDbOsnapPointRef* GetImpObj()
         {
             return (OdDbOsnapPointRef*)UnmanagedObject.ToPointer();
+        }
+
+        public unsafe PointRefOsnapType OsnapType
+        {
+            get { return Module1.OsnapPointRefGetOsnapType(GetImpObj()); }
+            set { Module1.OsnapPointRefSetOsnapType(GetImpObj(), value); }
+        }
+
+        public unsafe FullSubentityPath IdPath
+        {
+            get { return Module1.OsnapPointRefGetIdPath(GetImpObj()); }
+            set { Module1.OsnapPointRefSetIdPath(GetImpObj(), value); }
+        }
+
+        /// <summary>
+        /// The parameter of the near point on the curve (for a circle, its angle).
+        /// </summary>
+        public unsafe double NearPointParam
+        {
+            get { return Module1.OsnapPointRefGetNearPointParam(GetImpObj()); }
+            set { Module1.OsnapPointRefSetNearPointParam(GetImpObj(), value); }
         }
     }
 }

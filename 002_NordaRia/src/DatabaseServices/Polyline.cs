@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using NordaRia.Geometry;
 using NordaRia.Runtime;
 
 namespace NordaRia.DatabaseServices
@@ -19,6 +20,32 @@ namespace NordaRia.DatabaseServices
 		protected internal Polyline(IntPtr unmanagedObjPtr, bool autoDelete)
 			: base(unmanagedObjPtr, autoDelete)
 		{
+		}
+
+		public unsafe bool Closed
+		{
+			get { return Module1.PolylineGetClosed(GetImpObj()); }
+		}
+
+		public unsafe int NumberOfVertices
+		{
+			get { return Module1.PolylineGetNumberOfVertices(GetImpObj()); }
+		}
+
+		/// <summary>
+		/// The vertex in WCS, at the polyline's elevation in the plane of its normal.
+		/// </summary>
+		public unsafe Point3d GetPoint3dAt(int index)
+		{
+			return Module1.PolylineGetPoint3dAt(GetImpObj(), index);
+		}
+
+		/// <summary>
+		/// The segment that starts at the vertex; past the last segment it is Empty.
+		/// </summary>
+		public unsafe SegmentType GetSegmentType(int index)
+		{
+			return Module1.PolylineGetSegmentType(GetImpObj(), index);
 		}
 	}
 }

@@ -35,5 +35,15 @@ namespace NordaRia.DatabaseServices
 		protected internal Polyline3d(IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete)
 		{
 		}
+
+		public unsafe Polyline3d(Poly3dType polyType, Point3dCollection vertices, bool closed) : base((IntPtr)Module1.Polyline3dCreate(polyType, vertices.GetImpObj(), closed), true)
+		{
+		}
+
+		public unsafe bool Closed
+		{
+			get { return Module1.Polyline3dGetClosed(GetImpObj()); }
+			set { Module1.Polyline3dSetClosed(GetImpObj(), value); }
+		}
 	}
 }

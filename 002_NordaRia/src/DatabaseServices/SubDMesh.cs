@@ -19,6 +19,12 @@ namespace NordaRia.DatabaseServices
 			: base(unmanagedPointer, autoDelete)
 		{
 		}
+
+		public unsafe int SmoothLevel
+		{
+			get { return Module1.SubDMeshGetSmoothLevel(GetImpObj()); }
+		}
+
 		/// <summary>
 		/// Always throws NotImplementedYet regardless of the arguments.
 		/// </summary>

@@ -81,14 +81,10 @@ internal static unsafe class Marshaler
     internal static unsafe extern IntPtr BitmapToBitmapInfo(System.Drawing.Bitmap p0, out int p1);
 }
 
-internal static unsafe class NativeCircle
+internal static unsafe partial class NativeCircle
 {
     [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern double GetRadius(OdDbCircle* p0);
-    [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern double GetThickness(OdDbCircle* p0);
-    [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void SetRadius(OdDbCircle* p0, double p1);
     [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void SetThickness(OdDbCircle* p0, double p1);
 }

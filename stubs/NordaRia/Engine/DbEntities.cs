@@ -509,7 +509,7 @@ internal sealed class DbFace : DbEntity
 /// An insert of a block: its entities placed by the block transform (the block's base point to
 /// Position, scaled, rotated about the normal, in the normal's plane).
 /// </summary>
-internal sealed class DbBlockReference : DbEntity
+internal class DbBlockReference : DbEntity
 {
     private DbBlockTableRecord _block;
     private Point3d _position;
@@ -585,4 +585,101 @@ internal sealed class DbBlockReference : DbEntity
     }
 
     protected override string Geometry => "block \"" + _block?.Name + "\" at " + Format(_position) + " scale " + Format(_scaleFactors.X) + "," + Format(_scaleFactors.Y) + "," + Format(_scaleFactors.Z) + " rotation " + Format(_rotation * 180 / Math.PI);
+}
+
+/// <summary>
+/// A block inserted Rows x Columns times: cell (r, c) is the insert moved c * ColumnSpacing along
+/// its rotated X axis and r * RowSpacing along its Y axis.
+/// </summary>
+internal sealed class DbMInsertBlock : DbBlockReference
+{
+    private int _rows = 1, _columns = 1;
+    private double _rowSpacing, _columnSpacing;
+
+    internal override string ClassName => "OdDbMInsertBlock";
+
+    internal int Rows { get => _rows; set => Set(ref _rows, value); }
+
+    internal int Columns { get => _columns; set => Set(ref _columns, value); }
+
+    internal double RowSpacing { get => _rowSpacing; set => Set(ref _rowSpacing, value); }
+
+    internal double ColumnSpacing { get => _columnSpacing; set => Set(ref _columnSpacing, value); }
+
+    private IEnumerable<Matrix3d> Cells()
+    {
+        var axes = Ecs * Matrix3d.Rotation(Rotation, Vector3d.ZAxis, Point3d.Origin);
+        Vector3d x = Vector3d.XAxis.TransformBy(axes), y = Vector3d.YAxis.TransformBy(axes);
+        for (int r = 0; r < _rows; r++)
+        {
+            for (int c = 0; c < _columns; c++)
+                yield return Matrix3d.Displacement(DbMath.Plus(c * _columnSpacing * x, r * _rowSpacing * y));
+        }
+    }
+
+    internal override List<DbEntity> Explode()
+    {
+        return Cells().SelectMany(cell => base.Explode().Select(piece =>
+        {
+            piece.TransformBy(cell);
+            return piece;
+        })).ToList();
+    }
+
+    internal override IEnumerable<GeCurve3d> Curves()
+    {
+        return Cells().SelectMany(cell => base.Curves().Select(curve =>
+        {
+            curve.TransformBy(cell);
+            return curve;
+        }));
+    }
+}
+
+/// <summary>
+/// A subdivision mesh: vertices and faces (vertex indexes); at smooth level 0 it explodes into
+/// one face each, a triangle repeating its last vertex.
+/// </summary>
+internal sealed class DbSubDMesh : DbEntity
+{
+    private int _smoothLevel;
+    internal List<Point3d> Vertices = new List<Point3d>();
+    internal List<int[]> Faces = new List<int[]>();
+
+    internal override string ClassName => "AcDbSubDMesh";
+
+    internal int SmoothLevel { get => _smoothLevel; set => Set(ref _smoothLevel, value); }
+
+    private Point3d[] Corners(int[] face) => Enumerable.Range(0, 4).Select(i => Vertices[face[Math.Min(i, face.Length - 1)]]).ToArray();
+
+    internal override List<DbEntity> Explode()
+    {
+        if (_smoothLevel > 0)
+            throw new DbException("NotApplicable");
+        return Faces.Select(f => (DbEntity)With(new DbFace { Vertices = Corners(f) })).ToList();
+    }
+
+    internal override void TransformBy(Matrix3d m)
+    {
+        BeforeWrite();
+        Vertices = Vertices.Select(p => p.TransformBy(m)).ToList();
+    }
+
+    internal override IEnumerable<GeCurve3d> Curves()
+    {
+        return Faces.SelectMany(f => Enumerable.Range(0, f.Length).Select(i => DbMath.Segment(Vertices[f[i]], Vertices[f[(i + 1) % f.Length]])));
+    }
+
+    protected override string Geometry => Vertices.Count + " vertices, " + Faces.Count + " faces, smooth level " + _smoothLevel;
+}
+
+/// <summary>
+/// An object snap reference: the snap type, the path to the snapped (sub)entity and, for the near
+/// snap, the parameter of the point on the curve.
+/// </summary>
+internal sealed class DbOsnapPointRef
+{
+    internal NordaRia.DatabaseServices.PointRefOsnapType OsnapType;
+    internal NordaRia.DatabaseServices.FullSubentityPath IdPath;
+    internal double NearPointParam;
 }
