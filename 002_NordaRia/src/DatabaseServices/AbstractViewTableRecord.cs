@@ -20,6 +20,14 @@ namespace NordaRia.DatabaseServices
 			: base(obj, autoDelete)
 		{
 		}
+
+		/// <summary>
+		/// From the target towards the viewer.
+		/// </summary>
+		public unsafe Geometry.Vector3d ViewDirection
+		{
+			get { return Module1.AbstractViewTableRecordGetViewDirection(GetImpObj()); }
+		}
 	}
 
 	/// <summary>

@@ -20,5 +20,13 @@ namespace NordaRia.DatabaseServices
 		{
 			return (OdDbAnnotationScale*)((IntPtr)this.UnmanagedObject).ToPointer();
 		}
+
+		/// <summary>
+		/// Paper units per drawing unit: 0.02 for 1:50.
+		/// </summary>
+		public unsafe double Scale
+		{
+			get { return Module1.AnnotationScaleGetScale(GetImpObj()); }
+		}
 	}
 }

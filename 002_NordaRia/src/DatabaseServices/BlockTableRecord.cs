@@ -35,6 +35,26 @@ namespace NordaRia.DatabaseServices
 		}
 
 		/// <summary>
+		/// A new block, not in a database; entities appended before it is added follow it there.
+		/// </summary>
+		public unsafe BlockTableRecord() : this(new IntPtr(Module1.BlockTableRecordCreate()), true)
+		{
+		}
+
+		public unsafe ObjectId AppendEntity(Entity entity)
+		{
+			return new ObjectId((IntPtr)Module1.BlockTableRecordAppendEntity(this.GetImpObj(), entity.GetImpObj()));
+		}
+
+		/// <summary>
+		/// The block's draw order table, made on first use.
+		/// </summary>
+		public unsafe ObjectId DrawOrderTableId
+		{
+			get { return new ObjectId((IntPtr)Module1.BlockTableRecordGetDrawOrderTableId(this.GetImpObj())); }
+		}
+
+		/// <summary>
 		/// The static handler count rises and falls with each subscription, so every add must be
 		/// matched by a remove.
 		/// </summary>

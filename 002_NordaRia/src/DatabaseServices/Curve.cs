@@ -34,6 +34,14 @@ namespace NordaRia.DatabaseServices
 			set { Module1.CurveSetEndPoint(GetImpObj(), value); }
 		}
 
+		/// <summary>
+		/// With extend, a line runs on past its ends and an arc is its full circle.
+		/// </summary>
+		public virtual unsafe Geometry.Point3d GetClosestPointTo(Geometry.Point3d givenPoint, bool extend)
+		{
+			return Module1.CurveGetClosestPointTo(GetImpObj(), givenPoint, extend);
+		}
+
 		public virtual unsafe double StartParam
 		{
 			get { return Module1.CurveGetStartParam(GetImpObj()); }

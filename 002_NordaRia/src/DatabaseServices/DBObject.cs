@@ -499,6 +499,65 @@ namespace NordaRia.DatabaseServices
       get { return Module1.DBObjectIsPersistent(GetImpObj()); }
     }
 
+    public ObjectId ObjectId
+    {
+      get { return Id; }
+    }
+
+    public unsafe Handle Handle
+    {
+      get { return new Handle(Module1.DBObjectGetHandle(GetImpObj())); }
+    }
+
+    public unsafe bool IsErased
+    {
+      [return: MarshalAs(UnmanagedType.U1)]
+      get { return Module1.DBObjectIsErased(GetImpObj()); }
+    }
+
+    public unsafe void Erase()
+    {
+      Module1.DBObjectErase(GetImpObj(), true);
+    }
+
+    public unsafe void UpgradeOpen()
+    {
+      Module1.DBObjectUpgradeOpen(GetImpObj());
+    }
+
+    public unsafe void DowngradeOpen()
+    {
+      Module1.DBObjectDowngradeOpen(GetImpObj());
+    }
+
+    public unsafe ObjectIdCollection GetPersistentReactorIds()
+    {
+      return new ObjectIdCollection(new IntPtr(Module1.DBObjectGetPersistentReactorIds(GetImpObj())), true);
+    }
+
+    /// <summary>
+    /// Reads give a new buffer of every application's data; a write sets the data of the
+    /// applications it names.
+    /// </summary>
+    public unsafe ResultBuffer XData
+    {
+      get
+      {
+        OdResBuf* head = Module1.DBObjectGetXData(GetImpObj(), null);
+        return head == null ? null : new ResultBuffer(new IntPtr(head), true);
+      }
+      set { Module1.DBObjectSetXData(GetImpObj(), value == null ? null : value.GetImpObj()); }
+    }
+
+    /// <summary>
+    /// Only an object that is not in a database is deleted; the database owns the others.
+    /// </summary>
+    protected override unsafe void DeleteUnmanagedObject()
+    {
+      if (!IsPersistent)
+        Module1.DBObjectDelete(GetImpObj());
+    }
+
     internal void setForbitClose([MarshalAs(UnmanagedType.U1)]bool b)
     {
       m_bForbitClose = b;

@@ -64,6 +64,14 @@ namespace NordaRia.DatabaseServices
 		}
 
 		/// <summary>
+		/// An empty native pointer array of its own.
+		/// </summary>
+		public unsafe DBObjectCollection()
+			: this(new IntPtr(Module1.InitVoidPtrArray((Int32Vector*)Module1.@new(8uL))), true)
+		{
+		}
+
+		/// <summary>
 		/// Drops the wrappers held by this collection and then deletes 
 		/// the underlying array itself.
 		/// </summary>

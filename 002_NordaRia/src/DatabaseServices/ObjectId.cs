@@ -259,6 +259,14 @@ namespace NordaRia.DatabaseServices
       }
     }
 
+    public unsafe bool IsErased
+    {
+      [return: MarshalAs(UnmanagedType.U1)] get
+      {
+        return Module1.ObjectIdIsErased((OdDbStub*) m_id);
+      }
+    }
+
     /// <summary>
     /// The null id: all zero, like default(ObjectId).
     /// </summary>

@@ -157,6 +157,13 @@ namespace NordaRia.DatabaseServices
 		}
 
 		/// <summary>
+		/// An empty native id array of its own.
+		/// </summary>
+		public unsafe ObjectIdCollection() : base(new IntPtr(Module1.InitObjectIdArray((NativeIdCollection*)Module1.@new(8uL))), true)
+		{
+		}
+
+		/// <summary>
 		/// Destroys the native array only when a native pointer is present.
 		/// </summary>
 		protected sealed override unsafe void DeleteUnmanagedObject()

@@ -36,6 +36,32 @@ namespace NordaRia.DatabaseServices
 
     #region Manually added
 
+    /// <summary>
+    /// Whether a record of that name (case-insensitive) is in the table and not erased.
+    /// </summary>
+    [return: MarshalAs(UnmanagedType.U1)]
+    public unsafe bool Has(string key)
+    {
+      return Module1.SymbolTableHas(GetImpObj(), key);
+    }
+
+    /// <summary>
+    /// The id of the record of that name; KeyNotFound when there is none.
+    /// </summary>
+    public unsafe ObjectId this[string key]
+    {
+      get { return new ObjectId((IntPtr)Module1.SymbolTableGetAt(GetImpObj(), key)); }
+    }
+
+    /// <summary>
+    /// Adds a record that is not in a database yet; a name already in the table is
+    /// DuplicateRecordName.
+    /// </summary>
+    public unsafe ObjectId Add(SymbolTableRecord value)
+    {
+      return new ObjectId((IntPtr)Module1.SymbolTableAdd(GetImpObj(), value.GetImpObj()));
+    }
+
     public unsafe SymbolTableEnumerator GetEnumerator()
     {
       return new SymbolTableEnumerator(new IntPtr(Module1.SymbolTableNewIterator(GetImpObj(), true, m_skipDeleted)), true, m_skipDeleted);

@@ -173,6 +173,19 @@ namespace NordaRia.DatabaseServices
     }
 
   /// <summary>
+  /// Appends a node; the first one becomes the buffer's native list.
+  /// </summary>
+  unsafe public void Add(TypedValue value)
+    {
+      OdResBuf* node = Module1.ResBufCreate(value);
+      if (m_pLastNode == null)
+        Attach(new IntPtr(node), true);
+      else
+        Module1.ResBufSetNext(m_pLastNode, node);
+      m_pLastNode = node;
+    }
+
+  /// <summary>
   /// Copies the native list into a new array on each call, so editing the array does not change the
   /// buffer.
   /// </summary>

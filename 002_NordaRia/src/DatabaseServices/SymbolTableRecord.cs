@@ -20,6 +20,12 @@ namespace NordaRia.DatabaseServices
 		internal unsafe OdDbSymbolTableRecord* GetImpObj()
 		{	return (OdDbSymbolTableRecord*)UnmanagedObject.ToPointer();
 		}
+
+		public unsafe string Name
+		{
+			get { return Module1.SymbolTableRecordGetName(GetImpObj()); }
+			set { Module1.SymbolTableRecordSetName(GetImpObj(), value); }
+		}
 	}
 
 	/// <summary>

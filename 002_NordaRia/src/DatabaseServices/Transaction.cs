@@ -108,6 +108,32 @@ namespace NordaRia.DatabaseServices
         /// Returns a pointer to the TransactionManager for this Transaction
         /// </summary>
         public virtual TransactionManager TransactionManager { get { return m_pTransactionManager; } }
+
+        /// <summary>
+        /// Keeps what the transaction did; it must be the top transaction.
+        /// </summary>
+        public virtual unsafe void Commit()
+        {
+            CheckTopTransaction();
+            Module1.TransactionCommit(GetImpObj());
+        }
+
+        /// <summary>
+        /// Undoes what the transaction did; it must be the top transaction.
+        /// </summary>
+        public virtual unsafe void Abort()
+        {
+            CheckTopTransaction();
+            Module1.TransactionAbort(GetImpObj());
+        }
+
+        /// <summary>
+        /// Disposing a transaction that was neither committed nor aborted aborts it.
+        /// </summary>
+        protected override unsafe void DeleteUnmanagedObject()
+        {
+            Module1.TransactionDelete(GetImpObj());
+        }
     }
 
     /// <summary>
@@ -173,6 +199,16 @@ namespace NordaRia.DatabaseServices
                 result.m_pTransactionManager = this;
                 return result;
             }
+        }
+
+        /// <summary>
+        /// A new transaction, nested in the top one if there is one; the wrapper owns it.
+        /// </summary>
+        public virtual unsafe Transaction StartTransaction()
+        {
+            Transaction result = new Transaction(new IntPtr(Module1.TransactionManagerStartTransaction(GetImpObj())), true);
+            result.m_pTransactionManager = this;
+            return result;
         }
 
         public virtual unsafe void AddNewlyCreatedDBObject(DBObject obj, bool add)

@@ -98,14 +98,18 @@ namespace NordaRia.DatabaseServices
       }
     }
 
-    public DimStyleTableRecord GetDimensionStyleChildData(Runtime.RXClass classDescriptor)
+    /// <summary>
+    /// A new record, not in the database, holding the values of the current style's child for the
+    /// dimension class (the current style's when it has none).
+    /// </summary>
+    unsafe public DimStyleTableRecord GetDimensionStyleChildData(Runtime.RXClass classDescriptor)
     {
-      throw new Runtime.Exception(ErrorStatus.NotImplementedYet);
+      return new DimStyleTableRecord(new IntPtr(Module1.DatabaseGetDimensionStyleChildData(GetImpObj(), classDescriptor.GetImpObj())), true);
     }
 
-    public ObjectId GetDimensionStyleChildId(Runtime.RXClass classDescriptor, ObjectId parentStyle)
+    unsafe public ObjectId GetDimensionStyleChildId(Runtime.RXClass classDescriptor, ObjectId parentStyle)
     {
-      throw new Runtime.Exception(ErrorStatus.NotImplementedYet);
+      return new ObjectId((IntPtr)Module1.DatabaseGetDimensionStyleChildId(GetImpObj(), classDescriptor.GetImpObj(), (OdDbStub*)parentStyle.m_id));
     }
 
     public ObjectId GetDimensionStyleParentId(ObjectId childStyle)
@@ -382,6 +386,74 @@ namespace NordaRia.DatabaseServices
         // pointer after that call.
         Marshal.FreeHGlobal(intPtr);
       }
+    }
+
+    unsafe public ObjectId BlockTableId
+    {
+      get { return new ObjectId((IntPtr)Module1.DatabaseGetBlockTableId(GetImpObj())); }
+    }
+
+    unsafe public ObjectId LayerTableId
+    {
+      get { return new ObjectId((IntPtr)Module1.DatabaseGetLayerTableId(GetImpObj())); }
+    }
+
+    unsafe public ObjectId LinetypeTableId
+    {
+      get { return new ObjectId((IntPtr)Module1.DatabaseGetLinetypeTableId(GetImpObj())); }
+    }
+
+    /// <summary>
+    /// The block of the space being drawn in: model space, or the current layout's paper space.
+    /// </summary>
+    unsafe public ObjectId CurrentSpaceId
+    {
+      get { return new ObjectId((IntPtr)Module1.DatabaseGetCurrentSpaceId(GetImpObj())); }
+    }
+
+    unsafe public ObjectId Dimstyle
+    {
+      get { return new ObjectId((IntPtr)Module1.DatabaseGetDimstyle(GetImpObj())); }
+    }
+
+    unsafe public AnnotationScale Cannoscale
+    {
+      get { return new AnnotationScale(new IntPtr(Module1.DatabaseGetCannoscale(GetImpObj())), true); }
+    }
+
+    unsafe public int Lunits
+    {
+      get { return Module1.DatabaseGetIntVariable(GetImpObj(), "LUNITS"); }
+    }
+
+    unsafe public int Luprec
+    {
+      get { return Module1.DatabaseGetIntVariable(GetImpObj(), "LUPREC"); }
+    }
+
+    unsafe public int Aunits
+    {
+      get { return Module1.DatabaseGetIntVariable(GetImpObj(), "AUNITS"); }
+    }
+
+    unsafe public int Auprec
+    {
+      get { return Module1.DatabaseGetIntVariable(GetImpObj(), "AUPREC"); }
+    }
+
+    unsafe public int Dimlunit
+    {
+      get { return Module1.DatabaseGetIntVariable(GetImpObj(), "DIMLUNIT"); }
+    }
+
+    unsafe public UnitsValue Insunits
+    {
+      get { return (UnitsValue)Module1.DatabaseGetIntVariable(GetImpObj(), "INSUNITS"); }
+    }
+
+    unsafe public Vector3d Ucsxdir
+    {
+      get { return Module1.DatabaseGetVectorVariable(GetImpObj(), "UCSXDIR"); }
     }
 
     /// <summary>

@@ -19,5 +19,10 @@ namespace NordaRia.GraphicsInterface
     {
       return (OdGiWorldDraw*)UnmanagedObject.ToPointer();
     }
+
+    public unsafe WorldGeometry Geometry
+    {
+      get { return (WorldGeometry)RXObject.Create(new IntPtr(Module1.WorldDrawGetGeometry(GetImpObj())), false); }
+    }
   }
 }

@@ -111,6 +111,40 @@ namespace NordaRia.DatabaseServices
         {
         }
 
+        public unsafe LayerTableRecord() : this(new System.IntPtr(Module1.LayerTableRecordCreate()), true)
+        {
+        }
+
+        public unsafe NordaRia.Colors.Color Color
+        {
+            get
+            {
+                NordaRia.Colors.Color color = new NordaRia.Colors.Color();
+                color.m_color.m_RGBM = Module1.LayerTableRecordGetColor(GetImpObj());
+                return color;
+            }
+            set { Module1.LayerTableRecordSetColor(GetImpObj(), value.m_color.m_RGBM); }
+        }
+
+        public unsafe bool IsLocked
+        {
+            [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
+            get { return Module1.LayerTableRecordIsLocked(GetImpObj()); }
+            set { Module1.LayerTableRecordSetIsLocked(GetImpObj(), value); }
+        }
+
+        public unsafe LineWeight LineWeight
+        {
+            get { return Module1.LayerTableRecordGetLineWeight(GetImpObj()); }
+            set { Module1.LayerTableRecordSetLineWeight(GetImpObj(), value); }
+        }
+
+        public unsafe ObjectId LinetypeObjectId
+        {
+            get { return new ObjectId((System.IntPtr)Module1.LayerTableRecordGetLinetypeObjectId(GetImpObj())); }
+            set { Module1.LayerTableRecordSetLinetypeObjectId(GetImpObj(), (OdDbStub*)value.m_id); }
+        }
+
     }
 
 }

@@ -7,12 +7,8 @@ using NordaRia.DatabaseServices;
 using NordaRia.GraphicsInterface;
 using NordaRia.Runtime;
 
-internal static unsafe class AcDb
+internal static unsafe partial class AcDb
 {
-    [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern OdDbObjectId* GetObjectIdAt2(NativeIdCollection* p0, int p1);
-    [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern int GetObjectIdCount(NativeIdCollection* p0);
     [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void InvokeEntityOverrule(MgPropertiesOverrule* p0, OdDbEntity* p1);
     [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -101,7 +97,7 @@ internal static unsafe class NativeImports
     internal static unsafe extern int GraphNodeCollectionCount(ChannelInfo* p0);
 }
 
-internal static unsafe class NativeMethods
+internal static unsafe partial class NativeMethods
 {
     [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void DisableUndoRecording(OdDbDatabase* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
@@ -133,8 +129,6 @@ internal static unsafe class NativeMethods
     internal static unsafe extern DwgVersion GetOriginalFileVersion(OdDbDatabase* p0, long p1);
     [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern char* GetTag(OdDbAttribute* p0);
-    [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern OdDbTransactionManager* GetTransactionManager(OdDbDatabase* p0);
     [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void* GetUndoFiler(OdDbDatabase* p0);
     [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

@@ -17,15 +17,7 @@ internal unsafe partial class Module1
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)] internal static extern bool DrawableWorldDraw(OdGiDrawable* drawable, OdGiWorldDraw* wd);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern OdDbStub* DBObjectGetObjectId(OdDbObject* obj);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool DBObjectIsPersistent(OdDbObject* obj);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern void RemoveObjectIdAt(NativeIdCollection* ids, int index);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern int BlockReferenceAttributeCount(OdDbBlockReference* blockReference);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern OdResBuf* ResBufGetNext(OdResBuf* node);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern void OdDbGripDataPtrArrayAppend(ErrorInfo* grips, OdDbGripData* grip);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -267,23 +259,13 @@ internal unsafe partial class Module1
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern FileDependencyInfo FileDependencyManagerGetEntryAt(OdFileDependencyManager* manager, int index, [MarshalAs(UnmanagedType.U1)] bool useCachedInfo);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern OdDbDatabase* ObjectIdGetDatabase(OdDbStub* id);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern OdDbDimStyleTableRecord* DimStyleTableRecordCreate();
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static extern OdGiWorldGeometry* WorldDrawGetGeometry(OdGiWorldDraw* wd);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern void ViewSetView(OdGsView* view, Point3d position, Point3d target, Vector3d upVector, double fieldWidth, double fieldHeight, NordaRia.GraphicsSystem.Projection projection);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern OdGsDevice* ViewGetDevice(OdGsView* view);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    [return: MarshalAs(UnmanagedType.U1)] internal static extern bool RxObjectIsOfClass(OdRxObject* obj, string className);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern TypedValue ResBufGetTypedValue(OdResBuf* node);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern OdTransaction* TransactionManagerTopTransaction(OdDbTransactionManager* manager);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern void TransactionManagerAddNewlyCreatedDBObject(OdDbTransactionManager* manager, OdDbObject* obj, [MarshalAs(UnmanagedType.U1)] bool add);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern OdDbObject* TransactionManagerGetObject(OdDbTransactionManager* manager, OdDbObjectId* id, OpenMode mode, [MarshalAs(UnmanagedType.U1)] bool openErased, [MarshalAs(UnmanagedType.U1)] bool forceOpenOnLockedLayer);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern Oda.OdResult DatabaseReadDwgFile(OdDbDatabase* db, string fileName, int mode, [MarshalAs(UnmanagedType.U1)] bool allowCPConversion, string password, [MarshalAs(UnmanagedType.U1)] bool isFileShare);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -489,11 +471,7 @@ internal unsafe partial class Module1
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern void FieldSetChild(OdDbField* field, int index, OdDbField* child);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern Point3d CurveGetStartPoint(OdDbCurve* curve);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern void CurveSetStartPoint(OdDbCurve* curve, Point3d point);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static extern Point3d CurveGetEndPoint(OdDbCurve* curve);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static extern void CurveSetEndPoint(OdDbCurve* curve, Point3d point);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]

@@ -687,8 +687,6 @@ internal unsafe partial class Module1
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern OdDbObjectId* GetObjectIdAt(NativeIdCollection* p0, int p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern int GetObjectIdLength(NativeIdCollection* p0);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void* GetOriginalDatabase(OdDbIdMapping* p0);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern long GetOsnapOverruleBufferData(void* p0);
@@ -780,12 +778,6 @@ internal unsafe partial class Module1
     internal static unsafe extern void* GetVisualStyleFaceStyle(OdDbVisualStyle* p0);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern VisualStyleType GetVisualStyleType(OdDbVisualStyle* p0);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern int GetVoidPtrArrayCount(Int32Vector* p0);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern int GetVoidPtrArrayLength(Int32Vector* p0);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern int GetVoidPtrArraySize(Int32Vector* p0);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern int GsPageParamsArr__Count(TaskItem* p0);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -1239,8 +1231,6 @@ internal unsafe partial class Module1
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void RemoveLineTypeAt(TokenBucket* p0, int p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void RemoveVoidPtrAt(Int32Vector* p0, int p1);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void ResetBaseFullSubentPath(OdDbBaseFullSubentPath* p0);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void ResetHandle(OdDbHandle* p0);
@@ -1533,15 +1523,11 @@ internal unsafe partial class Module1
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern OdRxObject* createObject(OdWinNTCrypt* p0, OdRxClass* p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void delete(void* p0, ulong p1);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern int labs(int p0);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern char* memcpy(void* p0, void* p1, ulong p2);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void memmove(void* p0, void* p1, ulong p2);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* @new(ulong p0);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void* odrxAlloc(ulong p0);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -1627,16 +1613,6 @@ internal unsafe partial class Module1
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void sdt(OdGiClipBoundary* p0);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void sfp(Int32Vector* p0, int p1, void** p2);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern int sfu(Int32Vector* p0);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern int sfx(Int32Vector* p0);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void sgb(NativeIdCollection* p0, int p1, OdDbObjectId* p2);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern int sgi(NativeIdCollection* p0);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void sgr(ClientContext* p0, int p1, OdGePoint2d* p2);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern int shc(ClientContext* p0);
@@ -1650,22 +1626,6 @@ internal unsafe partial class Module1
     internal static unsafe extern void shl(DimDataView* p0, OdRxObject* p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void shn(DimDataView* p0);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void shs(Int32Vector.Buffer* p0);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* sht();
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern long shu(void* p0);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void sic(NativeIdCollection.Buffer* p0);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void* sid();
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern long sie(void* p0);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern int sio(NativeIdCollection* p0);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void sip(NativeIdCollection* p0, OdDbObjectId* p1, OdDbObjectId* p2);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void six(WorldGeometryPtr* p0);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -1696,8 +1656,6 @@ internal unsafe partial class Module1
     internal static unsafe extern void sjz(Int32Vector* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2, [MarshalAs(UnmanagedType.U1)] bool p3);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern int skf(NativeIdCollection* p0);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern OdDbObjectId* skg(NativeIdCollection* p0);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void ski(NativeIdCollection* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2, [MarshalAs(UnmanagedType.U1)] bool p3);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
@@ -2024,8 +1982,6 @@ internal unsafe partial class Module1
     internal static unsafe extern object yat(NativeCurve2dCollection* p0, int p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern object yay(void* p0, int p1);
-    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    [return: MarshalAs(UnmanagedType.U1)] internal static unsafe extern bool yyq(OdDbObjectId* p0, OdDbObjectId* p1);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern int zkk(MemoryBlock* p0);
 }

@@ -40,6 +40,15 @@ namespace NordaRia.Runtime
         }
 
         /// <summary>
+        /// Takes a native object made after the wrapper (a buffer whose first item came later).
+        /// </summary>
+        protected internal void Attach(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete)
+        {
+            m_imp = unmanagedPointer;
+            m_autoDelete = autoDelete;
+        }
+
+        /// <summary>
         /// Deletes the native object; only called for an owned, not yet released pointer.
         /// </summary>
         protected virtual void DeleteUnmanagedObject()

@@ -42,6 +42,23 @@ namespace NordaRia.Runtime
 
             return null;
         }
+
+        /// <summary>
+        /// The runtime class of a wrapper type: the native class its [Wrapper] names.
+        /// </summary>
+        public static unsafe RXClass GetClass(Type type)
+        {
+            WrapperAttribute wrapper = (WrapperAttribute)Attribute.GetCustomAttribute(type, typeof(WrapperAttribute), true);
+            return new RXClass(new IntPtr(Module1.RxClassGetByName(wrapper.WrappedClass)), false);
+        }
+
+        /// <summary>
+        /// A copy of the native object, owned by the new wrapper.
+        /// </summary>
+        public virtual unsafe object Clone()
+        {
+            return RXObject.Create(new IntPtr(Module1.RxObjectClone(GetImpObj())), true);
+        }
     }
 
     public interface IRxObject

@@ -31,6 +31,12 @@ internal sealed unsafe class DbDatabase
 
     internal readonly IntPtr Address;
     internal long HandleSeed = 1;
+
+    /// <summary>
+    /// The database that objects not in a database take their defaults from: the last one made.
+    /// </summary>
+    internal static DbDatabase Working;
+
     internal readonly DbTransactionManager TransactionManager;
     internal readonly DbSymbolTable BlockTable, LayerTable, LinetypeTable, TextStyleTable, DimStyleTable, RegAppTable;
     internal readonly DbBlockTableRecord ModelSpace, PaperSpace;
@@ -82,6 +88,7 @@ internal sealed unsafe class DbDatabase
         BlockTable.Add(PaperSpace = new DbBlockTableRecord { Name = "*Paper_Space" });
         CurrentSpace = ModelSpace;
         ClearChanges();
+        Working = this;
     }
 
     private DbSymbolTable NewTable(string className)
@@ -273,13 +280,15 @@ internal sealed unsafe class DbDatabase
     }
 }
 
-internal sealed class DbTransactionManager
+internal sealed unsafe class DbTransactionManager
 {
+    internal readonly IntPtr Address;
     internal readonly DbDatabase Database;
     internal readonly List<DbTransaction> Transactions = new List<DbTransaction>();
 
     internal DbTransactionManager(DbDatabase database)
     {
+        Address = (IntPtr)NativeObjects.Add<OdDbTransactionManager>(this);
         Database = database;
     }
 
@@ -300,14 +309,16 @@ internal sealed class DbTransactionManager
 /// to the outer transaction (which keeps its own older states); abort restores the states and
 /// removes the added objects.
 /// </summary>
-internal sealed class DbTransaction
+internal sealed unsafe class DbTransaction
 {
+    internal readonly IntPtr Address;
     internal readonly DbTransactionManager Manager;
     internal readonly Dictionary<DbObject, DbObject> Before = new Dictionary<DbObject, DbObject>();
     internal readonly HashSet<DbObject> Added = new HashSet<DbObject>();
 
     internal DbTransaction(DbTransactionManager manager)
     {
+        Address = (IntPtr)NativeObjects.Add<OdTransaction>(this);
         Manager = manager;
     }
 

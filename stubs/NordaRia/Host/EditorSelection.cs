@@ -117,6 +117,14 @@ namespace NordaRia.EditorInput
         /// <summary>
         /// Draws a temporary vector on the display; this host has none.
         /// </summary>
+        /// <summary>
+        /// The console shows the drawing from above: a view looking down the Z axis.
+        /// </summary>
+        public unsafe ViewTableRecord GetCurrentView()
+        {
+            return new ViewTableRecord(new IntPtr(Module1.ViewTableRecordCreate()), true);
+        }
+
         public void DrawVector(Point3d from, Point3d to, int color, bool drawHighlighted)
         {
         }
