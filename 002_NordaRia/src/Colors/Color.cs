@@ -24,6 +24,18 @@ namespace NordaRia.Colors
             return color;
         }
 
+        /// <summary>
+        /// ByBlock, whether set as such or as colour index 0.
+        /// </summary>
+        public bool IsByBlock
+        {
+            get
+            {
+                var method = (ColorMethod)(m_color.m_RGBM >> 24);
+                return method == ColorMethod.ByBlock || method == ColorMethod.ByAci && (m_color.m_RGBM & 0xFFFF) == 0;
+            }
+        }
+
         public string ToString(IFormatProvider provider)
         {
             if ((ColorMethod)(m_color.m_RGBM >> 24) == ColorMethod.ByLayer)

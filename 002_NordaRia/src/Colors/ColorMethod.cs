@@ -6,6 +6,7 @@ namespace NordaRia.Colors
     public enum ColorMethod
     {
         ByLayer = 0xC0,
+        ByBlock = 0xC1,
         ByAci = 0xC3,
     }
 }
