@@ -13,6 +13,10 @@ namespace NordaRia .GraphicsInterface
 		{
 		}
 
+		public unsafe DisplayStyle() : base((IntPtr)Module1.DisplayStyleCreate(), true)
+		{
+		}
+
 		// Token: 0x06000A7F RID: 2687 RVA: 0x000111B4 File Offset: 0x0000F3B4
 		public unsafe DisplayStyle Clone()
 		{

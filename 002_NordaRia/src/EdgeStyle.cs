@@ -11,6 +11,18 @@ namespace NordaRia .GraphicsInterface
         {
         }
 
+        public unsafe EdgeStyle() : base((IntPtr)Module1.EdgeStyleCreate(), true)
+        {
+        }
+
+        public unsafe EdgeStyle Clone()
+        {
+            // A new native style receives a copy of this one through the same call Set uses.
+            EdgeStyle edgeStyle = new EdgeStyle();
+            Module1.actd(edgeStyle.GetImpObj(), this.GetImpObj());
+            return edgeStyle;
+        }
+
         // Token: 0x06000ACD RID: 2765 RVA: 0x00011C30 File Offset: 0x0000FE30
         internal static EdgeStyle Create(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool bAutoDelete)
         {

@@ -14,6 +14,10 @@ namespace NordaRia .GraphicsInterface
 		{
 		}
 
+		public unsafe FaceStyle() : base((IntPtr)Module1.FaceStyleCreate(), true)
+		{
+		}
+
 		// Token: 0x06000C7E RID: 3198 RVA: 0x00014EB8 File Offset: 0x000130B8
 		public unsafe FaceStyle Clone()
 		{

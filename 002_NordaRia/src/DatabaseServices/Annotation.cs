@@ -488,6 +488,16 @@ namespace NordaRia.DatabaseServices
 		protected internal Section(IntPtr unmanagedPointer, bool autoDelete) : base(unmanagedPointer, autoDelete)
 		{
 		}
+
+		public unsafe double Height(SectionHeight heightType)
+		{
+			return Module1.SectionGetHeight(GetImpObj(), heightType);
+		}
+
+		public unsafe void SetHeight(SectionHeight heightType, double height)
+		{
+			Module1.SectionSetHeight(GetImpObj(), heightType, height);
+		}
 	}
 
 	internal partial class SectionVertexCollection : IList<Point3d>
@@ -503,6 +513,70 @@ namespace NordaRia.DatabaseServices
 		public SectionVertexCollection(Section section)
 		{
 			m_section = section;
+		}
+
+		public virtual unsafe int Count
+		{
+			get
+			{
+				return Module1.SectionGetNumVertices(GetImpObj());
+			}
+		}
+
+		public virtual unsafe Point3d this[int index]
+		{
+			get
+			{
+				return Module1.SectionGetVertex(GetImpObj(), index);
+			}
+			set
+			{
+				Module1.SectionSetVertex(GetImpObj(), index, value);
+			}
+		}
+
+		public virtual void Add(Point3d item)
+		{
+			Insert(Count, item);
+		}
+
+		public virtual unsafe void Insert(int index, Point3d item)
+		{
+			Module1.SectionAddVertex(GetImpObj(), index, item);
+		}
+
+		public virtual unsafe void RemoveAt(int index)
+		{
+			Module1.SectionRemoveVertex(GetImpObj(), index);
+		}
+
+		public virtual void Clear()
+		{
+			while (Count > 0)
+				RemoveAt(Count - 1);
+		}
+
+		public virtual int IndexOf(Point3d item)
+		{
+			int count = Count;
+			for (int i = 0; i < count; i++)
+			{
+				if (this[i].IsEqualTo(item))
+					return i;
+			}
+			return -1;
+		}
+
+		public virtual bool Contains(Point3d item)
+		{
+			return IndexOf(item) >= 0;
+		}
+
+		public virtual void CopyTo(Point3d[] array, int arrayIndex)
+		{
+			int count = Count;
+			for (int i = 0; i < count; i++)
+				array[arrayIndex + i] = this[i];
 		}
 
 		/// <summary>

@@ -10,6 +10,11 @@ namespace NordaRia.DatabaseServices
     {
     }
 
+    internal static GraphNode Create(IntPtr unmanagedPointer, bool autoDelete)
+    {
+      return new GraphNode(unmanagedPointer, autoDelete);
+    }
+
     /// <summary>
     /// Pointer is valid only until this wrapper is disposed.
     /// </summary>

@@ -11,6 +11,7 @@ namespace NordaRia.DatabaseServices
   partial class GraphNodeEnumerator : IEnumerator
   {
     private int m_i = -1;
+    private GraphNodeCollection m_col;
 
     public GraphNodeEnumerator(GraphNodeCollection col)
     {

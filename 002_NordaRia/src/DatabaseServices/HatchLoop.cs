@@ -40,7 +40,7 @@ namespace NordaRia.DatabaseServices
     {
       // Copies the edge array handle, then clones each native curve in place so the target array
       // holds its own objects rather than sharing them with m_curves.
-      Module1.CopyCurve2dArrayHandle(edgePtrs, m_curves.GetImpObj());
+      Module1.CopyCurve2dArrayHandle(edgePtrs, (FileDescriptor*)m_curves.GetImpObj());
       int index = 0;
       // The count is read again on every pass through the loop.
       while (index < Module1.GetCurve2dCount(edgePtrs))

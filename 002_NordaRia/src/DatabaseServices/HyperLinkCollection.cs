@@ -97,6 +97,52 @@ namespace NordaRia.DatabaseServices
 			return new HyperLinkEnumerator(this);
 		}
 
+		/// <summary>
+		/// Adds a hyperlink to the end of the HyperLinkCollection and returns its index.
+		/// </summary>
+		public int Add(HyperLink value)
+		{
+			int index = Count;
+			Insert(index, value);
+			return index;
+		}
+
+		/// <summary>
+		/// Returns the index of the hyperlink, or -1 when it is not in the collection.
+		/// </summary>
+		public int IndexOf(HyperLink value)
+		{
+			for (int i = 0; i < Count; ++i)
+				if (this[i].Equals(value))
+					return i;
+			return -1;
+		}
+
+		/// <summary>
+		/// Inserts a hyperlink into the HyperLinkCollection at the specified index.
+		/// </summary>
+		public unsafe void Insert(int index, HyperLink value)
+		{
+			Module1.HyperlinkCollectionInsertAt(GetImpObj(), index, value.GetImpObj());
+		}
+
+		/// <summary>
+		/// Removes the hyperlink at the specified index.
+		/// </summary>
+		public unsafe void RemoveAt(int index)
+		{
+			Module1.HyperlinkCollectionRemoveAt(GetImpObj(), index);
+		}
+
+		/// <summary>
+		/// Removes all hyperlinks, the last first.
+		/// </summary>
+		public void Clear()
+		{
+			while (Count > 0)
+				RemoveAt(Count - 1);
+		}
+
 		#region ICollection implementation
 
 		/// <summary>
@@ -208,6 +254,17 @@ namespace NordaRia.DatabaseServices
 		#region Collection properties
 
 		/// <summary>
+		/// Gets the number of hyperlinks in the HyperLinkCollection.
+		/// </summary>
+		public unsafe int Count
+		{
+			get
+			{
+				return Module1.HyperlinkCollectionCount(GetImpObj());
+			}
+		}
+
+		/// <summary>
 		/// Gets a value indicating whether the HyperLinkCollection has a fixed size.
 		/// </summary>
 		bool IList.IsFixedSize
@@ -281,6 +338,13 @@ namespace NordaRia.DatabaseServices
 		/// <include file='apiRefExamples.xml' path='API_Reference/desktop/Methods/HyperLinkCollection/idx.*' />
         public HyperLink this[int index]
         {
+            get
+            {
+                unsafe
+                {
+                    return new HyperLink(new IntPtr(Module1.HyperlinkCollectionItem(GetImpObj(), index)), false);
+                }
+            }
             set
             {
                 // Removal must come first. Inserting first would push the old element to index +

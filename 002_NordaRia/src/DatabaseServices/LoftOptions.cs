@@ -120,10 +120,94 @@ namespace NordaRia.DatabaseServices
     {
     }
 
+    public unsafe LoftOptions()
+      : base((IntPtr)Module1.LoftOptionsCreate(), true)
+    {
+    }
+
+    public unsafe LoftOptions(LoftOptions source)
+      : this()
+    {
+      Module1.LoftOptionsCopy(GetImpObj(), source.GetImpObj());
+    }
+
 
     #endregion
 
     #endregion
+
+    #region Properties
+
+    public unsafe LoftOptionsNormalOption NormalOption
+    {
+      get { return Module1.LoftOptionsGetNormalOption(GetImpObj()); }
+    }
+
+    public unsafe bool AlignDirection
+    {
+      get { return Module1.LoftOptionsGetAlignDirection(GetImpObj()); }
+    }
+
+    public unsafe bool ArcLengthParam
+    {
+      get { return Module1.LoftOptionsGetArcLengthParam(GetImpObj()); }
+    }
+
+    public unsafe bool Closed
+    {
+      get { return Module1.LoftOptionsGetClosed(GetImpObj()); }
+    }
+
+    public unsafe bool NoTwist
+    {
+      get { return Module1.LoftOptionsGetNoTwist(GetImpObj()); }
+    }
+
+    public unsafe bool Ruled
+    {
+      get { return Module1.LoftOptionsGetRuled(GetImpObj()); }
+    }
+
+    public unsafe bool Simplify
+    {
+      get { return Module1.LoftOptionsGetSimplify(GetImpObj()); }
+    }
+
+    public unsafe bool VirtualGuide
+    {
+      get { return Module1.LoftOptionsGetVirtualGuide(GetImpObj()); }
+    }
+
+    [UnitType(UnitType.Angle)]
+    public unsafe double DraftEnd
+    {
+      get { return Module1.LoftOptionsGetDraftEnd(GetImpObj()); }
+    }
+
+    [UnitType(UnitType.Angle)]
+    public unsafe double DraftStart
+    {
+      get { return Module1.LoftOptionsGetDraftStart(GetImpObj()); }
+    }
+
+    [UnitType(UnitType.Unitless)]
+    public unsafe double DraftStartMag
+    {
+      get { return Module1.LoftOptionsGetDraftStartMag(GetImpObj()); }
+    }
+
+    [UnitType(UnitType.Unitless)]
+    public unsafe double DraftEndMag
+    {
+      get { return Module1.LoftOptionsGetDraftEndMag(GetImpObj()); }
+    }
+
+    #endregion
+
+    public object Clone()
+    {
+      return new LoftOptions(this);
+    }
 
     #region Methods
 

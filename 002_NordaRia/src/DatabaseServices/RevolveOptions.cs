@@ -1,5 +1,4 @@
 using System;
-using NordaRia.DynamicLinker;
 using System.Runtime.CompilerServices;
 using NordaRia.Runtime;
 using NordaRia.Geometry;
@@ -25,6 +24,17 @@ namespace NordaRia.DatabaseServices
         : base(unmanagedPointer, autoDelete)
       {
       }
+
+      public unsafe RevolveOptions()
+        : base((IntPtr)Module1.RevolveOptionsCreate(), true)
+      {
+      }
+
+      public unsafe RevolveOptions(RevolveOptions source)
+        : this()
+      {
+        Module1.RevolveOptionsCopy(GetImpObj(), source.GetImpObj());
+      }
       #endregion
 	  
       #region Common functions
@@ -38,6 +48,30 @@ namespace NordaRia.DatabaseServices
       }
       #endregion
 
+      #region Properties
+      public unsafe bool CloseToAxis
+      {
+        get { return Module1.RevolveOptionsGetCloseToAxis(GetImpObj()); }
+      }
+
+      [UnitType(UnitType.Angle)]
+      public unsafe double DraftAngle
+      {
+        get { return Module1.RevolveOptionsGetDraftAngle(GetImpObj()); }
+      }
+
+      [UnitType(UnitType.Angle)]
+      public unsafe double TwistAngle
+      {
+        get { return Module1.RevolveOptionsGetTwistAngle(GetImpObj()); }
+      }
+      #endregion
+
+      public object Clone()
+      {
+        return new RevolveOptions(this);
+      }
+
       #region Method
       //Internal_commentBegin
       /// <summary>Require AXISPNT param (Point3d type).<br />
@@ -47,11 +81,11 @@ namespace NordaRia.DatabaseServices
       /// <param name="axisDir">Axis of revolution.</param>
       /// <param name="displayErrorMessages">Whether or not the host application would display error messages.</param>
       //Internal_commentEnd
-      unsafe public RevolveOptions.RevolveOptionsCheckRevolveCurveOut CheckRevolveCurve(Entity ent, Point3d axisPnt, Vector3d axisDir, bool displayErrorMessages)
+      unsafe public RevolveOptionsCheckRevolveCurveOut CheckRevolveCurve(Entity ent, Point3d axisPnt, Vector3d axisDir, bool displayErrorMessages)
       {
         // Class: RevolveOptions.RevolveOptionsCheckRevolveCurveOut 
         // Constructor
-        RevolveOptions.RevolveOptionsCheckRevolveCurveOut revolveOptionsCheckRevolveCurveOutParam = new RevolveOptions.RevolveOptionsCheckRevolveCurveOut(this, ent, axisPnt, axisDir, displayErrorMessages);
+        RevolveOptionsCheckRevolveCurveOut revolveOptionsCheckRevolveCurveOutParam = new RevolveOptionsCheckRevolveCurveOut(this, ent, axisPnt, axisDir, displayErrorMessages);
 
         // The check runs in the result object's constructor, which receives the entity, axis
         // point, axis direction and flag unchanged. The caller reads the outcome from the returned

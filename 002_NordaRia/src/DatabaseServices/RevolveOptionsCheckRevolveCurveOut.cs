@@ -1,3 +1,4 @@
+using NordaRia.Geometry;
 using NordaRia.Runtime;
 
 namespace NordaRia.DatabaseServices
@@ -6,6 +7,13 @@ namespace NordaRia.DatabaseServices
 
   public class RevolveOptionsCheckRevolveCurveOut
   {
+    internal unsafe RevolveOptionsCheckRevolveCurveOut(RevolveOptions options, Entity ent, Point3d axisPnt, Vector3d axisDir, bool displayErrorMessages)
+    {
+      Oda.OdResult rc = Module1.RevolveOptionsCheckRevolveCurve(options.GetImpObj(), ent.GetImpObj(), axisPnt, axisDir, out m_closed, out m_endPointsOnAxis, out m_planar, displayErrorMessages);
+      if (rc != Oda.OdResult.eOk)
+        throw new NordaRia.Runtime.Exception((ErrorStatus)(int)rc);
+    }
+
     /// <summary>
     /// Fields are internal, so outside this assembly these flags are read-only.
     /// </summary>

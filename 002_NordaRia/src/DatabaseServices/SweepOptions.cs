@@ -1,5 +1,4 @@
 using System;
-using NordaRia.DynamicLinker;
 using System.Runtime.CompilerServices;
 using NordaRia.Runtime;
 using Oda;
@@ -26,6 +25,17 @@ namespace NordaRia.DatabaseServices
         : base(unmanagedPointer, autoDelete)
       {
       }
+
+      public unsafe SweepOptions()
+        : base((IntPtr)Module1.SweepOptionsCreate(), true)
+      {
+      }
+
+      public unsafe SweepOptions(SweepOptions source)
+        : this()
+      {
+        Module1.SweepOptionsCopy(GetImpObj(), source.GetImpObj());
+      }
       #endregion
 	  
       #region Common functions
@@ -38,6 +48,78 @@ namespace NordaRia.DatabaseServices
         return (OdDbSweepOptions*)UnmanagedObject;
       }
       #endregion
+
+      #region Properties
+      public unsafe SweepOptionsAlignOption Align
+      {
+        get { return Module1.SweepOptionsGetAlign(GetImpObj()); }
+      }
+
+      public unsafe double AlignAngle
+      {
+        get { return Module1.SweepOptionsGetAlignAngle(GetImpObj()); }
+      }
+
+      public unsafe bool AlignStart
+      {
+        get { return Module1.SweepOptionsGetAlignStart(GetImpObj()); }
+      }
+
+      public unsafe bool Bank
+      {
+        get { return Module1.SweepOptionsGetBank(GetImpObj()); }
+      }
+
+      public unsafe bool CheckIntersections
+      {
+        get { return Module1.SweepOptionsGetCheckIntersections(GetImpObj()); }
+      }
+
+      public unsafe double DraftAngle
+      {
+        get { return Module1.SweepOptionsGetDraftAngle(GetImpObj()); }
+      }
+
+      public unsafe double EndDraftDist
+      {
+        get { return Module1.SweepOptionsGetEndDraftDist(GetImpObj()); }
+      }
+
+      public unsafe double ScaleFactor
+      {
+        get { return Module1.SweepOptionsGetScaleFactor(GetImpObj()); }
+      }
+
+      public unsafe double StartDraftDist
+      {
+        get { return Module1.SweepOptionsGetStartDraftDist(GetImpObj()); }
+      }
+
+      public unsafe double TwistAngle
+      {
+        get { return Module1.SweepOptionsGetTwistAngle(GetImpObj()); }
+      }
+
+      public unsafe Point3d BasePoint
+      {
+        get { return Module1.SweepOptionsGetBasePoint(GetImpObj()); }
+      }
+
+      public unsafe Matrix3d PathEntityTransform
+      {
+        get { return Module1.SweepOptionsGetPathEntityTransform(GetImpObj()); }
+      }
+
+      public unsafe Matrix3d SweepEntityTransform
+      {
+        get { return Module1.SweepOptionsGetSweepEntityTransform(GetImpObj()); }
+      }
+      #endregion
+
+      public object Clone()
+      {
+        return new SweepOptions(this);
+      }
 
       #region Method
       //Internal_commentBegin
@@ -63,11 +145,11 @@ namespace NordaRia.DatabaseServices
       /// <param name="sweepEnt">Sweep Entity.</param>
       /// <param name="displayErrorMessages">Whether or not the host application would display error messages.</param>
       //Internal_commentEnd
-      unsafe public SweepOptions.SweepOptionsCheckSweepCurveOut CheckSweepCurve(Entity sweepEnt, bool displayErrorMessages)
+      unsafe public SweepOptionsCheckSweepCurveOut CheckSweepCurve(Entity sweepEnt, bool displayErrorMessages)
       {
         // Class: SweepOptions.SweepOptionsCheckSweepCurveOut 
         // Constructor
-        SweepOptions.SweepOptionsCheckSweepCurveOut sweepOptionsCheckSweepCurveOutParam = new SweepOptions.SweepOptionsCheckSweepCurveOut(this, sweepEnt, displayErrorMessages);
+        SweepOptionsCheckSweepCurveOut sweepOptionsCheckSweepCurveOutParam = new SweepOptionsCheckSweepCurveOut(this, sweepEnt, displayErrorMessages);
 
         // The check runs in the result object's constructor. No result code is tested in this
         // method, so callers read the outcome from the returned object.

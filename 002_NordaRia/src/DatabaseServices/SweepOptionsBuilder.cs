@@ -165,6 +165,13 @@ namespace NordaRia.DatabaseServices
         {
         }
 
+        internal unsafe SweepOptionsCheckSweepCurveOut(SweepOptions options, Entity sweepEnt, bool displayErrorMessages)
+        {
+            Oda.OdResult rc = Module1.SweepOptionsCheckSweepCurve(options.GetImpObj(), sweepEnt.GetImpObj(), out m_planarity, out m_pnt, out m_vec, out m_closed, out m_approxArcLength, displayErrorMessages);
+            if (rc != Oda.OdResult.eOk)
+                throw new NordaRia.Runtime.Exception((ErrorStatus)(int)rc);
+        }
+
         public double ApproximateArcLength
         {
             get

@@ -29,5 +29,10 @@ namespace NordaRia.DatabaseServices
     protected internal UnderlayDefinition(IntPtr unmanagedObjPtr, bool autoDelete) : base(unmanagedObjPtr, autoDelete)
     {
     }
+
+    public unsafe string SourceFileName
+    {
+      get { return new string(Module1.GetStringChars(Module1.UnderlayDefinitionGetSourceFileName(GetImpObj()))); }
+    }
   }
 }

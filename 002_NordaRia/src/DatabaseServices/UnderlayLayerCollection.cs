@@ -30,6 +30,16 @@ namespace NordaRia.DatabaseServices
       }
     }
 
+    public unsafe int Count
+    {
+      get { return Module1.UnderlayReferenceGetUnderlayLayerCount(m_pRef.GetImpObj()); }
+    }
+
+    public unsafe UnderlayLayer this[int index]
+    {
+      get { return new UnderlayLayer(new IntPtr(Module1.UnderlayReferenceGetUnderlayLayer(m_pRef.GetImpObj(), index)), true); }
+    }
+
     public void CopyTo(UnderlayLayer[] arr, int index)
     {
       (this as ICollection).CopyTo(arr, index);

@@ -28,6 +28,17 @@ namespace NordaRia.DatabaseServices
     {
     }
 
+    public unsafe Scale3d ScaleFactors
+    {
+      get { return Module1.UnderlayReferenceGetScaleFactors(GetImpObj()); }
+      set { Module1.UnderlayReferenceSetScaleFactors(GetImpObj(), value); }
+    }
+
+    public unsafe ObjectId DefinitionId
+    {
+      get { return new ObjectId((IntPtr)Module1.UnderlayReferenceGetDefinitionId(GetImpObj())); }
+    }
+
     /// <summary>
     /// Setting Height rescales Y by value over the current Height. For example, with scale Y 2 and
     /// Height 10, setting 5 gives Y 1. A current Height of zero divides by zero and yields an
@@ -36,6 +47,10 @@ namespace NordaRia.DatabaseServices
     [UnitType(UnitType.Distance)]
     public double Height
     {
+      get
+      {
+        unsafe { return Module1.UnderlayReferenceGetHeight(GetImpObj()); }
+      }
       // Only Y changes; X and Z keep their values, so the aspect ratio is not preserved.
       set
       {
@@ -52,6 +67,10 @@ namespace NordaRia.DatabaseServices
     [UnitType(UnitType.Distance)]
     public double Width
     {
+      get
+      {
+        unsafe { return Module1.UnderlayReferenceGetWidth(GetImpObj()); }
+      }
       set
       {
         Scale3d scale = ScaleFactors;

@@ -23,6 +23,11 @@ namespace NordaRia.Geometry
 			return (Curve2d)Wrap((IntPtr)unmanagedPointer, false);
 		}
 
+		internal static Curve2d Create(IntPtr unmanagedPointer, bool autoDelete)
+		{
+			return (Curve2d)Wrap(unmanagedPointer, autoDelete);
+		}
+
 		private protected Curve2d(IntPtr unmanagedPointer, bool autoDelete)
 			: base(unmanagedPointer, autoDelete)
 		{

@@ -23,6 +23,60 @@ namespace NordaRia.Geometry
         {
         }
 
+        public unsafe Curve2dCollection()
+            : base((IntPtr)Module1.CreateCurve2dArray(), true)
+        {
+        }
+
+        /// <summary>
+        /// Shares the given array's buffer, then clones each curve in place, so this collection
+        /// owns its own curves.
+        /// </summary>
+        internal unsafe Curve2dCollection(FileDescriptor* curves)
+            : this()
+        {
+            Module1.CopyCurve2dArrayHandle((FileDescriptor*)GetImpObj(), curves);
+            for (int i = 0; i < Count; i++)
+            {
+                long* slot = (long*)Module1.GetCurve2dAt((FileDescriptor*)GetImpObj(), i);
+                *slot = Module1.CloneNativeObject(*slot);
+            }
+        }
+
+        public unsafe int Add(Curve2d value)
+        {
+            OdGeCurve2d* curve = value.GetImpObj();
+            return Module1.AppendCurve2d((FileDescriptor*)GetImpObj(), &curve);
+        }
+
+        public unsafe void Insert(int index, Curve2d value)
+        {
+            OdGeCurve2d* curve = value.GetImpObj();
+            Module1.InsertCurve2dAt((FileDescriptor*)GetImpObj(), index, &curve);
+        }
+
+        public unsafe int IndexOf(Curve2d value)
+        {
+            for (int i = 0; i < Count; i++)
+            {
+                if (*((long*)(Module1.GetCurve2dAt((FileDescriptor*)GetImpObj(), i))) == (long)value.GetImpObj())
+                    return i;
+            }
+            return -1;
+        }
+
+        public bool Contains(Curve2d value)
+        {
+            return IndexOf(value) >= 0;
+        }
+
+        public void Remove(Curve2d value)
+        {
+            int index = IndexOf(value);
+            if (index >= 0)
+                RemoveAt(index);
+        }
+
         public unsafe void Clear()
         {
             NativeCurve2dCollection* impObj = GetImpObj();
@@ -31,12 +85,12 @@ namespace NordaRia.Geometry
             {
                 // Each list slot holds a pointer to a curve, so the slot is dereferenced to reach
                 // the curve itself; null slots are skipped.
-                OdGeCurve2d* obj = *((OdGeCurve2d**)(Module1.GetCurve2dAt(impObj, i)));
+                OdGeCurve2d* obj = *((OdGeCurve2d**)(Module1.GetCurve2dAt((FileDescriptor*)impObj, i)));
                 if (obj != null) Module1.DeleteCurve2d(obj, 1u);
             }
             // The list is emptied only after its curves are deleted, so it keeps no pointers to
             // freed curves.
-            Module1.ClearCurve2dList(impObj);
+            Module1.ClearCurve2dList((FileDescriptor*)impObj);
         }
 
         public unsafe void CopyTo(Curve2d[] array, int index)
@@ -44,7 +98,7 @@ namespace NordaRia.Geometry
             // Fills array from position index onward, one entry per curve; the list length is read
             // again on every pass.
             for (int i = 0; i < Module1.GetCurve2dListLength(GetImpObj()); i++)
-                array[i + index] = Curve2d.Create(new IntPtr(*((long*)(Module1.GetCurve2dAt(GetImpObj(), i)))));
+                array[i + index] = Curve2d.Create(new IntPtr(*((long*)(Module1.GetCurve2dAt((FileDescriptor*)GetImpObj(), i)))), false);
         }
 
 		/// <summary>
@@ -55,7 +109,7 @@ namespace NordaRia.Geometry
         {
             Clear();
             NativeCurve2dCollection* temp = GetImpObj();
-            if (temp != null) Module1.DeleteCurve2dList(temp, 1u);
+            if (temp != null) Module1.DeleteCurve2dList((FileDescriptor*)temp, 1u);
         }
 
         public IEnumerator GetEnumerator()
@@ -67,7 +121,7 @@ namespace NordaRia.Geometry
         unsafe void ICollection.CopyTo(Array array, int index)
         {
             for (int i = 0; i < Module1.GetCurve2dListLength(GetImpObj()); i++)
-                array.SetValue(Curve2d.Create(new IntPtr(*((long*)(Module1.GetCurve2dAt(GetImpObj(), i))))), i + index);
+                array.SetValue(Curve2d.Create(new IntPtr(*((long*)(Module1.GetCurve2dAt((FileDescriptor*)GetImpObj(), i)))), false), i + index);
         }
 
         #endregion
@@ -140,7 +194,7 @@ namespace NordaRia.Geometry
                 }
                 // The slot holds the curve's address as a 64-bit value, which is wrapped as an
                 // IntPtr.
-                var c = new IntPtr(*((long*)(Module1.GetCurve2dAt(GetImpObj(), index))));
+                var c = new IntPtr(*((long*)(Module1.GetCurve2dAt((FileDescriptor*)GetImpObj(), index))));
                 
                 return Curve2d.Create(c, false);
             }
@@ -152,7 +206,7 @@ namespace NordaRia.Geometry
                 {
                     throw new ArgumentOutOfRangeException();
                 }
-                *((long*)(Module1.GetCurve2dAt(GetImpObj(), index))) = value.GetImpObj().ToInt64();
+                *((long*)(Module1.GetCurve2dAt((FileDescriptor*)GetImpObj(), index))) = (long)value.GetImpObj();
             }
         }
 

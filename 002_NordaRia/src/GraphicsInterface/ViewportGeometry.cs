@@ -59,6 +59,181 @@ namespace NordaRia.GraphicsInterface
         {
         }
 
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool Circle(Point3d center, double radius, Vector3d normal)
+        {
+            return Module1.GeometryCircle((OdGiGeometry*)GetImpObj(), center, radius, normal);
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool Circle(Point3d firstPoint, Point3d secondPoint, Point3d thirdPoint)
+        {
+            return Module1.GeometryCircleThreePoints((OdGiGeometry*)GetImpObj(), firstPoint, secondPoint, thirdPoint);
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool CircularArc(Point3d center, double radius, Vector3d normal, Vector3d startVector, double sweepAngle, ArcType arcType)
+        {
+            return Module1.GeometryCircularArc((OdGiGeometry*)GetImpObj(), center, radius, normal, startVector, sweepAngle, arcType);
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool CircularArc(Point3d start, Point3d point, Point3d endingPoint, ArcType arcType)
+        {
+            return Module1.GeometryCircularArcThreePoints((OdGiGeometry*)GetImpObj(), start, point, endingPoint, arcType);
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool Draw(Drawable value)
+        {
+            return Module1.GeometryDraw((OdGiGeometry*)GetImpObj(), value.GetImpObj());
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool EllipticalArc(Point3d center, Vector3d normal, double majorAxisLength, double minorAxisLength, double startDegreeInRads, double endDegreeInRads, double tiltDegreeInRads, ArcType arType)
+        {
+            return Module1.GeometryEllipticalArc((OdGiGeometry*)GetImpObj(), center, normal, majorAxisLength, minorAxisLength, startDegreeInRads, endDegreeInRads, tiltDegreeInRads, arType);
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool Mesh(int rows, int columns, Point3dCollection points, EdgeData edgeData, FaceData faceData, VertexData vertexData, [MarshalAs(UnmanagedType.I1)] bool bAutoGenerateNormals)
+        {
+            return Module1.GeometryMesh((OdGiGeometry*)GetImpObj(), rows, columns, points.GetImpObj(), edgeData, faceData, vertexData, bAutoGenerateNormals);
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool Polygon(Point3dCollection points)
+        {
+            return Module1.GeometryPolygon((OdGiGeometry*)GetImpObj(), points.GetImpObj());
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool Polyline(Polyline polylineObj)
+        {
+            return Module1.GeometryPolyline((OdGiGeometry*)GetImpObj(), polylineObj.m_arPoints.GetImpObj(), polylineObj.m_vNormal, polylineObj.m_ipBaseSubEntMarker);
+        }
+
+        public sealed override unsafe void PopClipBoundary()
+        {
+            Module1.GeometryPopClipBoundary((OdGiGeometry*)GetImpObj());
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool PopModelTransform()
+        {
+            return Module1.GeometryPopModelTransform((OdGiGeometry*)GetImpObj());
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool PushClipBoundary(ClipBoundary boundary)
+        {
+            return Module1.GeometryPushClipBoundary((OdGiGeometry*)GetImpObj(), boundary.GetImpObj());
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool PushModelTransform(Vector3d normal)
+        {
+            return Module1.GeometryPushModelTransformNormal((OdGiGeometry*)GetImpObj(), normal);
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool PushModelTransform(Matrix3d matrix)
+        {
+            return Module1.GeometryPushModelTransform((OdGiGeometry*)GetImpObj(), matrix);
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool Ray(Point3d point1, Point3d point2)
+        {
+            return Module1.GeometryRay((OdGiGeometry*)GetImpObj(), point1, point2);
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool Shell(Point3dCollection points, IntegerCollection faces, EdgeData edgeData, FaceData faceData, VertexData vertexData, [MarshalAs(UnmanagedType.I1)] bool bAutoGenerateNormals)
+        {
+            return Module1.GeometryShell((OdGiGeometry*)GetImpObj(), points.GetImpObj(), faces.GetInternalArray(), faces.Count, edgeData, faceData, vertexData, bAutoGenerateNormals);
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool Text(Point3d position, Vector3d normal, Vector3d direction, double height, double width, double oblique, string message)
+        {
+            return Module1.GeometryText((OdGiGeometry*)GetImpObj(), position, normal, direction, height, width, oblique, message);
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool Text(Point3d position, Vector3d normal, Vector3d direction, string message, [MarshalAs(UnmanagedType.I1)] bool raw, TextStyle textStyle)
+        {
+            return Module1.GeometryTextWithStyle((OdGiGeometry*)GetImpObj(), position, normal, direction, message, raw, textStyle.GetImpObj());
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool WorldLine(Point3d startPoint, Point3d endPoint)
+        {
+            return Module1.GeometryWorldLine((OdGiGeometry*)GetImpObj(), startPoint, endPoint);
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool Xline(Point3d point1, Point3d point2)
+        {
+            return Module1.GeometryXline((OdGiGeometry*)GetImpObj(), point1, point2);
+        }
+
+        public sealed override unsafe Matrix3d ModelToWorldTransform
+        {
+            get { return Module1.GeometryGetModelToWorldTransform((OdGiGeometry*)GetImpObj()); }
+        }
+
+        public sealed override unsafe Matrix3d WorldToModelTransform
+        {
+            get { return Module1.GeometryGetWorldToModelTransform((OdGiGeometry*)GetImpObj()); }
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool DeviceContextPolygon(Point3dCollection points)
+        {
+            return Module1.ViewportGeometryDeviceContextPolygon(GetImpObj(), points.GetImpObj());
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool DeviceContextPolyline(Point3dCollection points)
+        {
+            return Module1.ViewportGeometryDeviceContextPolyline(GetImpObj(), points.GetImpObj());
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool PolygonEye(Point3dCollection points)
+        {
+            return Module1.ViewportGeometryPolygonEye(GetImpObj(), points.GetImpObj());
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override unsafe bool PolylineEye(Point3dCollection points)
+        {
+            return Module1.ViewportGeometryPolylineEye(GetImpObj(), points.GetImpObj());
+        }
+
+        /// <summary>
+        /// Database polylines and images are not drawn here, as in ImpWorldGeometry; these return
+        /// false.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override bool Polyline(NordaRia.DatabaseServices.Polyline value, int fromIndex, int segments)
+        {
+            return false;
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override bool Image(ImageBGRA32 imageSource, Point3d position, Vector3d u, Vector3d v, TransparencyMode transparencyMode)
+        {
+            return false;
+        }
+
+        [return: MarshalAs(UnmanagedType.I1)]
+        public sealed override bool Image(ImageBGRA32 imageSource, Point3d position, Vector3d u, Vector3d v)
+        {
+            return false;
+        }
+
         /// <summary>
         /// Always reports success without drawing anything.
         /// </summary>

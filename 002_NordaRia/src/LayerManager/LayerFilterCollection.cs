@@ -58,5 +58,41 @@ namespace NordaRia.LayerManager
 		{	IEnumerator ret = new LayerFilterCollectionEnumerator(this);
 			return ret;
 			}
+
+		public unsafe int Count
+		{	get { return Module1.squ(GetImpObj()); }
+		}
+
+		public unsafe LayerFilter this[int index]
+		{	get { return (LayerFilter)RXObject.Create(new IntPtr(Module1.GetLayerFilterData(GetImpObj())[index]), false); }
+		}
+
+		void System.Collections.ICollection.CopyTo(Array array, int index)
+		{	for (int i = 0; i < Count; i++)
+				array.SetValue(this[i], index + i);
+		}
+	}
+
+	internal sealed class LayerFilterCollectionEnumerator : IEnumerator
+	{
+		private int m_idx;
+		private LayerFilterCollection m_col;
+		internal LayerFilterCollectionEnumerator(LayerFilterCollection col)
+		{	m_col = col;
+			m_idx = -1;
+		}
+
+		public bool MoveNext()
+		{	m_idx++;
+			return m_idx < m_col.Count;
+		}
+
+		public void Reset()
+		{	m_idx = -1;
+		}
+
+		public object Current
+		{	get { return m_col[m_idx]; }
+		}
 	}
 }

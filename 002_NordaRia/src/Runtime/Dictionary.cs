@@ -26,6 +26,45 @@ namespace NordaRia.Runtime
         {
         }
 
+        public virtual unsafe int Count
+        {
+            get { return Module1.RxDictionaryNumEntries(this.GetImpObj()); }
+        }
+
+        public virtual unsafe IDictionaryEnumerator GetEnumerator()
+        {
+            return new DictionaryIterator(new IntPtr(Module1.RxDictionaryNewIterator(this.GetImpObj())), true);
+        }
+
+        public virtual unsafe RXObject At(string key)
+        {
+            return RXObject.Create(new IntPtr(Module1.RxDictionaryGetAt(this.GetImpObj(), key)), false);
+        }
+
+        public virtual unsafe void AtPut(string key, RXObject value)
+        {
+            Module1.RxDictionaryPutAt(this.GetImpObj(), key, value.GetImpObj());
+        }
+
+        public virtual unsafe bool Contains(string key)
+        {
+            return Module1.RxDictionaryHas(this.GetImpObj(), key);
+        }
+
+        public virtual unsafe void Remove(string key)
+        {
+            Module1.RxDictionaryRemove(this.GetImpObj(), key);
+        }
+
+        void ICollection.CopyTo(Array array, int index)
+        {
+            IDictionaryEnumerator dictionaryEnumerator = this.GetEnumerator();
+            while (dictionaryEnumerator.MoveNext())
+            {
+                array.SetValue(dictionaryEnumerator.Entry, index++);
+            }
+        }
+
         protected virtual IEnumerator IEnumerable_GetEnumerator()
         {
             IEnumerator result = this.GetEnumerator();
