@@ -60,7 +60,7 @@ namespace Host
                 }
                 var changes = document.Drawing.DescribeChanges();
                 if (changes.Length > 0)
-                    output.WriteLine(changes);
+                    output.WriteLine("\n" + changes);
                 document.Drawing.ClearChanges();
                 Application.SetSystemVariable("CMDNAMES", "");
                 Application.SetSystemVariable("CMDACTIVE", 0);

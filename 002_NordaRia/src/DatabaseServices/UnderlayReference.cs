@@ -34,6 +34,18 @@ namespace NordaRia.DatabaseServices
       set { Module1.UnderlayReferenceSetScaleFactors(GetImpObj(), value); }
     }
 
+    public unsafe Point3d Position
+    {
+      get { return Module1.UnderlayReferenceGetPosition(GetImpObj()); }
+      set { Module1.UnderlayReferenceSetPosition(GetImpObj(), value); }
+    }
+
+    public unsafe double Rotation
+    {
+      get { return Module1.UnderlayReferenceGetRotation(GetImpObj()); }
+      set { Module1.UnderlayReferenceSetRotation(GetImpObj(), value); }
+    }
+
     public unsafe ObjectId DefinitionId
     {
       get { return new ObjectId((IntPtr)Module1.UnderlayReferenceGetDefinitionId(GetImpObj())); }

@@ -46,6 +46,14 @@ internal unsafe partial class Module1
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void RxDictionaryRemove(OdRxDictionary* dictionary, string key);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static unsafe extern Point3d UnderlayReferenceGetPosition(OdDbUnderlayReference* reference);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static unsafe extern void UnderlayReferenceSetPosition(OdDbUnderlayReference* reference, Point3d position);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static unsafe extern double UnderlayReferenceGetRotation(OdDbUnderlayReference* reference);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static unsafe extern void UnderlayReferenceSetRotation(OdDbUnderlayReference* reference, double rotation);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern Scale3d UnderlayReferenceGetScaleFactors(OdDbUnderlayReference* reference);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void UnderlayReferenceSetScaleFactors(OdDbUnderlayReference* reference, Scale3d scale);

@@ -156,7 +156,11 @@ namespace NordaRia.EditorInput
 
         internal string Prompt
         {
-            get { return (Message ?? "") + (AppendKeywordsToMessage ? Keywords.GetDisplayString() : "") + ": "; }
+            get
+            {
+                var text = (Message ?? "") + (AppendKeywordsToMessage ? Keywords.GetDisplayString() : "");
+                return text.TrimEnd().EndsWith(":") ? text.TrimEnd() + " " : text + ": ";
+            }
         }
     }
 
