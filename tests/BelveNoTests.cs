@@ -91,5 +91,48 @@ namespace Tests
             Assert.Contains("no earlier rotated dimension", output);
             Assert.Empty(ModelSpace<RotatedDimension>());
         }
+
+        [Fact]
+        public void DimContinueFromTheStartChainsUndoesAndContinues()
+        {
+            var output = HostRun.Run("IJDimLinear\n0,0\n30,0\nH\n0,20\nIJDimContinue\n15,20\n60,0\n90,0\nU\n100,0\n\nESC\n", typeof(DimContinueCmd));
+
+            Assert.Contains("added RotatedDimension #12 layer 0: xline1 (30,0,0) xline2 (60,0,0) dimline (60,20,0) rotation 0 measurement 30 ", output);
+            Assert.Contains("xline1 (60,0,0) xline2 (100,0,0) dimline (100,20,0) rotation 0 measurement 40 ", output);
+            Assert.DoesNotContain("xline2 (90,0,0)", output);
+        }
+
+        [Fact]
+        public void DimContinueFollowsAngularAndOrdinateBases()
+        {
+            var angular = new Point3AngularDimension { CenterPoint = Point3d.Origin, XLine1Point = new Point3d(10, 0, 0), XLine2Point = new Point3d(0, 10, 0), ArcPoint = new Point3d(7.0710678118654755, 7.0710678118654755, 0) };
+            Run(() => new DimContinueCmd().OnCommand(), "5,8.660254037844386\n-10,0\nESC\n", angular);
+            var next = ModelSpace<Point3AngularDimension>().Last();
+
+            Assert.Equal(Point3d.Origin, next.CenterPoint);
+            Assert.Equal(new Point3d(0, 10, 0), next.XLine1Point);
+            Assert.Equal(System.Math.PI / 2, next.Measurement, 9);
+
+            var ordinate = new OrdinateDimension { Origin = Point3d.Origin, DefiningPoint = new Point3d(10, 0, 0), LeaderEndPoint = new Point3d(10, -5, 0), UsingXAxis = true };
+            Run(() => new DimContinueCmd().OnCommand(), "10,-3\n25,4\nESC\n", ordinate);
+            var feature = ModelSpace<OrdinateDimension>().Last();
+
+            Assert.Equal(new Point3d(25, 4, 0), feature.DefiningPoint);
+            Assert.Equal(25, feature.Measurement, 9);
+        }
+
+        [Fact]
+        public void DimContinueRefusesOtherObjectsAndEndsTheChainAtItsFirstPoint()
+        {
+            var refused = Run(() => new DimContinueCmd().OnCommand(), "5,5\nESC\n", new Line(Point3d.Origin, new Point3d(10, 10, 0)));
+
+            Assert.Contains("not a rotated, aligned, angular or ordinate dimension", refused);
+
+            var rotated = new RotatedDimension { XLine1Point = Point3d.Origin, XLine2Point = new Point3d(30, 0, 0), DimLinePoint = new Point3d(0, 20, 0) };
+            var ended = Run(() => new DimContinueCmd().OnCommand(), "15,20\n60,0\n60,0\nESC\n", rotated);
+
+            Assert.Contains("rotated dimension chain ends", ended);
+            Assert.Equal(2, ModelSpace<RotatedDimension>().Length);
+        }
     }
 }
