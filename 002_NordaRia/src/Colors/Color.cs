@@ -25,6 +25,14 @@ namespace NordaRia.Colors
         }
 
         /// <summary>
+        /// The native colour of the same value, for the engine calls that take one.
+        /// </summary>
+        internal unsafe OdCmColor* GetImpObj()
+        {
+            return Module1.CmColorFromEntityColor(m_color.m_RGBM);
+        }
+
+        /// <summary>
         /// ByBlock, whether set as such or as colour index 0.
         /// </summary>
         public bool IsByBlock

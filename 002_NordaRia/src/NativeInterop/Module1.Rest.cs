@@ -419,4 +419,6 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)] internal static unsafe extern bool ViewportGeometryPolygonEye(OdGiViewportGeometry* geometry, MeshVertex* points);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     [return: MarshalAs(UnmanagedType.U1)] internal static unsafe extern bool ViewportGeometryPolylineEye(OdGiViewportGeometry* geometry, MeshVertex* points);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static unsafe extern OdCmColor* CmColorFromEntityColor(uint rgbm);
 }
