@@ -115,9 +115,11 @@ namespace StandardContents.CreateContents
             try
             {
                 BlockTable bt = (BlockTable)Trans.GetObject(ActiveDB.BlockTableId, OpenMode.ForRead);
-                if (bt.Has(param.Name))
+                // A block drawn with its centre lines is registered under the name plus CenterLine.
+                string name = param.Name + (param.GetType().GetProperty("IsCenterLine")?.GetValue(param) is true ? StandardContentsBlock.CenterLine : "");
+                if (bt.Has(name))
                 {
-                    BlockRecord = (BlockTableRecord)Trans.GetObject(bt[param.Name], OpenMode.ForRead);
+                    BlockRecord = (BlockTableRecord)Trans.GetObject(bt[name], OpenMode.ForRead);
                     return true;
                 }
                 // Only ShapedSteel builds a definition; other types leave BlockRecord null yet

@@ -117,12 +117,14 @@ internal sealed unsafe class DbDatabase
     /// <summary>
     /// Makes the object resident: a handle, this database, its owner; in the top transaction it is
     /// one of the objects an abort removes. A block record brings the entities appended to it
-    /// before it was added.
+    /// before it was added. The applications of its extended data must be registered.
     /// </summary>
     internal void Add(DbObject obj, DbObject owner)
     {
         if (obj.Database != null)
             throw new DbException("AlreadyInDb");
+        if (obj.XData.Keys.Any(app => !RegAppTable.Has(app)))
+            throw new DbException("RegAppIdNotFound");
         (obj as DbEntity)?.FillDefaults(this);
         (obj as DbLayerTableRecord)?.FillDefaults(this);
         obj.Database = this;

@@ -201,8 +201,8 @@ internal sealed class DbSymbolTable : DbObject
         if (Has(record.Name))
             throw new DbException("DuplicateRecordName");
         BeforeWrite();
-        Records.Add(record);
         Database.Add(record, this);
+        Records.Add(record);
         return record.Address;
     }
 }

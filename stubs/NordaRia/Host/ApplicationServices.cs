@@ -117,6 +117,9 @@ namespace NordaRia.ApplicationServices
         internal unsafe Document()
         {
             Drawing = new DbDatabase();
+            // A new drawing of the host registers the layer standard's application, whose xdata
+            // marks layers such as AM_0N.
+            Drawing.RegAppTable.Add(new DbRegAppTableRecord { Name = "AcAecLayerStandard" });
             Database = Database.Create(Drawing.Address, false);
             Editor = new Editor(this);
         }

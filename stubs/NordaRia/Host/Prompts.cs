@@ -106,11 +106,12 @@ namespace NordaRia.EditorInput
         }
 
         /// <summary>
-        /// The keyword that an answer names (its global, local or display name, any case).
+        /// The keyword that an answer names (its global, local or display name, or the capitals of
+        /// its local name such as B for Basepoint, any case).
         /// </summary>
         internal Keyword Find(string answer)
         {
-            return m_keywords.FirstOrDefault(k => new[] { k.GlobalName, k.LocalName, k.DisplayName }.Any(n => string.Equals(n, answer, StringComparison.OrdinalIgnoreCase)));
+            return m_keywords.FirstOrDefault(k => new[] { k.GlobalName, k.LocalName, k.DisplayName, new string(k.LocalName.Where(char.IsUpper).ToArray()) }.Any(n => string.Equals(n, answer, StringComparison.OrdinalIgnoreCase)));
         }
 
         /// <summary>

@@ -877,10 +877,13 @@ namespace StandardContents.CreateContents.ShapedSteel
 			CustomCircle c = new CustomCircle(Point3d.Origin, Vector3d.ZAxis, param.D / 2);
 
 			if (param.IsCenterLine)
+			{
 				Append(
 					new Line(new Point3d(0, -(param.D / 2 + 3), 0), new Point3d(0, (param.D / 2 + 3), 0)),
 					new Line(new Point3d(-(param.D / 2 + 3), 0, 0), new Point3d((param.D / 2 + 3), 0, 0)),
 					new Entity[] { c });
+				Name += CenterLine;	// 中心線部分はレイヤー変更
+			}
 			else
 				Append(new Entity[] { c });
 		}

@@ -108,9 +108,9 @@ namespace StandardContents.UserControls.ShapedSteel
 
             }
 
-            // The Z-with-lip section is handed over as LightGaugeChannelParameter, taking H, A, C
+            // The Z-with-lip section is handed over as LightGaugeZChannelParameter, taking H, A, C
             // and t.
-            LightGaugeChannelParameter parameter = new LightGaugeChannelParameter( this.SteelMaterialName, standardName, double.Parse( ComboBox_H.Text ), double.Parse( ComboBox_A.Text ), double.Parse( ComboBox_C.Text ), double.Parse( ComboBox_T.Text ) );
+            LightGaugeZChannelParameter parameter = new LightGaugeZChannelParameter( this.SteelMaterialName, standardName, double.Parse( ComboBox_H.Text ), double.Parse( ComboBox_A.Text ), double.Parse( ComboBox_C.Text ), double.Parse( ComboBox_T.Text ) );
 
             return parameter;
         }
