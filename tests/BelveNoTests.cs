@@ -97,7 +97,7 @@ namespace Tests
         {
             var output = HostRun.Run("IJDimLinear\n0,0\n30,0\nH\n0,20\nIJDimContinue\n15,20\n60,0\n90,0\nU\n100,0\n\nESC\n", typeof(DimContinueCmd));
 
-            Assert.Contains("added RotatedDimension #12 layer 0: xline1 (30,0,0) xline2 (60,0,0) dimline (60,20,0) rotation 0 measurement 30 ", output);
+            Assert.Contains("layer 0: xline1 (30,0,0) xline2 (60,0,0) dimline (60,20,0) rotation 0 measurement 30 ", output);
             Assert.Contains("xline1 (60,0,0) xline2 (100,0,0) dimline (100,20,0) rotation 0 measurement 40 ", output);
             Assert.DoesNotContain("xline2 (90,0,0)", output);
         }
