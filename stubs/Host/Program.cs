@@ -20,8 +20,9 @@ namespace Host
             return 0;
         }
 
-        public static void Run(IEnumerable<string> addInPaths, TextReader input, TextWriter output)
+        public static void Run(IEnumerable<string> addInPaths, TextReader input, TextWriter console)
         {
+            var output = new LineWriter(console);
             Editor.Input = input;
             Editor.Output = output;
             var document = Application.DocumentManager.Add(null);
@@ -33,7 +34,7 @@ namespace Host
             var instances = new Dictionary<Type, object>();
             while (true)
             {
-                output.Write("Command: ");
+                output.Write(output.AtLineStart ? "Command: " : "\nCommand: ");
                 var line = document.Editor.ReadLine();
                 if (line == null)
                     break;
@@ -60,7 +61,7 @@ namespace Host
                 }
                 var changes = document.Drawing.DescribeChanges();
                 if (changes.Length > 0)
-                    output.WriteLine("\n" + changes);
+                    output.WriteLine((output.AtLineStart ? "" : "\n") + changes);
                 document.Drawing.ClearChanges();
                 Application.SetSystemVariable("CMDNAMES", "");
                 Application.SetSystemVariable("CMDACTIVE", 0);
@@ -113,5 +114,32 @@ namespace Host
                 return false;
             }
         }
+
+    /// <summary>
+    /// Writes to the console and knows whether the last character ended a line, so that the
+    /// command prompt always starts a line of its own.
+    /// </summary>
+    internal sealed class LineWriter : TextWriter
+    {
+        private readonly TextWriter m_writer;
+
+        internal LineWriter(TextWriter writer)
+        {
+            m_writer = writer;
+        }
+
+        internal bool AtLineStart { get; private set; } = true;
+
+        public override System.Text.Encoding Encoding
+        {
+            get { return m_writer.Encoding; }
+        }
+
+        public override void Write(char value)
+        {
+            m_writer.Write(value);
+            AtLineStart = value == '\n';
+        }
+    }
     }
 }
