@@ -53,36 +53,43 @@ namespace BelveNo.Utility.PointDrawJigN
     }
 }
 
-namespace BelveNo.Utility.DistanceDrawJigN
+namespace BelveNo.Utility
 {
-    public abstract class JigActions
+    /// <summary>
+    /// What a jig whose value is not a point does: Acquire asks its prompt and gives the value;
+    /// LastValue holds the value when OnUpdate runs.
+    /// </summary>
+    public abstract class ValueJigActions<TValue>
     {
-        public abstract JigPromptDistanceOptions Options { get; set; }
-
-        public double LastValue { get; set; }
+        public TValue LastValue { get; set; }
 
         public abstract bool Draw(WorldGeometry geometry);
 
         public abstract void OnUpdate();
+
+        internal abstract PromptResult Acquire(JigPrompts prompts, out TValue value);
     }
 
-    internal class DistanceDrawJig : DrawJig
+    /// <summary>
+    /// Drags the actions: each new value goes to LastValue and OnUpdate; the same value again is no
+    /// change.
+    /// </summary>
+    internal class ValueDrawJig<TValue> : DrawJig
     {
-        private readonly JigActions _actions;
+        private readonly ValueJigActions<TValue> _actions;
 
-        public DistanceDrawJig(JigActions actions)
+        public ValueDrawJig(ValueJigActions<TValue> actions)
         {
             _actions = actions;
         }
 
         protected override SamplerStatus Sampler(JigPrompts prompts)
         {
-            var result = prompts.AcquireDistance(_actions.Options);
-            if (result.Status != PromptStatus.OK)
+            if (_actions.Acquire(prompts, out var value).Status != PromptStatus.OK)
                 return SamplerStatus.Cancel;
-            if (result.Value == _actions.LastValue)
+            if (Equals(value, _actions.LastValue))
                 return SamplerStatus.NoChange;
-            _actions.LastValue = result.Value;
+            _actions.LastValue = value;
             _actions.OnUpdate();
             return SamplerStatus.OK;
         }
@@ -90,88 +97,51 @@ namespace BelveNo.Utility.DistanceDrawJigN
         protected override bool WorldDraw(WorldDraw draw)
         {
             return _actions.Draw(draw.Geometry);
+        }
+    }
+}
+
+namespace BelveNo.Utility.DistanceDrawJigN
+{
+    public abstract class JigActions : ValueJigActions<double>
+    {
+        public abstract JigPromptDistanceOptions Options { get; set; }
+
+        internal override PromptResult Acquire(JigPrompts prompts, out double value)
+        {
+            var result = prompts.AcquireDistance(Options);
+            value = result.Value;
+            return result;
         }
     }
 }
 
 namespace BelveNo.Utility.AngleDrawJigN
 {
-    public abstract class JigActions
+    public abstract class JigActions : ValueJigActions<double>
     {
         public abstract JigPromptAngleOptions Options { get; set; }
 
-        public double LastValue { get; set; }
-
-        public abstract bool Draw(WorldGeometry geometry);
-
-        public abstract void OnUpdate();
-    }
-
-    internal class AngleDrawJig : DrawJig
-    {
-        private readonly JigActions _actions;
-
-        public AngleDrawJig(JigActions actions)
+        internal override PromptResult Acquire(JigPrompts prompts, out double value)
         {
-            _actions = actions;
-        }
-
-        protected override SamplerStatus Sampler(JigPrompts prompts)
-        {
-            var result = prompts.AcquireAngle(_actions.Options);
-            if (result.Status != PromptStatus.OK)
-                return SamplerStatus.Cancel;
-            if (result.Value == _actions.LastValue)
-                return SamplerStatus.NoChange;
-            _actions.LastValue = result.Value;
-            _actions.OnUpdate();
-            return SamplerStatus.OK;
-        }
-
-        protected override bool WorldDraw(WorldDraw draw)
-        {
-            return _actions.Draw(draw.Geometry);
+            var result = prompts.AcquireAngle(Options);
+            value = result.Value;
+            return result;
         }
     }
 }
 
 namespace BelveNo.Utility.StringDrawJigN
 {
-    public abstract class JigActions
+    public abstract class JigActions : ValueJigActions<string>
     {
         public abstract JigPromptStringOptions Options { get; set; }
 
-        public string LastValue { get; set; }
-
-        public abstract bool Draw(WorldGeometry geometry);
-
-        public abstract void OnUpdate();
-    }
-
-    internal class StringDrawJig : DrawJig
-    {
-        private readonly JigActions _actions;
-
-        public StringDrawJig(JigActions actions)
+        internal override PromptResult Acquire(JigPrompts prompts, out string value)
         {
-            _actions = actions;
-        }
-
-        protected override SamplerStatus Sampler(JigPrompts prompts)
-        {
-            var result = prompts.AcquireString(_actions.Options);
-            if (result.Status != PromptStatus.OK)
-                return SamplerStatus.Cancel;
-            if (result.StringResult == _actions.LastValue)
-                return SamplerStatus.NoChange;
-            _actions.LastValue = result.StringResult;
-            _actions.OnUpdate();
-            return SamplerStatus.OK;
-        }
-
-        protected override bool WorldDraw(WorldDraw draw)
-        {
-            return _actions.Draw(draw.Geometry);
+            var result = prompts.AcquireString(Options);
+            value = result.StringResult;
+            return result;
         }
     }
 }

@@ -35,11 +35,11 @@ namespace BelveNo.Utility
 
         public PromptResult AcquirePoint(PointDrawJigN.JigActions options) => Util.Editor().Drag(new PointDrawJigN.PointDrawJig(options));
 
-        public PromptResult AcquireDistance(DistanceDrawJigN.JigActions options) => Util.Editor().Drag(new DistanceDrawJigN.DistanceDrawJig(options));
+        public PromptResult AcquireDistance(DistanceDrawJigN.JigActions options) => Util.Editor().Drag(new ValueDrawJig<double>(options));
 
-        public PromptResult AcquireAngle(AngleDrawJigN.JigActions options) => Util.Editor().Drag(new AngleDrawJigN.AngleDrawJig(options));
+        public PromptResult AcquireAngle(AngleDrawJigN.JigActions options) => Util.Editor().Drag(new ValueDrawJig<double>(options));
 
-        public PromptResult AcquireString(StringDrawJigN.JigActions options) => Util.Editor().Drag(new StringDrawJigN.StringDrawJig(options));
+        public PromptResult AcquireString(StringDrawJigN.JigActions options) => Util.Editor().Drag(new ValueDrawJig<string>(options));
 
         public PromptFileNameResult GetFileNameForOpen(PromptOpenFileOptions options) => Util.Editor().GetFileNameForOpen(options);
     }
