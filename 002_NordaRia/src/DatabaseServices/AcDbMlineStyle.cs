@@ -117,6 +117,20 @@ namespace NordaRia.DatabaseServices
       AcDb.MlineStyleElement_RemoveAt(m_style.GetImpObj(), index);
     }
 
+    public unsafe MlineStyleElement this[int index]
+    {
+      get
+      {
+        double offset;
+        uint color;
+        OdDbStub* linetypeId;
+        AcDb.MlineStyleElement_GetAt(m_style.GetImpObj(), index, &offset, &color, &linetypeId);
+        Color elementColor = new Color();
+        elementColor.m_color.m_RGBM = color;
+        return new MlineStyleElement(offset, elementColor, new ObjectId((IntPtr)linetypeId));
+      }
+    }
+
     internal MlineStyleElementCollection(MlineStyle style)
     {
       m_style = style;

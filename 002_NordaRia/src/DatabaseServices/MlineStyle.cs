@@ -28,21 +28,21 @@ namespace NordaRia.DatabaseServices
         }
         public unsafe void Reset()
         {
-            Reset(GetImpObj());
+            Module1.MlineStyleReset(GetImpObj());
         }
         /// <summary>
         /// Dereferences source without a null check, so a null source throws.
         /// </summary>
         public unsafe void Set(MlineStyle source, bool checkIfReferenced)
         {
-            Set(GetImpObj(), source.GetImpObj(), checkIfReferenced);
+            Module1.MlineStyleSet(GetImpObj(), source.GetImpObj(), checkIfReferenced);
         }
         public unsafe string Description
         {
             get
             {
                 // Copies the native characters into a new managed string on every read.
-                return new string(getDescription(GetImpObj()));
+                return new string(Module1.MlineStyleGetDescription(GetImpObj()));
             }
         }
         /// <summary>
@@ -66,7 +66,7 @@ namespace NordaRia.DatabaseServices
             // must not be null.
             set
             {
-                setFillColor(GetImpObj(), value.GetImpObj());
+                Module1.MlineStyleSetFillColor(GetImpObj(), value.GetImpObj());
             }
         }
         /// <summary>
@@ -76,7 +76,7 @@ namespace NordaRia.DatabaseServices
         {
             get
             {
-                return new string(getName(GetImpObj()));
+                return new string(Module1.MlineStyleGetName(GetImpObj()));
             }
         }
     }

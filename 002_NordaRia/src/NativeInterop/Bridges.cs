@@ -16,6 +16,8 @@ internal static unsafe partial class AcDb
     [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void MlineStyleElement_RemoveAt(OdDbMlineStyle* p0, int p1);
     [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static unsafe extern void MlineStyleElement_GetAt(OdDbMlineStyle* style, int index, double* offset, uint* color, OdDbStub** linetypeId);
+    [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void ObjectOverrule_SetCustomFilter(NativeObjectOverrule* p0);
     [DllImport(Module1.NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void ObjectOverrule_SetExtensionDictionaryEntryFilter(NativeObjectOverrule* p0, string p1);

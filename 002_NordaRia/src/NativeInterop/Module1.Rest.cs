@@ -421,4 +421,14 @@ internal unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)] internal static unsafe extern bool ViewportGeometryPolylineEye(OdGiViewportGeometry* geometry, MeshVertex* points);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern OdCmColor* CmColorFromEntityColor(uint rgbm);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static unsafe extern void MlineStyleReset(OdDbMlineStyle* style);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static unsafe extern void MlineStyleSet(OdDbMlineStyle* style, OdDbMlineStyle* source, [MarshalAs(UnmanagedType.U1)] bool checkIfReferenced);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static unsafe extern char* MlineStyleGetDescription(OdDbMlineStyle* style);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static unsafe extern void MlineStyleSetFillColor(OdDbMlineStyle* style, OdCmColor* color);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static unsafe extern char* MlineStyleGetName(OdDbMlineStyle* style);
 }
