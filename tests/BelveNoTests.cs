@@ -128,6 +128,11 @@ namespace Tests
 
             Assert.Contains("not a rotated, aligned, angular or ordinate dimension", refused);
 
+            var tilted = new RotatedDimension { XLine1Point = Point3d.Origin, XLine2Point = new Point3d(0, 30, 0), DimLinePoint = new Point3d(0, 0, 20), Normal = Vector3d.XAxis };
+            var outOfPlane = Run(() => new DimContinueCmd().OnCommand(), "0,15,20\nESC\n", tilted);
+
+            Assert.Contains("not parallel to the current UCS", outOfPlane);
+
             var rotated = new RotatedDimension { XLine1Point = Point3d.Origin, XLine2Point = new Point3d(30, 0, 0), DimLinePoint = new Point3d(0, 20, 0) };
             var ended = Run(() => new DimContinueCmd().OnCommand(), "15,20\n60,0\n60,0\nESC\n", rotated);
 
