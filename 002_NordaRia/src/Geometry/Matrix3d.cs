@@ -121,7 +121,7 @@ namespace NordaRia.Geometry
 		/// <summary>
 		/// Columns x, y, z and translation origin, bottom row (0,0,0,1).
 		/// </summary>
-		private static unsafe Matrix3d FromAxes( Vector3d x, Vector3d y, Vector3d z, Point3d origin )
+		internal static unsafe Matrix3d FromAxes( Vector3d x, Vector3d y, Vector3d z, Point3d origin )
 		{
 			var result = new Matrix3d();
 			result.m_data[0] = x.X; result.m_data[1] = y.X; result.m_data[2] = z.X; result.m_data[3] = origin.X;

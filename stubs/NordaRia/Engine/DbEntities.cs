@@ -7,19 +7,9 @@ using NordaRia.Geometry;
 
 internal static unsafe class DbMath
 {
-    internal static Matrix3d Axes(Vector3d x, Vector3d y, Vector3d z, Point3d origin)
-    {
-        var m = new Matrix3d();
-        m.m_data[0] = x.X; m.m_data[1] = y.X; m.m_data[2] = z.X; m.m_data[3] = origin.X;
-        m.m_data[4] = x.Y; m.m_data[5] = y.Y; m.m_data[6] = z.Y; m.m_data[7] = origin.Y;
-        m.m_data[8] = x.Z; m.m_data[9] = y.Z; m.m_data[10] = z.Z; m.m_data[11] = origin.Z;
-        m.m_data[15] = 1;
-        return m;
-    }
-
     internal static Matrix3d Scaling(Scale3d scale)
     {
-        return Axes(scale.X * Vector3d.XAxis, scale.Y * Vector3d.YAxis, scale.Z * Vector3d.ZAxis, Point3d.Origin);
+        return Matrix3d.FromAxes(scale.X * Vector3d.XAxis, scale.Y * Vector3d.YAxis, scale.Z * Vector3d.ZAxis, Point3d.Origin);
     }
 
     internal static Vector3d Plus(Vector3d a, Vector3d b) => new Vector3d(a.X + b.X, a.Y + b.Y, a.Z + b.Z);
