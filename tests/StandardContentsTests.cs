@@ -63,13 +63,14 @@ namespace Tests
         }
 
         /// <summary>
-        /// A new drawing; with the linetype the centre-line layer AM_7N needs when asked.
+        /// A new drawing of the host; without the linetype the centre-line layer AM_7N needs when
+        /// asked, as a drawing not made from the host's template.
         /// </summary>
-        private static Document NewDrawing(bool centreLineLinetype = false)
+        private static Document NewDrawing(bool centreLineLinetype = true)
         {
             var document = Application.DocumentManager.Add(null);
-            if (centreLineLinetype)
-                document.Drawing.LinetypeTable.Add(new DbLinetypeTableRecord { Name = "AM_ISO08W050" });
+            if (!centreLineLinetype)
+                document.Drawing.LinetypeTable["AM_ISO08W050"].Erase();
             return document;
         }
 
@@ -193,7 +194,7 @@ namespace Tests
         [InlineData(ShapedSteelType.SquareSteelTube, 2)]
         public void CentreLinesMakeABlockOfTheirOwnThatIsFoundAgain(ShapedSteelType type, int centreLines)
         {
-            var document = NewDrawing(centreLineLinetype: true);
+            var document = NewDrawing();
             var plain = Section(type);
             var withLines = Section(type, centreLine: true);
 

@@ -1,13 +1,16 @@
 // Stand-in for the CAD host application: opens a new empty drawing, loads the add-in assemblies
 // named on its command line, starts their IExtensionApplication classes, registers their
-// [CommandMethod]s and runs the commands typed at "Command: " until the end of input.
+// [CommandMethod]s and runs the commands typed at "Command: " until the end of input. Its own
+// drawing commands are LINE and CIRCLE.
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using NordaRia.ApplicationServices;
+using NordaRia.DatabaseServices;
 using NordaRia.EditorInput;
+using NordaRia.Geometry;
 using NordaRia.Runtime;
 
 namespace Host
@@ -27,7 +30,11 @@ namespace Host
             Editor.Output = output;
             var document = Application.DocumentManager.Add(null);
             document.Drawing.ClearChanges();
-            var commands = new Dictionary<string, MethodInfo>(StringComparer.OrdinalIgnoreCase);
+            var commands = new Dictionary<string, MethodInfo>(StringComparer.OrdinalIgnoreCase)
+            {
+                ["LINE"] = ((Action)Line).Method,
+                ["CIRCLE"] = ((Action)Circle).Method,
+            };
             foreach (var path in addInPaths)
                 Load(Assembly.LoadFrom(Path.GetFullPath(path)), commands, output);
 
@@ -101,6 +108,50 @@ namespace Host
                         }
             }
             output.WriteLine($"Loaded {assembly.GetName().Name}: {string.Join(", ", names)}");
+        }
+
+        /// <summary>
+        /// The host's LINE: one line between two points, in the current space.
+        /// </summary>
+        private static void Line()
+        {
+            var editor = Application.DocumentManager.MdiActiveDocument.Editor;
+            var first = editor.GetPoint(new PromptPointOptions("\nSpecify first point: "));
+            if (first.Status != PromptStatus.OK)
+                return;
+            var next = editor.GetPoint(new PromptPointOptions("\nSpecify next point: ") { UseBasePoint = true, BasePoint = first.Value });
+            if (next.Status != PromptStatus.OK)
+                return;
+            var ucs = editor.CurrentUserCoordinateSystem;
+            Append(new Line(first.Value.TransformBy(ucs), next.Value.TransformBy(ucs)));
+        }
+
+        /// <summary>
+        /// The host's CIRCLE: a centre point, then a radius, in the plane of the current UCS.
+        /// </summary>
+        private static void Circle()
+        {
+            var editor = Application.DocumentManager.MdiActiveDocument.Editor;
+            var center = editor.GetPoint(new PromptPointOptions("\nSpecify center point for circle: "));
+            if (center.Status != PromptStatus.OK)
+                return;
+            var radius = editor.GetDistance(new PromptDistanceOptions("\nSpecify radius of circle: "));
+            if (radius.Status != PromptStatus.OK)
+                return;
+            var ucs = editor.CurrentUserCoordinateSystem;
+            Append(new Circle { Center = center.Value.TransformBy(ucs), Normal = Vector3d.ZAxis.TransformBy(ucs), Radius = radius.Value });
+        }
+
+        private static void Append(Entity entity)
+        {
+            var database = Application.DocumentManager.MdiActiveDocument.Database;
+            using (var transaction = database.TransactionManager.StartTransaction())
+            {
+                var space = (BlockTableRecord)transaction.GetObject(database.CurrentSpaceId, OpenMode.ForWrite);
+                space.AppendEntity(entity);
+                transaction.AddNewlyCreatedDBObject(entity, true);
+                transaction.Commit();
+            }
         }
 
         private static bool Loads(Func<bool> test)

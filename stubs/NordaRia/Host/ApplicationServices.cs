@@ -118,8 +118,9 @@ namespace NordaRia.ApplicationServices
         {
             Drawing = new DbDatabase();
             // A new drawing of the host registers the layer standard's application, whose xdata
-            // marks layers such as AM_0N.
+            // marks layers such as AM_0N, and carries the centre-line linetype of layer AM_7N.
             Drawing.RegAppTable.Add(new DbRegAppTableRecord { Name = "AcAecLayerStandard" });
+            Drawing.LinetypeTable.Add(new DbLinetypeTableRecord { Name = "AM_ISO08W050" });
             Database = Database.Create(Drawing.Address, false);
             Editor = new Editor(this);
         }

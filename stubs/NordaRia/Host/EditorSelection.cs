@@ -26,7 +26,7 @@ namespace NordaRia.EditorInput
 
         /// <summary>
         /// Asks for a point until it picks an object or the answer is not a point; each attempt ends
-        /// with PromptForEntityEnding, a miss with the status Error.
+        /// with PromptForEntityEnding, a miss with the status Error, after which the prompt repeats.
         /// </summary>
         public PromptEntityResult GetEntity(PromptEntityOptions options)
         {
@@ -47,7 +47,6 @@ namespace NordaRia.EditorInput
                 PromptForEntityEnding?.Invoke(this, new PromptForEntityEndingEventArgs(result));
                 if (result.Status != PromptStatus.Error)
                     return result;
-                Output.WriteLine("Nothing selected.");
             }
         }
 
