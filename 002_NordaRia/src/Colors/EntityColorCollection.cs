@@ -265,7 +265,7 @@ namespace NordaRia.Colors
 
 		int IList.Add(object value)
 		{
-			return Add((EntityColor)value);
+			return Add((EntityColor)value) - 1;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -430,8 +430,9 @@ namespace NordaRia.Colors
 		/// </summary>
 		public virtual void TrimToSize()
 		{
-			m_imp = new EntityColor[m_count];
-			CopyTo(m_imp, 0);
+			EntityColor[] array = new EntityColor[m_count];
+			CopyTo(array, 0);
+			m_imp = array;
 		}
 	}
 }
