@@ -79,7 +79,7 @@ namespace NordaRia.DatabaseServices
 			} else {
 				if (!this.m_atFirstPosition) {
 					this.i_col++;
-					if (this.i_col == num2 || 0 == this.i_row) {
+					if (this.i_col == num2) {
 						this.i_row++;
 						this.i_col = 0;
 					}
