@@ -156,7 +156,7 @@ namespace NordaRia.DatabaseServices
 		public unsafe void CopyTo( DBObject[] arr, int index )
 		{
 			Int32Vector* impObj = GetImpObj();
-			for ( int i = 0; i < arr.Length; ++i )
+			for ( int i = 0; i < Count; ++i )
 				arr[ i + index ] = this[ i ];
 		}
 
@@ -177,7 +177,7 @@ namespace NordaRia.DatabaseServices
 		unsafe void ICollection.CopyTo( Array array, int index )
 		{
 			Int32Vector* impObj = GetImpObj();
-			for ( int i = 0; i < array.Length; ++i )
+			for ( int i = 0; i < Count; ++i )
 				array.SetValue( this[ i ], i + index );
 		}
 
