@@ -37,7 +37,7 @@ namespace NordaRia.DatabaseServices
         // The wrapper is built with autoDelete false over the same native pointer, so it does not
         // free that memory itself.
         displayStyle3 = new DisplayStyle(ptr, bAutoDelete != 0);
-        return displayStyle3;
+        return displayStyle1;
       }
       set
       {
@@ -57,7 +57,7 @@ namespace NordaRia.DatabaseServices
         int bAutoDelete = 0;
         EdgeStyle edgeStyle3;
         edgeStyle3 = new EdgeStyle(ptr, bAutoDelete != 0);
-        return edgeStyle3;
+        return edgeStyle1;
       }
       set
       {
@@ -76,7 +76,7 @@ namespace NordaRia.DatabaseServices
         int bAutoDelete = 0;
         FaceStyle faceStyle3;
         faceStyle3 = new FaceStyle(ptr, bAutoDelete != 0);
-        return faceStyle3;
+        return faceStyle1;
       }
       set
       {
