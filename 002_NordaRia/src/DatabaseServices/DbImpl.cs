@@ -1287,11 +1287,10 @@ namespace NordaRia.DatabaseServices
                 if (enumerator.Current != null)
                 {
                     System.Collections.DictionaryEntry current = (System.Collections.DictionaryEntry) enumerator.Current;
-                    // Dictionary.Add throws on a duplicate key, so a name set through both
-                    // CustomProperties and CustomPropertyTable makes this call fail. Calling
-                    // ToDatabaseSummaryInfo twice fails the same way, because the legacy entries
-                    // are never cleared after copying.
-                    m_value.m_custom.Add ((String) current.Key, (String) current.Value);
+                    // A name set through both CustomProperties and CustomPropertyTable takes the
+                    // legacy value. Calling ToDatabaseSummaryInfo again copies the same entries
+                    // over themselves, because the legacy entries are never cleared after copying.
+                    m_value.m_custom[(String) current.Key] = (String) current.Value;
                 }
             }
         }
