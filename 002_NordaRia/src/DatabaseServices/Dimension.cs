@@ -167,9 +167,8 @@ namespace NordaRia.DatabaseServices
             get
             {
                 DimensionCenterMarkType result;
-                // Reads the absolute value, so value is never negative and the Line branch cannot
-                // be reached through this property.
-                double value = this.CenterMarkSize;
+                // Reads the signed Dimcen value, so a negative value selects the Line branch.
+                double value = GetDimstyleData().Dimcen;
                 if (value == 0.0)
                 {
                     result = DimensionCenterMarkType.None;
@@ -439,12 +438,12 @@ namespace NordaRia.DatabaseServices
         private static String WriteDimensionPrefix(String sysvar, String prefix)
         {
             // The suffix is read before the empty check. An empty sysvar gives an empty suffix,
-            // and the result is just the prefix with no "<>" marker.
+            // and the result is the prefix followed by the "<>" marker.
             string newSuffix = null;
             newSuffix = Dimension.ReadDimensionSuffix(sysvar);
             if (string.IsNullOrEmpty(sysvar))
             {
-                return prefix;
+                return (prefix + "<>");
             }
 
             // Reinserts the marker between the parts; prefix "A" with suffix "mm" gives "A<>mm".
