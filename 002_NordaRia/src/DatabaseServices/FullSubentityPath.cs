@@ -53,13 +53,16 @@ public partial struct FullSubentityPath
 
     public static bool operator ==(FullSubentityPath a, FullSubentityPath b)
     {
-        // Both id arrays are read without a null check, so comparing paths whose arrays are null,
-        // such as the default Null, throws.
+        // A null id array, such as the one in the default Null, is equal only to another null id array.
         if (a.m_subentId == b.m_subentId)
         {
             ObjectId[] idsA = a.m_objectIds;
-            int count = idsA.Length;
             ObjectId[] idsB = b.m_objectIds;
+            if (idsA == null || idsB == null)
+            {
+                return idsA == idsB;
+            }
+            int count = idsA.Length;
             if (count == idsB.Length)
             {
                 // Ids are compared in order by their raw value, so the same ids in a different
