@@ -18,7 +18,7 @@ namespace NordaRia.DatabaseServices
     protected internal GeoLocationData(
       IntPtr unmanagedPointer,
       [MarshalAs(UnmanagedType.U1)] bool autoDelete)
-      : base(unmanagedPointer, true)
+      : base(unmanagedPointer, autoDelete)
     {
     }
   }
