@@ -57,8 +57,8 @@ namespace NordaRia.DatabaseServices
             for (int i = 0; i < count; i++)
             {
                 // GetAt yields the address of the stored node pointer; that slot is read as a
-                // 32-bit value and then wrapped.
-                IntPtr unmanaged = new IntPtr(*((int*)(void*)GsGraphNodeColNative.GetAt(GetImpObj(), i)));
+                // pointer-sized value and then wrapped.
+                IntPtr unmanaged = *((IntPtr*)(void*)GsGraphNodeColNative.GetAt(GetImpObj(), i));
                 // Each node gets a new wrapper with autoDelete true. Elements land at arr[index]
                 // onward, so arr needs index + count slots or SetValue throws.
                 arr.SetValue(GraphNode.Create(unmanaged, true), i + index);
