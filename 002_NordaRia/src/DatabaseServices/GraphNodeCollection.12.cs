@@ -70,7 +70,7 @@ namespace NordaRia.DatabaseServices
       // Each element gets a new wrapper created with autoDelete true, so every copy is a separate
       // managed object.
       for (int index1 = 0; index1 < count; ++index1)
-        arr.SetValue((object) GraphNode.Create(new IntPtr(*(int*) CoreObjectsDbPINVOKE.SwigDirector_IList_ilist_Item(this.GetImpObj(), index1)), true), index1 + index);
+        arr.SetValue((object) GraphNode.Create(new IntPtr(*(void**) CoreObjectsDbPINVOKE.SwigDirector_IList_ilist_Item(this.GetImpObj(), index1)), true), index1 + index);
     }
   }
 }
