@@ -4,7 +4,7 @@ using NordaRia.Runtime;
 
 namespace NordaRia.DatabaseServices
 {
-    public sealed class GraphNodeCollection : DisposableWrapper, IList
+    public sealed partial class GraphNodeCollection : DisposableWrapper, IList
     {
         internal unsafe li* GetImpObj()
         {
@@ -64,7 +64,7 @@ namespace NordaRia.DatabaseServices
             count = Module1.nhi(GetImpObj());
             for (i = 0; i < count; i = i + 1)
             {
-                ptr = new IntPtr(*(int*)Module1.wed(GetImpObj(), i));
+                ptr = *(IntPtr*)Module1.wed(GetImpObj(), i);
                 // Each copied node is a new wrapper created with autoDelete set to true.
                 arr.SetValue(GraphNode.Create(ptr, true), i + index);
             }
