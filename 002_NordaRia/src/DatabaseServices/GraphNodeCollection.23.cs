@@ -57,7 +57,7 @@ namespace NordaRia.DatabaseServices
             }
         }
 
-        public bool IsSynchronized
+        bool ICollection.IsSynchronized
         {
             get
             {
