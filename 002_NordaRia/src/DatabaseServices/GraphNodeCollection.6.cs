@@ -13,7 +13,7 @@ namespace NordaRia.DatabaseServices
     /// This class represents a collection of graph nodes.
     /// </summary>
 
-    public sealed class GraphNodeCollection : Runtime.DisposableWrapper, IList
+    public sealed partial class GraphNodeCollection : Runtime.DisposableWrapper, IList
     {
         #region Implementation of class wrapper
 
