@@ -41,8 +41,8 @@ namespace NordaRia.DatabaseServices
             int count = Module1.njo(GetImpObj());
             for (n = 0; n < count; n++)
             {
-                // Each slot is read as a 32-bit value and wrapped as a node pointer.
-                var nodePointer = new IntPtr(*(int*)Module1.wgl(GetImpObj(), n));
+                // Each slot is read as a pointer-sized value and used as a node pointer.
+                var nodePointer = *(IntPtr*)Module1.wgl(GetImpObj(), n);
                 // Entry n goes to n + index, so arr needs count free slots from index, or SetValue
                 // throws.
                 arr.SetValue(GraphNode.Create(nodePointer, true), n + index);
