@@ -77,7 +77,7 @@ namespace NordaRia.DatabaseServices
             int nCount = ModuleCpp.pgu(this.GetImpObj());
             for (iCntr = 0; iCntr < nCount; iCntr++)
             {
-                IntPtr __ip_from_sp_call = new IntPtr(*(int*)ModuleCpp.pie(this.GetImpObj(), iCntr));
+                IntPtr __ip_from_sp_call = *(IntPtr*)ModuleCpp.pie(this.GetImpObj(), iCntr);
                 // Each copied node is a new wrapper created with autoDelete true. Slots from index
                 // to index plus count minus one must exist, or SetValue throws partway through.
                 arr.SetValue(NordaRia.DatabaseServices.GraphNode.Create((nint)(IntPtr)__ip_from_sp_call, true), iCntr + index);
