@@ -51,7 +51,7 @@ namespace NordaRia.DatabaseServices
 		{
 			// The hash comes from the same native pointer that Equals compares, so equal wrappers
 			// hash alike.
-			return UnmanagedObject.ToInt32();
+			return UnmanagedObject.GetHashCode();
 		}
 
 		#endregion
