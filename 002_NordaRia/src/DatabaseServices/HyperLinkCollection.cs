@@ -85,7 +85,7 @@ namespace NordaRia.DatabaseServices
 		/// <include file='apiRefExamples.xml' path='API_Reference/desktop/Methods/HyperLinkCollection/CopyTo.*' />
 		public void CopyTo(HyperLink[] arr, int index)
 		{
-			for (int i = 0; i < arr.Length; ++i)
+			for (int i = 0; i < Count; ++i)
 				arr[i + index] = this[i];
 		}
 
@@ -151,7 +151,7 @@ namespace NordaRia.DatabaseServices
 		/// </summary>
 		void ICollection.CopyTo(Array array, int index)
 		{
-			for (int i = 0; i < array.Length; ++i)
+			for (int i = 0; i < Count; ++i)
 				array.SetValue(this[i], i + index);
 		}
 
