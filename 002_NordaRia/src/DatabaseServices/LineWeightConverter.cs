@@ -90,9 +90,9 @@ namespace NordaRia.DatabaseServices
           result = "ByLayer";
         } else
         {
-          // Other values in non-invariant cultures become an empty string, so they cannot be
-          // converted back.
-          result = "";
+          // Other values in non-invariant cultures use the numeric form in that culture.
+          double num3 = num / 100.0;
+          result = num3.ToString("N2", culture);
         }
       }
       return result;
