@@ -27,8 +27,12 @@ namespace NordaRia.DatabaseServices
       // Cell mode ends the first time IsValidCell fails and returns false from there on.
       while (true)
       {
-        this.iRow++;
         this.iCol++;
+        if (this.iRow < 0 || this.iCol >= this.cTable.NumberOfColumns)
+        {
+          this.iRow++;
+          this.iCol = 0;
+        }
         if (!this.IsValidCell())
         {
           break;
