@@ -72,7 +72,7 @@ namespace NordaRia.DatabaseServices
 			{
 				// Each call wraps the native pointer at position i in a new GraphNode stored at
 				// arr[i + index], so arr needs index plus count slots.
-				arr.SetValue(GraphNode.Create(new IntPtr(*(int*)Module1.pak(GetImpObj(), i)), true), i + index);
+				arr.SetValue(GraphNode.Create(new IntPtr(*(void**)Module1.pak(GetImpObj(), i)), true), i + index);
 			}
 		}
 	}
