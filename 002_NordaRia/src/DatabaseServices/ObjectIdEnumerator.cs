@@ -40,7 +40,7 @@ namespace NordaRia.DatabaseServices
     {
       get
       {
-        if (m_i < 0 || m_i > AcDb.GetObjectIdCount(m_col))
+        if (m_i < 0 || m_i >= AcDb.GetObjectIdCount(m_col))
           throw new InvalidOperationException();
         return new ObjectId(AcDb.GetObjectIdAt2(m_col, (int)m_i));
       }
