@@ -47,7 +47,7 @@ namespace NordaRia.DatabaseServices
     /// Represents a mesh with polygonal faces and vertices, each of which can have different properties.
     /// </summary>
     [Wrapper("AcDbPolyFaceMesh")]
-    [TypeDescriptionProvider("Dalvivo.ComponentModel.TypeDescriptionProvider`1[[Dalvivo.DatabaseServices.PolygonMeshVertex, TD_Mgd]], TD_Mgd")]
+    [TypeDescriptionProvider("Dalvivo.ComponentModel.TypeDescriptionProvider`1[[Dalvivo.DatabaseServices.PolyFaceMesh, TD_Mgd]], TD_Mgd")]
     public partial class PolyFaceMesh : Entity, IEnumerable
     {
         /// <summary>
