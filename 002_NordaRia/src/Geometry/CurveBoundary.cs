@@ -30,9 +30,9 @@ namespace NordaRia.Geometry
         }
 
         /// <summary>
-        /// Write-only property that passes numElements and both curve arrays to Set. Both
-        /// orientation arguments come from orientation2d.
+        /// Write-only property that passes numElements and both curve arrays to Set. The
+        /// orientation arguments come from orientation3d and orientation2d.
         /// </summary>
-        public CurveBoundaryData Contour { set { var orient = value.orientation2d; Set(value.numElements, value.curve3ds, value.curve2ds, orient, orient); } }
+        public CurveBoundaryData Contour { set { var orient = value.orientation2d; Set(value.numElements, value.curve3ds, value.curve2ds, value.orientation3d, orient); } }
     }
 }
