@@ -147,9 +147,9 @@ public class DoubleCollection : IList
 
     void ICollection.CopyTo(Array array, int index)
     {
-        // Copies the whole array including unused slots, unlike the typed CopyTo, which copies
+        // Copies only the used items, like the typed CopyTo, which copies
         // only Count items.
-        this.m_imp.CopyTo(array, index);
+        Array.Copy(this.m_imp, 0, array, index, this.m_count);
     }
 
     /// <summary>
@@ -278,9 +278,9 @@ public class DoubleCollection : IList
     public virtual void Insert(int index, double value)
     {
         double[] a = null;
-        // An index equal to Count is refused, so Insert cannot append and cannot be used on an
+        // An index equal to Count appends the value, which also works on an
         // empty list.
-        if ((index < 0) || (index >= this.m_count))
+        if ((index < 0) || (index > this.m_count))
         {
             throw new ArgumentOutOfRangeException("index");
         }
