@@ -373,9 +373,9 @@ namespace NordaRia.Geometry
 		public virtual void Insert(int index, int value)
 		{
 			int[] numArray = null;
-			// An index equal to the count is rejected, so Insert cannot append at the end and
-			// always throws on an empty collection.
-			if (index < 0 || index >= this.m_count)
+			// An index equal to the count is accepted, so Insert can append at the end, including
+			// on an empty collection.
+			if (index < 0 || index > this.m_count)
 			{
 				throw new ArgumentOutOfRangeException("index");
 			}
