@@ -12,12 +12,23 @@ namespace NordaRia.Geometry
 		/// </summary>
 		unsafe private int* m_pImp;
 
+		private int m_count;
+
 		/// <summary>
-		/// count is not stored here; Count comes from the base class.
+		/// count is stored here and returned by Count.
 		/// </summary>
 		unsafe public ReadOnlyIntegerCollectionOnUnmanagedStorage(int* pArray, uint count)
 		{
 			m_pImp = pArray;
+			m_count = (int)count;
+		}
+
+		public override int Count
+		{
+			get
+			{
+				return m_count;
+			}
 		}
 
 		/// <summary>
