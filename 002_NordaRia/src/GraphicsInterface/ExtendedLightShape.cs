@@ -6,7 +6,7 @@ namespace NordaRia.GraphicsInterface {
         Linear = 0,
         Rectangle = 1,
         Disk = 2,
-        Cylinder = 2,
+        Cylinder = 3,
         Sphere = 4
     }
 }
