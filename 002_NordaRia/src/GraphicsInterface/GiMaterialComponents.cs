@@ -37,9 +37,9 @@ namespace NordaRia.GraphicsInterface
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool operator ==(MaterialDiffuseComponent a, MaterialDiffuseComponent b)
     {
-      // Throws NullReferenceException when the left colour or map is null. This includes a default
-      // instance or a null map from Create.
-      return a.m_color.Equals((object)b.m_color) && a.m_map.Equals((object)b.m_map);
+      // A null colour or map, as in a default instance or a null map from Create, equals only
+      // another null.
+      return object.Equals(a.m_color, b.m_color) && object.Equals(a.m_map, b.m_map);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -50,8 +50,8 @@ namespace NordaRia.GraphicsInterface
 
     public string ToString(IFormatProvider provider)
     {
-      // Either field being null throws here.
-      return string.Format(provider, "({0},{1})", this.m_color.ToString(), this.m_map.ToString());
+      // A null field is written as empty text.
+      return string.Format(provider, "({0},{1})", this.m_color?.ToString(), this.m_map?.ToString());
     }
 
     public override string ToString()
@@ -181,8 +181,8 @@ namespace NordaRia.GraphicsInterface
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool operator ==(MaterialOpacityComponent a, MaterialOpacityComponent b)
     {
-      // The percentage must match exactly. A null left map throws.
-      return a.m_map.Equals((object)b.m_map) && a.m_percentage == b.m_percentage;
+      // The percentage must match exactly. A null map equals only another null.
+      return object.Equals(a.m_map, b.m_map) && a.m_percentage == b.m_percentage;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -193,7 +193,7 @@ namespace NordaRia.GraphicsInterface
 
     public string ToString(IFormatProvider provider)
     {
-      return string.Format(provider, "({0},{1})", this.m_map.ToString(), this.m_percentage);
+      return string.Format(provider, "({0},{1})", this.m_map?.ToString(), this.m_percentage);
     }
 
     public override string ToString()
@@ -246,8 +246,8 @@ namespace NordaRia.GraphicsInterface
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool operator ==(MaterialRefractionComponent a, MaterialRefractionComponent b)
     {
-      // The index must match exactly. A null left map throws.
-      return a.m_map.Equals((object)b.m_map) && a.m_index == b.m_index;
+      // The index must match exactly. A null map equals only another null.
+      return object.Equals(a.m_map, b.m_map) && a.m_index == b.m_index;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -258,7 +258,7 @@ namespace NordaRia.GraphicsInterface
 
     public string ToString(IFormatProvider provider)
     {
-      return string.Format(provider, "({0},{1})", this.m_map.ToString(), this.m_index);
+      return string.Format(provider, "({0},{1})", this.m_map?.ToString(), this.m_index);
     }
 
     public override string ToString()
