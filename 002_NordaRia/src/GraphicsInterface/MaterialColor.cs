@@ -35,7 +35,7 @@ namespace NordaRia.GraphicsInterface
     {
       // Truncates the pointer to 32 bits, so distinct objects can share a hash. Equal pointers
       // still hash alike.
-      return UnmanagedObject.ToInt32();
+      return unchecked((int)UnmanagedObject.ToInt64());
     }
   }
 }
