@@ -46,9 +46,9 @@ namespace NordaRia.GraphicsInterface
     [return: MarshalAs(UnmanagedType.U1)]
     public static bool operator ==(MaterialMap lhs, MaterialMap rhs)
     {
-      // A null left side always gives false, even when the right side is null too. So null == null
-      // is false.
-      return (object)lhs != null && lhs.Equals(rhs);
+      // A null left side equals only a null right side. So null == null
+      // is true.
+      return (object)lhs == null ? (object)rhs == null : lhs.Equals(rhs);
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -59,7 +59,7 @@ namespace NordaRia.GraphicsInterface
 
     public sealed override int GetHashCode()
     {
-      return UnmanagedObject.ToInt32();
+      return UnmanagedObject.GetHashCode();
     }
 
     public unsafe Mapper Mapper
