@@ -374,10 +374,9 @@ namespace NordaRia.GraphicsInterface
         /// </summary>
         public sealed override int GetHashCode()
         {
-            // The hash is the pointer truncated to 32 bits, consistent with pointer-identity
-            // Equals. On 64-bit processes, IntPtr.ToInt32 throws OverflowException when the
-            // address does not fit in 32 bits.
-            return UnmanagedObject.ToInt32();
+            // The hash is derived from the pointer, consistent with pointer-identity
+            // Equals. It works for any address on both 32-bit and 64-bit processes.
+            return UnmanagedObject.GetHashCode();
         }
 
         public unsafe void SetLimits(double startLimit, double endLimit)
@@ -533,9 +532,9 @@ namespace NordaRia.GraphicsInterface
         /// </summary>
         public sealed override int GetHashCode()
         {
-            // Truncates the pointer like LightAttenuation.GetHashCode; on 64-bit processes,
-            // ToInt32 throws for addresses that do not fit in 32 bits.
-            return UnmanagedObject.ToInt32();
+            // Hashes the pointer like LightAttenuation.GetHashCode; this works for any
+            // address on both 32-bit and 64-bit processes.
+            return UnmanagedObject.GetHashCode();
         }
 
         // Equals operator.
