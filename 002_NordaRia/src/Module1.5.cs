@@ -570,14 +570,14 @@ internal partial class Module1
 	internal unsafe static void CopyLineTypeRange(OdGiEdgeStyle.LineType* pDestination, OdGiEdgeStyle.LineType* pSource, int numElements) => Module1.CopyLineTypes(pDestination, pSource, numElements);
 
 	/// <summary>
-	/// This returns the data start rather than a past-the-end address. It is null when the array
+	/// This returns the past-the-end address of the elements. It is null when the array
 	/// holds no elements.
 	/// </summary>
 	internal unsafe static OdGiEdgeStyle.LineType* GetLineTypeEndOrNull(TokenBucket* array)
 	{
 		OdGiEdgeStyle.LineType* o;
 		if (!Module1.IsLineTypeArrayEmpty(array))
-			o = Module1.GetLineTypeData(array);
+			o = Module1.GetLineTypeData(array) + Module1.GetLineTypeLength(array);
 		else
 			o = null;
 
