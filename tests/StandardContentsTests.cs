@@ -270,19 +270,21 @@ namespace Tests
             Assert.Equal(new Point3d(10, 20, 0), reference.Position);
         }
 
-        [Fact]
-        public void TheBasePointTurnsWithTheBlockAndLandsOnThePickedPoint()
+        [Theory]
+        [InlineData("B\n40,0\nR\n90\n10,10\n", 10, -30, -30, -30)]
+        [InlineData("R\n90\nB\n0,40\nR\n180\n10,10\n", 50, 10, 50, -30)]
+        public void TheBasePointTurnsWithTheBlockAndLandsOnThePickedPoint(string typed, double heelX, double heelY, double otherLegX, double otherLegY)
         {
             var document = NewDrawing();
             var parameter = Section(ShapedSteelType.EqualAngel).Parameter;
             parameter.IsExplode = true;
 
-            Assert.Equal(CreateStandardContentsBlock.InsertResult.Success, Insert(document, parameter, "B\n40,0\nR\n90\n10,10\n"));
+            Assert.Equal(CreateStandardContentsBlock.InsertResult.Success, Insert(document, parameter, typed));
 
-            // The leg's end at 40,0 is the base point: after the quarter turn it sits at 10,10, the
-            // heel at 10,-30.
+            // The leg's end at 40,0 is the base point, also when picked after a first turn: after
+            // the last turn it sits at 10,10; the heel and the other leg's end turn with it.
             var placed = document.Drawing.ModelSpace.Items.ToList();
-            Assert.True(Has(placed, new Point3d(10, 10, 0)) && Has(placed, new Point3d(10, -30, 0)) && Has(placed, new Point3d(-30, -30, 0)));
+            Assert.True(Has(placed, new Point3d(10, 10, 0)) && Has(placed, new Point3d(heelX, heelY, 0)) && Has(placed, new Point3d(otherLegX, otherLegY, 0)));
         }
 
         [Theory]

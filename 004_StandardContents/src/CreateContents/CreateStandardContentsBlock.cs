@@ -148,6 +148,8 @@ namespace StandardContents.CreateContents
             {
                 // Built at the origin; the jig moves it. The normal follows the current UCS Z axis
                 // so the block lies in the UCS plane.
+                if (BlockRecord == null)
+                    return false;
                 BlockRef = new BlockReference(Point3d.Origin, BlockRecord.ObjectId);
                 BlockRef.Normal = ActiveEd.CurrentUserCoordinateSystem.CoordinateSystem3d.Zaxis;
                 return true;
@@ -353,7 +355,8 @@ namespace StandardContents.CreateContents
                         BasePoint = ppr_Basepoint.Value;
                         // TempBaseVec keeps the unrotated offset so every later rotation starts
                         // from it instead of compounding.
-                        BaseVec = TempBaseVec = BlockRef.Position.GetVectorTo(BasePoint);
+                        BaseVec = BlockRef.Position.GetVectorTo(BasePoint);
+                        TempBaseVec = BaseVec.RotateBy(-Rotate, UCS.Zaxis);
                         return SamplerStatus.OK;
                     }
                     break;
