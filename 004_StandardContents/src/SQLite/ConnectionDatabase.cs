@@ -27,14 +27,14 @@ namespace StandardContents.SQLite
         }
 
         /// <summary>
-        /// Throws NullReferenceException if ExecuteReader was never called or failed before Command
+        /// Safe to call if ExecuteReader was never called or failed before Command
         /// was created.
         /// </summary>
         public void Dispose()
         {
-            Command.Dispose();
-            Connetcion.Dispose();
-            ConnectinString.Clear();
+            Command?.Dispose();
+            Connetcion?.Dispose();
+            ConnectinString?.Clear();
 
             GC.Collect();
         }
@@ -42,13 +42,15 @@ namespace StandardContents.SQLite
         #region SQLite
 
         /// <summary>
-        /// Each call opens a new connection and overwrites the static fields without disposing the
-        /// previous ones; only the last pair is released by Dispose.
+        /// Each call disposes the previous connection and command before opening a new connection;
+        /// the last pair is released by Dispose.
         /// </summary>
         public SQLiteDataReader ExecuteReader(string commandText)
         {
             try
             {
+                Command?.Dispose();
+                Connetcion?.Dispose();
                 ConnectinString = new SQLiteConnectionStringBuilder() {
                     DataSource = Datasource
                 };
