@@ -108,6 +108,8 @@ namespace StandardContents.UserControls.ShapedSteel
         {
             try
             {
+                //規格選択のため手入力フラグを解除
+                IsInput = false;
                 // すべてのコンボボックスの手入力フラグを外す
                 ActionInAllProperty(this, (control) =>
                 {
