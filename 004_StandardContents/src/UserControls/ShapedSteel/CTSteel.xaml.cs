@@ -115,13 +115,12 @@ namespace StandardContents.UserControls.ShapedSteel
             try
             {
                 // Each dimension's text is compared with the catalogue value and added to its
-                // remembered list; a null SelectData makes this throw, and the method returns
-                // null.
-                ComboBoxTextCheckAndAdd(this.ComboBox_H.IsInputComboBox, this.ComboBox_H.Text, this.SelectData.H, this.ItemSourceList.ItemSourceH);
-                ComboBoxTextCheckAndAdd(this.ComboBox_B.IsInputComboBox, this.ComboBox_B.Text, this.SelectData.B, this.ItemSourceList.ItemSourceB);
-                ComboBoxTextCheckAndAdd(this.ComboBox_T1.IsInputComboBox, this.ComboBox_T1.Text, this.SelectData.T1, this.ItemSourceList.ItemSourceT1);
-                ComboBoxTextCheckAndAdd(this.ComboBox_T2.IsInputComboBox, this.ComboBox_T2.Text, this.SelectData.T2, this.ItemSourceList.ItemSourceT2);
-                ComboBoxTextCheckAndAdd(this.ComboBox_R.IsInputComboBox, this.ComboBox_R.Text, this.SelectData.R, this.ItemSourceList.ItemSourceR);
+                // remembered list; with a null SelectData every typed value is added.
+                ComboBoxTextCheckAndAdd(this.ComboBox_H.IsInputComboBox, this.ComboBox_H.Text, this.SelectData?.H ?? double.NaN, this.ItemSourceList.ItemSourceH);
+                ComboBoxTextCheckAndAdd(this.ComboBox_B.IsInputComboBox, this.ComboBox_B.Text, this.SelectData?.B ?? double.NaN, this.ItemSourceList.ItemSourceB);
+                ComboBoxTextCheckAndAdd(this.ComboBox_T1.IsInputComboBox, this.ComboBox_T1.Text, this.SelectData?.T1 ?? double.NaN, this.ItemSourceList.ItemSourceT1);
+                ComboBoxTextCheckAndAdd(this.ComboBox_T2.IsInputComboBox, this.ComboBox_T2.Text, this.SelectData?.T2 ?? double.NaN, this.ItemSourceList.ItemSourceT2);
+                ComboBoxTextCheckAndAdd(this.ComboBox_R.IsInputComboBox, this.ComboBox_R.Text, this.SelectData?.R ?? double.NaN, this.ItemSourceList.ItemSourceR);
                 return new InputedValues(this.ShapedSteelType, this.ItemSourceList);
             }
             catch

@@ -96,13 +96,13 @@ namespace StandardContents.UserControls.ShapedSteel
             {
                 // Each typed dimension is passed with its catalogue value and its remembered list,
                 // so a newly typed number can be kept for later. If no size was ever picked,
-                // SelectData is null, the call throws, and the method returns null.
-                ComboBoxTextCheckAndAdd(this.ComboBox_H.IsInputComboBox, this.ComboBox_H.Text, this.SelectData.H, this.ItemSourceList.ItemSourceH);
-                ComboBoxTextCheckAndAdd(this.ComboBox_B.IsInputComboBox, this.ComboBox_B.Text, this.SelectData.B, this.ItemSourceList.ItemSourceB);
-                ComboBoxTextCheckAndAdd(this.ComboBox_T1.IsInputComboBox, this.ComboBox_T1.Text, this.SelectData.T1, this.ItemSourceList.ItemSourceT1);
-                ComboBoxTextCheckAndAdd(this.ComboBox_T2.IsInputComboBox, this.ComboBox_T2.Text, this.SelectData.T2, this.ItemSourceList.ItemSourceT2);
-                ComboBoxTextCheckAndAdd(this.ComboBox_R1.IsInputComboBox, this.ComboBox_R1.Text, this.SelectData.R1, this.ItemSourceList.ItemSourceR1);
-                ComboBoxTextCheckAndAdd(this.ComboBox_R2.IsInputComboBox, this.ComboBox_R2.Text, this.SelectData.R2, this.ItemSourceList.ItemSourceR2);
+                // SelectData is null and every typed number is kept.
+                ComboBoxTextCheckAndAdd(this.ComboBox_H.IsInputComboBox, this.ComboBox_H.Text, this.SelectData?.H ?? double.NaN, this.ItemSourceList.ItemSourceH);
+                ComboBoxTextCheckAndAdd(this.ComboBox_B.IsInputComboBox, this.ComboBox_B.Text, this.SelectData?.B ?? double.NaN, this.ItemSourceList.ItemSourceB);
+                ComboBoxTextCheckAndAdd(this.ComboBox_T1.IsInputComboBox, this.ComboBox_T1.Text, this.SelectData?.T1 ?? double.NaN, this.ItemSourceList.ItemSourceT1);
+                ComboBoxTextCheckAndAdd(this.ComboBox_T2.IsInputComboBox, this.ComboBox_T2.Text, this.SelectData?.T2 ?? double.NaN, this.ItemSourceList.ItemSourceT2);
+                ComboBoxTextCheckAndAdd(this.ComboBox_R1.IsInputComboBox, this.ComboBox_R1.Text, this.SelectData?.R1 ?? double.NaN, this.ItemSourceList.ItemSourceR1);
+                ComboBoxTextCheckAndAdd(this.ComboBox_R2.IsInputComboBox, this.ComboBox_R2.Text, this.SelectData?.R2 ?? double.NaN, this.ItemSourceList.ItemSourceR2);
                 // The whole list is returned together with the section type so a later
                 // SetInputedValues call can restore it.
                 return new InputedValues(this.ShapedSteelType, this.ItemSourceList);

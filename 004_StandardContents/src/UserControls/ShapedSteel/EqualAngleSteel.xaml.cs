@@ -87,11 +87,11 @@ namespace StandardContents.UserControls.ShapedSteel
             try
             {
                 // A single value is used for both legs (A×B). If no size has been picked,
-                // SelectData is null and the method returns null.
-                ComboBoxTextCheckAndAdd(this.ComboBox_AB.IsInputComboBox, this.ComboBox_AB.Text, this.SelectData.AB, this.ItemSourceList.ItemSourceAB);
-                ComboBoxTextCheckAndAdd(this.ComboBox_T.IsInputComboBox, this.ComboBox_T.Text, this.SelectData.T, this.ItemSourceList.ItemSourceT);
-                ComboBoxTextCheckAndAdd(this.ComboBox_R1.IsInputComboBox, this.ComboBox_R1.Text, this.SelectData.R1, this.ItemSourceList.ItemSourceR1);
-                ComboBoxTextCheckAndAdd(this.ComboBox_R2.IsInputComboBox, this.ComboBox_R2.Text, this.SelectData.R2, this.ItemSourceList.ItemSourceR2);
+                // SelectData is null and every typed value is kept.
+                ComboBoxTextCheckAndAdd(this.ComboBox_AB.IsInputComboBox, this.ComboBox_AB.Text, this.SelectData?.AB ?? double.NaN, this.ItemSourceList.ItemSourceAB);
+                ComboBoxTextCheckAndAdd(this.ComboBox_T.IsInputComboBox, this.ComboBox_T.Text, this.SelectData?.T ?? double.NaN, this.ItemSourceList.ItemSourceT);
+                ComboBoxTextCheckAndAdd(this.ComboBox_R1.IsInputComboBox, this.ComboBox_R1.Text, this.SelectData?.R1 ?? double.NaN, this.ItemSourceList.ItemSourceR1);
+                ComboBoxTextCheckAndAdd(this.ComboBox_R2.IsInputComboBox, this.ComboBox_R2.Text, this.SelectData?.R2 ?? double.NaN, this.ItemSourceList.ItemSourceR2);
                 return new InputedValues(this.ShapedSteelType, this.ItemSourceList);
             }
             catch

@@ -114,10 +114,9 @@ namespace StandardContents.UserControls.ShapedSteel
     {
       try
       {
-        // SelectData is null until a standard has been picked, so this throws and the method
-        // returns null instead of saving typed values.
-        ComboBoxTextCheckAndAdd(ComboBox_A.IsInputComboBox, ComboBox_A.Text, SelectData.A, ItemSourceList.ItemSourceA);
-        ComboBoxTextCheckAndAdd(ComboBox_B.IsInputComboBox, ComboBox_B.Text, SelectData.B, ItemSourceList.ItemSourceB);
+        // SelectData is null until a standard has been picked; until then every typed value is kept.
+        ComboBoxTextCheckAndAdd(ComboBox_A.IsInputComboBox, ComboBox_A.Text, SelectData?.A ?? double.NaN, ItemSourceList.ItemSourceA);
+        ComboBoxTextCheckAndAdd(ComboBox_B.IsInputComboBox, ComboBox_B.Text, SelectData?.B ?? double.NaN, ItemSourceList.ItemSourceB);
 
         // The returned values carry the same collections bound to the combo boxes, so the
         // remembered sizes persist into the next panel built from them.

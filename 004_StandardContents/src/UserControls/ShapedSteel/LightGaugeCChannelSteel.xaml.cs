@@ -99,12 +99,11 @@ namespace StandardContents.UserControls.ShapedSteel
         {
             try
             {
-                // With no catalogue selection SelectData is null, this throws, and the method
-                // returns null, so no typed size is remembered.
-                ComboBoxTextCheckAndAdd(ComboBox_H.IsInputComboBox, ComboBox_H.Text, SelectData.H, ItemSourceList.ItemSourceH);
-                ComboBoxTextCheckAndAdd(ComboBox_A.IsInputComboBox, ComboBox_A.Text, SelectData.A, ItemSourceList.ItemSourceA);
-                ComboBoxTextCheckAndAdd(ComboBox_C.IsInputComboBox, ComboBox_C.Text, SelectData.C, ItemSourceList.ItemSourceC);
-                ComboBoxTextCheckAndAdd(ComboBox_T.IsInputComboBox, ComboBox_T.Text, SelectData.T, ItemSourceList.ItemSourceT);
+                // With no catalogue selection SelectData is null and every typed size is remembered.
+                ComboBoxTextCheckAndAdd(ComboBox_H.IsInputComboBox, ComboBox_H.Text, SelectData?.H ?? double.NaN, ItemSourceList.ItemSourceH);
+                ComboBoxTextCheckAndAdd(ComboBox_A.IsInputComboBox, ComboBox_A.Text, SelectData?.A ?? double.NaN, ItemSourceList.ItemSourceA);
+                ComboBoxTextCheckAndAdd(ComboBox_C.IsInputComboBox, ComboBox_C.Text, SelectData?.C ?? double.NaN, ItemSourceList.ItemSourceC);
+                ComboBoxTextCheckAndAdd(ComboBox_T.IsInputComboBox, ComboBox_T.Text, SelectData?.T ?? double.NaN, ItemSourceList.ItemSourceT);
 
                 // The result holds the same collections just extended, so passing it back later
                 // offers the typed sizes again.

@@ -99,12 +99,11 @@ namespace StandardContents.UserControls.ShapedSteel
         {
             try
             {
-                // With no catalogue selection SelectData is null, this throws, and the method
-                // returns null instead of the remembered lists.
-                ComboBoxTextCheckAndAdd(ComboBox_H.IsInputComboBox, ComboBox_H.Text, SelectData.H, ItemSourceList.ItemSourceH);
-                ComboBoxTextCheckAndAdd(ComboBox_A.IsInputComboBox, ComboBox_A.Text, SelectData.A, ItemSourceList.ItemSourceA);
-                ComboBoxTextCheckAndAdd(ComboBox_B.IsInputComboBox, ComboBox_B.Text, SelectData.B, ItemSourceList.ItemSourceB);
-                ComboBoxTextCheckAndAdd(ComboBox_T.IsInputComboBox, ComboBox_T.Text, SelectData.T, ItemSourceList.ItemSourceT);
+                // With no catalogue selection SelectData is null and every typed size is remembered.
+                ComboBoxTextCheckAndAdd(ComboBox_H.IsInputComboBox, ComboBox_H.Text, SelectData?.H ?? double.NaN, ItemSourceList.ItemSourceH);
+                ComboBoxTextCheckAndAdd(ComboBox_A.IsInputComboBox, ComboBox_A.Text, SelectData?.A ?? double.NaN, ItemSourceList.ItemSourceA);
+                ComboBoxTextCheckAndAdd(ComboBox_B.IsInputComboBox, ComboBox_B.Text, SelectData?.B ?? double.NaN, ItemSourceList.ItemSourceB);
+                ComboBoxTextCheckAndAdd(ComboBox_T.IsInputComboBox, ComboBox_T.Text, SelectData?.T ?? double.NaN, ItemSourceList.ItemSourceT);
 
                 // The result shares the collections just extended, so giving it back later offers
                 // the typed sizes as choices.

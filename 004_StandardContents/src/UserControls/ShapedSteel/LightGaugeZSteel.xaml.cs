@@ -75,10 +75,10 @@ namespace StandardContents.UserControls.ShapedSteel
         {
             try
             {
-                ComboBoxTextCheckAndAdd( ComboBox_H.IsInputComboBox, ComboBox_H.Text, SelectData.H, ItemSourceList.ItemSourceH );
-                ComboBoxTextCheckAndAdd( ComboBox_A.IsInputComboBox, ComboBox_A.Text, SelectData.A, ItemSourceList.ItemSourceA );
-                ComboBoxTextCheckAndAdd( ComboBox_B.IsInputComboBox, ComboBox_B.Text, SelectData.B, ItemSourceList.ItemSourceB );
-                ComboBoxTextCheckAndAdd( ComboBox_T.IsInputComboBox, ComboBox_T.Text, SelectData.T, ItemSourceList.ItemSourceT );
+                ComboBoxTextCheckAndAdd( ComboBox_H.IsInputComboBox, ComboBox_H.Text, SelectData?.H ?? double.NaN, ItemSourceList.ItemSourceH );
+                ComboBoxTextCheckAndAdd( ComboBox_A.IsInputComboBox, ComboBox_A.Text, SelectData?.A ?? double.NaN, ItemSourceList.ItemSourceA );
+                ComboBoxTextCheckAndAdd( ComboBox_B.IsInputComboBox, ComboBox_B.Text, SelectData?.B ?? double.NaN, ItemSourceList.ItemSourceB );
+                ComboBoxTextCheckAndAdd( ComboBox_T.IsInputComboBox, ComboBox_T.Text, SelectData?.T ?? double.NaN, ItemSourceList.ItemSourceT );
 
                 InputedValues data = new InputedValues( this.ShapedSteelType, ItemSourceList );
 

@@ -108,15 +108,14 @@ namespace StandardContents.UserControls.ShapedSteel
         }
 
         /// <summary>
-        /// Returns null when no standard has been picked, because SelectData is then null and the
-        /// catch absorbs the exception.
+        /// When no standard has been picked SelectData is null, and the typed value is kept.
         /// </summary>
         public override InputedValues GetInputedValues()
         {
             try
             {
                 //手入力された値をリストに追加
-                ComboBoxTextCheckAndAdd(ComboBox_D.IsInputComboBox, ComboBox_D.Text, SelectData.D, ItemSourceList.ItemSourceD);
+                ComboBoxTextCheckAndAdd(ComboBox_D.IsInputComboBox, ComboBox_D.Text, SelectData?.D ?? double.NaN, ItemSourceList.ItemSourceD);
 
                 InputedValues inputedValue = new InputedValues(ShapedSteelType, ItemSourceList);
 

@@ -106,15 +106,14 @@ namespace StandardContents.UserControls.ShapedSteel
         }
 
         /// <summary>
-        /// Returns null when no standard has been selected, because SelectData.A then throws inside
-        /// the try.
+        /// When no standard has been selected SelectData is null, and the typed value is kept.
         /// </summary>
         public override InputedValues GetInputedValues()
         {
             try
             {
                 //手入力された値をリストに追加
-                ComboBoxTextCheckAndAdd(ComboBox_A.IsInputComboBox, ComboBox_A.Text, SelectData.A, ItemSourceList.ItemSourceA);
+                ComboBoxTextCheckAndAdd(ComboBox_A.IsInputComboBox, ComboBox_A.Text, SelectData?.A ?? double.NaN, ItemSourceList.ItemSourceA);
 
                 InputedValues inputedValue = new InputedValues(ShapedSteelType, ItemSourceList);
 

@@ -112,15 +112,15 @@ namespace StandardContents.UserControls.ShapedSteel
             }
         }
         /// <summary>
-        /// Any typed D or T value is added to its list, and the shared lists are returned; null is
-        /// returned when no size has been selected, since SelectData is null.
+        /// Any typed D or T value is added to its list, and the shared lists are returned, also
+        /// when no size has been selected yet.
         /// </summary>
         public override InputedValues GetInputedValues()
         {
             try
             {
-                ComboBoxTextCheckAndAdd(ComboBox_D.IsInputComboBox, ComboBox_D.Text, SelectData.D, ItemSourceList.ItemSourceD);
-                ComboBoxTextCheckAndAdd(ComboBox_T.IsInputComboBox, ComboBox_T.Text, SelectData.T, ItemSourceList.ItemSourceT);
+                ComboBoxTextCheckAndAdd(ComboBox_D.IsInputComboBox, ComboBox_D.Text, SelectData?.D ?? double.NaN, ItemSourceList.ItemSourceD);
+                ComboBoxTextCheckAndAdd(ComboBox_T.IsInputComboBox, ComboBox_T.Text, SelectData?.T ?? double.NaN, ItemSourceList.ItemSourceT);
 
                 InputedValues values = new InputedValues(ShapedSteelType, ItemSourceList);
 

@@ -73,7 +73,7 @@ namespace StandardContents.UserControls.ShapedSteel
     {
         List<TSteelData> DataList { get; set; } = null;
         /// <summary>
-        /// Null until a catalogue size is selected; GetInputedValues then returns null and
+        /// Null until a catalogue size is selected; GetInputedValues then keeps every typed value and
         /// GetSteelParameter throws.
         /// </summary>
         TSteelData SelectData { get; set; } = null;
@@ -146,12 +146,12 @@ namespace StandardContents.UserControls.ShapedSteel
         {
             try
             {
-                ComboBoxTextCheckAndAdd(ComboBox_H.IsInputComboBox, ComboBox_H.Text, SelectData.H, ItemSourceList.ItemSourceH);
-                ComboBoxTextCheckAndAdd(ComboBox_B.IsInputComboBox, ComboBox_B.Text, SelectData.B, ItemSourceList.ItemSourceB);
-                ComboBoxTextCheckAndAdd(ComboBox_T1.IsInputComboBox, ComboBox_T1.Text, SelectData.T1, ItemSourceList.ItemSourceT1);
-                ComboBoxTextCheckAndAdd(ComboBox_T2.IsInputComboBox, ComboBox_T2.Text, SelectData.T2, ItemSourceList.ItemSourceT2);
-                ComboBoxTextCheckAndAdd(ComboBox_R1.IsInputComboBox, ComboBox_R1.Text, SelectData.R1, ItemSourceList.ItemSourceR1);
-                ComboBoxTextCheckAndAdd(ComboBox_R2.IsInputComboBox, ComboBox_R2.Text, SelectData.R2, ItemSourceList.ItemSourceR2);
+                ComboBoxTextCheckAndAdd(ComboBox_H.IsInputComboBox, ComboBox_H.Text, SelectData?.H ?? double.NaN, ItemSourceList.ItemSourceH);
+                ComboBoxTextCheckAndAdd(ComboBox_B.IsInputComboBox, ComboBox_B.Text, SelectData?.B ?? double.NaN, ItemSourceList.ItemSourceB);
+                ComboBoxTextCheckAndAdd(ComboBox_T1.IsInputComboBox, ComboBox_T1.Text, SelectData?.T1 ?? double.NaN, ItemSourceList.ItemSourceT1);
+                ComboBoxTextCheckAndAdd(ComboBox_T2.IsInputComboBox, ComboBox_T2.Text, SelectData?.T2 ?? double.NaN, ItemSourceList.ItemSourceT2);
+                ComboBoxTextCheckAndAdd(ComboBox_R1.IsInputComboBox, ComboBox_R1.Text, SelectData?.R1 ?? double.NaN, ItemSourceList.ItemSourceR1);
+                ComboBoxTextCheckAndAdd(ComboBox_R2.IsInputComboBox, ComboBox_R2.Text, SelectData?.R2 ?? double.NaN, ItemSourceList.ItemSourceR2);
 
                 InputedValues values = new InputedValues(ShapedSteelType, ItemSourceList);
 

@@ -106,8 +106,7 @@ namespace StandardContents.UserControls.ShapedSteel
         #region GetInputedValues
 
         /// <summary>
-        /// Returns null when nothing has been picked yet, because SelectData is null and the
-        /// dereference throws inside the try.
+        /// When nothing has been picked yet SelectData is null, and every typed value is kept.
         /// </summary>
         public override InputedValues GetInputedValues()
         {
@@ -116,12 +115,12 @@ namespace StandardContents.UserControls.ShapedSteel
                 // Each field is checked against its standard value and its item source; this runs
                 // before InputedValues is built so the returned lists hold any newly entered
                 // values.
-                ComboBoxTextCheckAndAdd(ComboBox_A.IsInputComboBox, ComboBox_A.Text, SelectData.A, ItemSourceList.ItemSourceA);
-                ComboBoxTextCheckAndAdd(ComboBox_B.IsInputComboBox, ComboBox_B.Text, SelectData.B, ItemSourceList.ItemSourceB);
-                ComboBoxTextCheckAndAdd(ComboBox_T1.IsInputComboBox, ComboBox_T1.Text, SelectData.T1, ItemSourceList.ItemSourceT1);
-                ComboBoxTextCheckAndAdd(ComboBox_T2.IsInputComboBox, ComboBox_T2.Text, SelectData.T2, ItemSourceList.ItemSourceT2);
-                ComboBoxTextCheckAndAdd(ComboBox_R1.IsInputComboBox, ComboBox_R1.Text, SelectData.R1, ItemSourceList.ItemSourceR1);
-                ComboBoxTextCheckAndAdd(ComboBox_R2.IsInputComboBox, ComboBox_R2.Text, SelectData.R2, ItemSourceList.ItemSourceR2);
+                ComboBoxTextCheckAndAdd(ComboBox_A.IsInputComboBox, ComboBox_A.Text, SelectData?.A ?? double.NaN, ItemSourceList.ItemSourceA);
+                ComboBoxTextCheckAndAdd(ComboBox_B.IsInputComboBox, ComboBox_B.Text, SelectData?.B ?? double.NaN, ItemSourceList.ItemSourceB);
+                ComboBoxTextCheckAndAdd(ComboBox_T1.IsInputComboBox, ComboBox_T1.Text, SelectData?.T1 ?? double.NaN, ItemSourceList.ItemSourceT1);
+                ComboBoxTextCheckAndAdd(ComboBox_T2.IsInputComboBox, ComboBox_T2.Text, SelectData?.T2 ?? double.NaN, ItemSourceList.ItemSourceT2);
+                ComboBoxTextCheckAndAdd(ComboBox_R1.IsInputComboBox, ComboBox_R1.Text, SelectData?.R1 ?? double.NaN, ItemSourceList.ItemSourceR1);
+                ComboBoxTextCheckAndAdd(ComboBox_R2.IsInputComboBox, ComboBox_R2.Text, SelectData?.R2 ?? double.NaN, ItemSourceList.ItemSourceR2);
 
                 InputedValues values = new InputedValues(ShapedSteelType, ItemSourceList);
 
