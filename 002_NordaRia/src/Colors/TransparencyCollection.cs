@@ -262,7 +262,7 @@ namespace NordaRia.Colors
 
 		int IList.Add(object value)
 		{
-			return Add((Transparency)value);
+			return Add((Transparency)value) - 1;
 		}
 
 		[return: MarshalAs(UnmanagedType.U1)]
@@ -423,8 +423,9 @@ namespace NordaRia.Colors
 		/// </summary>
 		public virtual void TrimToSize()
 		{
-			m_imp = new Transparency[m_count];
-			CopyTo(m_imp, 0);
+			Transparency[] array = new Transparency[m_count];
+			CopyTo(array, 0);
+			m_imp = array;
 		}
 	}
 }

@@ -135,8 +135,8 @@ public class IntPtrCollection : IList
 
     void ICollection.CopyTo(Array array, int index)
     {
-        // Copies every slot, including those past Count.
-        this.m_imp.CopyTo(array, index);
+        // Copies only the used items, like the typed CopyTo.
+        Array.Copy(this.m_imp, 0, array, index, this.m_count);
     }
 
     /// <summary>
