@@ -108,8 +108,8 @@ namespace NordaRia.GraphicsInterface
     public static bool operator ==(MaterialNormalMapComponent a, MaterialNormalMapComponent b)
     {
       // Strength is compared exactly, so values that differ only by rounding are unequal. A null
-      // left map throws.
-      return a.m_map.Equals((object)b.m_map) && a.m_method == b.m_method && a.m_strength == b.m_strength;
+      // map equals only another null.
+      return object.Equals(a.m_map, b.m_map) && a.m_method == b.m_method && a.m_strength == b.m_strength;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -120,7 +120,7 @@ namespace NordaRia.GraphicsInterface
 
     public string ToString(IFormatProvider provider)
     {
-      return string.Format(provider, "({0},{1},{2})", this.m_map.ToString(), this.m_method, this.m_strength);
+      return string.Format(provider, "({0},{1},{2})", this.m_map?.ToString(), this.m_method, this.m_strength);
     }
 
     public override string ToString()
@@ -310,7 +310,7 @@ namespace NordaRia.GraphicsInterface
     {
       // The colour is compared with ==, which MaterialColor does not overload. That is reference
       // equality, unlike Equals, which compares pointers.
-      return a.m_map.Equals((object)b.m_map) && a.m_gloss == b.m_gloss && a.m_color == b.m_color;
+      return object.Equals(a.m_map, b.m_map) && a.m_gloss == b.m_gloss && a.m_color == b.m_color;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -323,7 +323,7 @@ namespace NordaRia.GraphicsInterface
     {
       // The output order is map, gloss, colour, unlike the constructor order of colour, map,
       // gloss.
-      return string.Format(provider, "({0},{1},{2})", m_map.ToString(), m_gloss, m_color.ToString());
+      return string.Format(provider, "({0},{1},{2})", m_map?.ToString(), m_gloss, m_color?.ToString());
     }
 
     public override string ToString()
