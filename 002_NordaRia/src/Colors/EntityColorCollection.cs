@@ -324,8 +324,7 @@ namespace NordaRia.Colors
 		}
 
 		/// <summary>
-		/// Index must be an existing position, so Insert cannot append at the end; use Add for
-		/// that.
+		/// Index must be an existing position or Count, where Insert appends at the end.
 		/// </summary>
 		public virtual void Insert(int index, EntityColor value)
 		{
@@ -334,7 +333,7 @@ namespace NordaRia.Colors
 			{
 				throw new ArgumentOutOfRangeException("index");
 			}
-			if (index >= m_count)
+			if (index > m_count)
 			{
 				throw new ArgumentOutOfRangeException("index");
 			}

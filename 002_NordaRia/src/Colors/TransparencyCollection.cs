@@ -321,7 +321,7 @@ namespace NordaRia.Colors
 		}
 
 		/// <summary>
-		/// Index must be an existing position; appending at Count throws, so use Add there.
+		/// Index must be an existing position or Count, where Insert appends at the end.
 		/// </summary>
 		public virtual void Insert(int index, Transparency value)
 		{
@@ -330,7 +330,7 @@ namespace NordaRia.Colors
 			{
 				throw new ArgumentOutOfRangeException("index");
 			}
-			if (index >= m_count)
+			if (index > m_count)
 			{
 				throw new ArgumentOutOfRangeException("index");
 			}

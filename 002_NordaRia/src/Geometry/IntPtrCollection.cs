@@ -195,12 +195,12 @@ public class IntPtrCollection : IList
     }
 
     /// <summary>
-    /// Index must be below Count, so an item can't be inserted at the end.
+    /// Index must be at most Count; at Count the item is inserted at the end.
     /// </summary>
     public virtual void Insert(int index, IntPtr value)
     {
         IntPtr[] a = null;
-        if ((index < 0) || (index >= this.m_count))
+        if ((index < 0) || (index > this.m_count))
         {
             throw new ArgumentOutOfRangeException("index");
         }

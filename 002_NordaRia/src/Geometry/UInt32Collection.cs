@@ -249,9 +249,8 @@ namespace NordaRia.Geometry
         {
             UInt32[] imp = null;
 
-            // Index must point at an existing entry; Count itself is rejected, so Insert cannot
-            // append and always fails on an empty list.
-            if (index < 0 || index >= m_count)
+            // Index must point at an existing entry or equal Count, in which case Insert appends.
+            if (index < 0 || index > m_count)
             {
                 throw new ArgumentOutOfRangeException("index");
             }

@@ -511,9 +511,8 @@ namespace NordaRia.Geometry
         public virtual void Insert(int index, Vector3d value)
         {
             Vector3d[] m_imp = null;
-            // Insert rejects index == Count, so it cannot append. An empty collection rejects
-            // every index here, and Add is the only way to put an item at the end.
-            if (index < 0 || index >= m_count)
+            // Index == Count appends, also on an empty collection.
+            if (index < 0 || index > m_count)
             {
                 throw new System.ArgumentOutOfRangeException("index");
             }
