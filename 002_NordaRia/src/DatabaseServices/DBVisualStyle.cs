@@ -29,15 +29,9 @@ namespace NordaRia.DatabaseServices
       {
         // The native style is copied into a freshly created DisplayStyle, so changes to the
         // returned object do not reach this visual style until assigned back through the setter.
-        DisplayStyle displayStyle1 = new DisplayStyle();
-        Module1.AssignDisplayStyle(displayStyle1.GetImpObj(), Module1.GetVisualStyleDisplayStyle(this.GetImpObj()));
-        IntPtr ptr = new IntPtr((void*) displayStyle1.GetImpObj());
-        int bAutoDelete = 0;
-        DisplayStyle displayStyle3;
-        // The wrapper is built with autoDelete false over the same native pointer, so it does not
-        // free that memory itself.
-        displayStyle3 = new DisplayStyle(ptr, bAutoDelete != 0);
-        return displayStyle1;
+        DisplayStyle displayStyle = new DisplayStyle();
+        Module1.AssignDisplayStyle(displayStyle.GetImpObj(), Module1.GetVisualStyleDisplayStyle(this.GetImpObj()));
+        return displayStyle;
       }
       set
       {
@@ -49,15 +43,11 @@ namespace NordaRia.DatabaseServices
     {
       get
       {
-        EdgeStyle edgeStyle1 = new EdgeStyle();
-        // Same copy-then-wrap pattern as DisplayStyle: the result is a detached copy that must be
+        EdgeStyle edgeStyle = new EdgeStyle();
+        // Same copy pattern as DisplayStyle: the result is a detached copy that must be
         // assigned back to take effect.
-        Module1.AssignEdgeStyle(edgeStyle1.GetImpObj(), Module1.GetVisualStyleEdgeStyle(this.GetImpObj()));
-        IntPtr ptr = new IntPtr((void*) edgeStyle1.GetImpObj());
-        int bAutoDelete = 0;
-        EdgeStyle edgeStyle3;
-        edgeStyle3 = new EdgeStyle(ptr, bAutoDelete != 0);
-        return edgeStyle1;
+        Module1.AssignEdgeStyle(edgeStyle.GetImpObj(), Module1.GetVisualStyleEdgeStyle(this.GetImpObj()));
+        return edgeStyle;
       }
       set
       {
@@ -69,14 +59,10 @@ namespace NordaRia.DatabaseServices
     {
       get
       {
-        FaceStyle faceStyle1 = new FaceStyle();
+        FaceStyle faceStyle = new FaceStyle();
         // Detached copy as well; assign the edited FaceStyle back through the setter.
-        Module1.AssignFaceStyle(faceStyle1.GetImpObj(), Module1.GetVisualStyleFaceStyle(this.GetImpObj()));
-        IntPtr ptr = new IntPtr((void*) faceStyle1.GetImpObj());
-        int bAutoDelete = 0;
-        FaceStyle faceStyle3;
-        faceStyle3 = new FaceStyle(ptr, bAutoDelete != 0);
-        return faceStyle1;
+        Module1.AssignFaceStyle(faceStyle.GetImpObj(), Module1.GetVisualStyleFaceStyle(this.GetImpObj()));
+        return faceStyle;
       }
       set
       {
