@@ -76,9 +76,7 @@ namespace NordaRia.DatabaseServices
         // gives "-0.01".
         if (culture == CultureInfo.InvariantCulture)
         {
-          double num2 = num / 100.0;
-          double num4 = num2;
-          result = num4.ToString("N2", culture);
+          result = (num / 100.0).ToString("N2", culture);
         } else if (num == -3)
         {
           result = "Default";
@@ -91,8 +89,7 @@ namespace NordaRia.DatabaseServices
         } else
         {
           // Other values in non-invariant cultures use the numeric form in that culture.
-          double num3 = num / 100.0;
-          result = num3.ToString("N2", culture);
+          result = (num / 100.0).ToString("N2", culture);
         }
       }
       return result;

@@ -33,6 +33,6 @@ namespace NordaRia.Geometry
         /// Write-only property that passes numElements and both curve arrays to Set. The
         /// orientation arguments come from orientation3d and orientation2d.
         /// </summary>
-        public CurveBoundaryData Contour { set { var orient = value.orientation2d; Set(value.numElements, value.curve3ds, value.curve2ds, value.orientation3d, orient); } }
+        public CurveBoundaryData Contour { set { Set(value.numElements, value.curve3ds, value.curve2ds, value.orientation3d, value.orientation2d); } }
     }
 }
