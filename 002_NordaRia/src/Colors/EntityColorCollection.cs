@@ -429,9 +429,7 @@ namespace NordaRia.Colors
 		/// </summary>
 		public virtual void TrimToSize()
 		{
-			EntityColor[] array = new EntityColor[m_count];
-			CopyTo(array, 0);
-			m_imp = array;
+			m_imp = ToArray();
 		}
 	}
 }

@@ -423,9 +423,7 @@ namespace NordaRia.Colors
 		/// </summary>
 		public virtual void TrimToSize()
 		{
-			Transparency[] array = new Transparency[m_count];
-			CopyTo(array, 0);
-			m_imp = array;
+			m_imp = ToArray();
 		}
 	}
 }
