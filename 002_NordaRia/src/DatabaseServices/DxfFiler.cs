@@ -174,7 +174,7 @@ namespace NordaRia.DatabaseServices
 
     public abstract int Precision { get; set; }
 
-    public abstract void FilerStatus();
+    public abstract ErrorStatus FilerStatus();
 
     public abstract FilerType FilerType { get; }
 

@@ -273,9 +273,9 @@ namespace NordaRia.DatabaseServices
       set { Module1.DxfFilerSetPrecision(GetImpObj(), value); }
     }
 
-    public override unsafe void FilerStatus()
+    public override unsafe NordaRia.Runtime.ErrorStatus FilerStatus()
     {
-      Module1.DxfFilerFilerStatus(GetImpObj());
+      return Module1.DxfFilerFilerStatus(GetImpObj());
     }
 
     public override unsafe FilerType FilerType

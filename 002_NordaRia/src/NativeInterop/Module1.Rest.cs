@@ -258,7 +258,7 @@ internal unsafe partial class Module1
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void DxfFilerSetPrecision(OdDbDxfFiler* filer, int value);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern void DxfFilerFilerStatus(OdDbDxfFiler* filer);
+    internal static unsafe extern NordaRia.Runtime.ErrorStatus DxfFilerFilerStatus(OdDbDxfFiler* filer);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern FilerType DxfFilerGetFilerType(OdDbDxfFiler* filer);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
