@@ -188,9 +188,7 @@ namespace NordaRia.DatabaseServices
 		{
 			int num;
 			NativeIdCollection* impObj = this.GetImpObj();
-			// Fills from the target index to the end of the destination array, not up to this
-			// collection's count, so a short collection reads past its live items.
-			for (num = 0; num < a.Length - index; num = num + 1)
+			for (num = 0; num < Count; num = num + 1)
 			{
 				ObjectId objectId = new ObjectId(Module1.GetObjectIdAt2(impObj, num));
 				a[num + index] = objectId;
@@ -203,7 +201,7 @@ namespace NordaRia.DatabaseServices
 			// The enumerator reads the same native array, so changes to the collection show up
 			// during enumeration.
 			IntPtr intPtr = new IntPtr((void*)this.GetImpObj());
-			objectIdEnumerator = new ObjectIdEnumerator(intPtr);
+			objectIdEnumerator = new ObjectIdEnumerator(intPtr, this);
 			return objectIdEnumerator;
 		}
 
@@ -212,7 +210,7 @@ namespace NordaRia.DatabaseServices
 			int num;
 			ObjectId objectId;
 			NativeIdCollection* impObj = this.GetImpObj();
-			for (num = 0; num < array.Length - index; num = num + 1)
+			for (num = 0; num < Count; num = num + 1)
 			{
 				objectId = new ObjectId(Module1.GetObjectIdAt2(impObj, num));
 				array.SetValue(objectId, num + index);
