@@ -188,7 +188,7 @@ public sealed partial class KnotCollection : DisposableWrapper, IList, ICollecti
 		}
 	}
 
-	public bool IsReadOnly => false;
+	public bool IsReadOnly => m_readOnly;
 
 	public bool IsSynchronized => false;
 
