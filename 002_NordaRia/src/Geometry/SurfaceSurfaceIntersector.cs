@@ -4,12 +4,7 @@ namespace NordaRia.Geometry
   using System.Runtime.InteropServices;
   using NordaRia.Runtime;
   
-	/// <summary>
-	/// The native name passed here is spelled "ODGeSurfSurfInt", while GetImpObj casts to
-	/// OdGeSurfSurfInt. Anything that looks up wrappers by this string sees the attribute's
-	/// spelling.
-	/// </summary>
-	[Wrapper("ODGeSurfSurfInt")]
+	[Wrapper("OdGeSurfSurfInt")]
   public sealed class SurfaceSurfaceIntersector : Entity3d
   {
     private SurfaceSurfaceIntersector(IntPtr unmanagedPointer, [MarshalAs(UnmanagedType.U1)] bool autoDelete) : base(unmanagedPointer, autoDelete)
