@@ -27,12 +27,11 @@ namespace NordaRia.GraphicsInterface
     }
 
     /// <summary>
-    /// Calls itself with the same argument, so a subclass that does not override it recurses until
-    /// the stack overflows.
+    /// Sets the native traits' selection marker; a subclass without native traits overrides it.
     /// </summary>
-    public virtual void SetSelectionMarker(IntPtr markerId)
+    public virtual unsafe void SetSelectionMarker(IntPtr markerId)
     {
-      this.SetSelectionMarker(markerId);
+      Module1.SubEntityTraitsSetSelectionMarker(this.GetImpObj(), markerId);
     }
 
     /// <summary>

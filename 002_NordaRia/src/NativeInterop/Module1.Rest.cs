@@ -310,6 +310,8 @@ internal unsafe partial class Module1
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void SubEntityTraitsSetSelectionOnlyGeometry(OdGiSubEntityTraits* traits, [MarshalAs(UnmanagedType.U1)] bool value);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
+    internal static unsafe extern void SubEntityTraitsSetSelectionMarker(OdGiSubEntityTraits* traits, IntPtr markerId);
+    [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern ShadowFlags SubEntityTraitsGetShadowFlags(OdGiSubEntityTraits* traits);
     [DllImport(NativeLibrary, CallingConvention = CallingConvention.Cdecl), SuppressUnmanagedCodeSecurity]
     internal static unsafe extern void SubEntityTraitsSetShadowFlags(OdGiSubEntityTraits* traits, ShadowFlags value);
