@@ -278,11 +278,9 @@ namespace BelveNo.Utility
             if (lastID != null)
             {
 
-                // ToList on a Stack yields newest first; reversing makes this scan start from the
-                // oldest surviving entry.
+                // ToList on a Stack yields newest first, so the scan starts from the most recent
+                // entry.
                 List<(ObjectId id, Point3d pt)> lastIDList = lastID.ToList();
-
-                lastIDList.Reverse();
 
                 using (Transaction tr = StartTransaction())
                 {
