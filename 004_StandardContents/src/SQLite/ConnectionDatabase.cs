@@ -63,9 +63,8 @@ namespace StandardContents.SQLite
             }
             catch
             {
-                // On failure the caller gets null instead of an exception, so a read on the result
-                // throws.
-                return null;
+                // The caller gets the failure itself, with its cause.
+                throw;
             }
         }
 

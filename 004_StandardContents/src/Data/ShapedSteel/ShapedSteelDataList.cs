@@ -60,8 +60,8 @@ namespace StandardContents.Data.ShapedSteel
                         using (var reader = connectionDatabase.ExecuteReader(commandText))
                         {
                             List<StandardContentsData> list = new List<StandardContentsData>();
-                            // If ExecuteReader returned null, this throws, and the outer catch
-                            // turns the failure into false.
+                            // A failed ExecuteReader throws, and the outer catch turns the failure
+                            // into false.
                             while (reader.Read())
                             {
                                 AddShapedSteelData(type, list, reader);
