@@ -1335,7 +1335,7 @@ namespace NordaRia.DatabaseServices
 	}
 
 	/// <summary>
-	/// Values are implicit except the last member, so the earlier members run from 0 to 7.
+	/// Values are implicit, from 0 to 8.
 	/// </summary>
 	public enum XrefOperation
 	{
@@ -1347,7 +1347,7 @@ namespace NordaRia.DatabaseServices
 		XrefReloadOperation,
 		XrefResolveOperation,
 		XrefUnloadOperation,
-		XrefXBindOperation = 1
+		XrefXBindOperation
 	}
 	public delegate void XrefPreXrefLockFileEventHandler(object sender, XrefPreXrefLockFileEventArgs e);
 	public delegate void XrefRedirectedEventHandler(object sender, XrefRedirectedEventArgs e);
